@@ -1,0 +1,26 @@
+#region UsingDirectives
+
+using System.Collections.Generic;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.ApplicationServices.Core;
+using VALNEVIK.Huxley.ApplicationServices.Core.Services;
+
+#endregion UsingDirectives
+
+namespace VALNEVIK.Huxley.Service.Gateway.Service
+{
+	public sealed partial class GatewayService
+	{
+        /// <summary>
+        /// Like the purchases list, this takes no arguments from args and returns the service's
+        /// list unchanged.
+        /// </summary>
+        public List<IFindSalesHelperObject> IFindSalesHelperService_GetAllSalesList(ICompanyFile companyFile, bool userLoggedIn, object[] args)
+        {
+            AssertUserIsLoggedIn(userLoggedIn);
+            return
+                CreateService<IFindSalesHelperService>(companyFile).GetAllSalesList();
+        }
+
+	}
+}
