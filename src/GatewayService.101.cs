@@ -16,15 +16,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 	using VALNEVIK.Huxley.ServiceModel;
 
 
-	[EndpointContract(typeof(IGatewayService))]
 	public sealed partial class GatewayService : IGatewayService, IDisposable {
 
-		/// <summary>
-		/// Shared sentinel returned by every wrapper whose service method returns void, so the
-		/// remote call always has a non-null result. It carries no data; callers should only ignore
-		/// it, never inspect or compare its contents.
-		/// </summary>
-		private static readonly Object Void = new Object();
 
 		#region Service IIntPurchaseEventTemplateService
 

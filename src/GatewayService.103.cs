@@ -19,6 +19,7 @@ using VALNEVIK.Huxley.API.Enums;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
+    using API = VALNEVIK.Huxley.API;
     /// <summary>
     /// <see cref="IGatewayService"/> Service.
     /// </summary>

@@ -6,16 +6,16 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 	using System.ServiceModel;
 	using API;
 	using VALNEVIK.Huxley.ApplicationServices.Container.API;
-	using API.Core;
-	using API.Entities;
-	using API.Entities.Lines;
-	using API.Entities.TimeBilling;
-	using API.Services;
-	using API.Services.Accounting;
-	using API.Services.Core;
-	using API.Services.Core.ImportExport;
-	using API.Transfer;
-	using API.Core.Validation;
+	using Huxley.API.Core;
+	using Huxley.API.Entities;
+	using Huxley.API.Entities.Lines;
+	using Huxley.API.Entities.TimeBilling;
+	using Huxley.API.Services;
+	using Huxley.API.Services.Accounting;
+	using Huxley.API.Services.Core;
+	using Huxley.API.Services.Core.ImportExport;
+	using Huxley.API.Transfer;
+	using Huxley.API.Core.Validation;
 
 	using VALNEVIK.Huxley.Services.Core;
 	using VALNEVIK.Huxley.VersionIndependent.Utilities;

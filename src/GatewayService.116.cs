@@ -21,8 +21,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 	
 		:	IGatewayService, IDisposable
 	{
-		// used when a method returns void in order to return an empty value from the gateway service method
-		private static readonly object Void = new object();
 		
 		#region Implementation of IIntSaleOrderService
 		

@@ -49,7 +49,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             // The check comes before CreateService, so no service is built for the company file
             // when the caller is not logged in.
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (ICompositeObject<ISuperannuationFundListContainer>) this
                 .CreateService<ISuperannuationFundListContainerService>(companyFile)
                 .GetCompositeObject();
@@ -60,7 +60,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (ISuperannuationFund) this.CreateService<IIntSuperannuationFundService>(companyFile)
                 .GetNewItem();
         }
@@ -70,7 +70,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (IEnumerable<ISuperannuationFund>) this.CreateService<IIntSuperannuationFundService>(companyFile)
                 .GetAllItems();
         }
@@ -81,7 +81,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             // args holds the call's arguments by position. args[0] must be an IEnumerable<int> or
             // null; any other type throws InvalidCastException before the service is reached.
             return (IEnumerable<ISuperannuationFund>) this.CreateService<IIntSuperannuationFundService>(companyFile)
@@ -93,7 +93,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             // Unboxing with (int) throws NullReferenceException if args[0] is null and
             // InvalidCastException if it holds a different numeric type, such as a boxed long.
             return (ISuperannuationFund) this.CreateService<IIntSuperannuationFundService>(companyFile)
@@ -105,7 +105,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             // This overload returns only the bool. Callers that need the reasons should use the
             // overload that also returns validation results.
             return this.CreateService<IIntSuperannuationFundService>(companyFile)
@@ -118,7 +118,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             IEnumerable<IValidationResult> validationResults;
             // C# evaluates constructor arguments left to right, so DeleteItems runs and assigns
             // validationResults before the second argument reads it. Putting the results first
@@ -134,7 +134,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (ISuperannuationFund) this.CreateService<IIntSuperannuationFundService>(companyFile)
                 .InsertItem((ISuperannuationFund) args[0]);
         }
@@ -145,7 +145,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             IEnumerable<IValidationResult> validationResults;
             // The insert runs first and fills validationResults, so the tuple pairs the inserted
             // fund with the results of that same call.
@@ -160,7 +160,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (IEnumerable<ISuperannuationFund>) this.CreateService<IIntSuperannuationFundService>(companyFile)
                 .InsertItems((IEnumerable<ISuperannuationFund>) args[0]);
         }
@@ -171,7 +171,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             IEnumerable<IValidationResult> validationResults;
             // The service is called before validationResults is read, so both tuple items come
             // from one InsertItems call.
@@ -186,7 +186,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (ISuperannuationFund) this.CreateService<IIntSuperannuationFundService>(companyFile)
                 .UpdateItem((ISuperannuationFund) args[0]);
         }
@@ -197,7 +197,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             IEnumerable<IValidationResult> validationResults;
             // The update result and its validation results come from one call on one service
             // instance; the out value is only read after UpdateItem returns.
@@ -212,7 +212,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             IEnumerable<IValidationResult> validationResults;
             // The same left-to-right order applies here: UpdateItems fills validationResults
             // before the tuple's second item is read.
@@ -228,7 +228,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (IEnumerable<ISuperannuationFund>) this.CreateService<IIntSuperannuationFundService>(companyFile)
                 .UpdateItems((IEnumerable<ISuperannuationFund>) args[0]);
         }
@@ -238,7 +238,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             this.CreateService<IIntSuperannuationFundService>(companyFile)
                 .DeleteItem((int) args[0]);
             // DeleteItem returns nothing, so this entry point returns the shared Void marker to
@@ -252,7 +252,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             IEnumerable<IValidationResult> validationResults;
             // Item1 is the bool from DeleteItem and Item2 is the results it wrote through the out
             // parameter.
@@ -266,7 +266,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             // The (int) cast on args[0] must match exactly. A boxed short or long sent as the id
             // fails here rather than being widened.
             return (bool) this.CreateService<IIntSuperannuationFundService>(companyFile)
@@ -278,7 +278,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (int) this.CreateService<IIntSuperannuationFundService>(companyFile)
                 .ItemCount();
         }
@@ -288,7 +288,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (IEnumerable<IValidationResult>) this.CreateService<IIntSuperannuationFundService>(companyFile)
                 .Validate(args[0]);
         }
@@ -298,7 +298,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             // args[1] is cast with (string), so a null passes through unchanged and any non-string
             // value throws InvalidCastException.
             return (IEnumerable<IValidationResult>) this.CreateService<IIntSuperannuationFundService>(companyFile)
@@ -310,7 +310,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             // args[0] must be a System.Type. A type name sent as a string fails the cast.
             return (IEnumerable<IBusinessRuleDescriptor>) this.CreateService<IIntSuperannuationFundService>(companyFile)
                 .GetValidationRules((Type) args[0]);
@@ -321,7 +321,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             // The property list is args[1]; args[0] is the object to validate, as in the
             // single-string overload.
             return (IEnumerable<IValidationResult>) this.CreateService<IIntSuperannuationFundService>(companyFile)
@@ -333,7 +333,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             // Here the id is the second argument, after the data session. The position order
             // differs from ItemExists_Int32, where the id is args[0].
             return (bool) this.CreateService<IIntSuperannuationFundService>(companyFile)
@@ -349,7 +349,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (ISuperannuationFund) this.CreateService<IIntSuperannuationFundService>(companyFile)
                 .GetNewSuperannuationFund();
         }
@@ -364,7 +364,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // Each GetNew…ContainerObject variant takes the object-set versions as its only
             // argument. The variant that is called picks the container kind, expense or deduction
             // before or after tax.
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return
                 this.CreateService<ISuperannuationPayrollCategoryContainerService>(companyFile)
                     .GetNewSuperannuationExpenseServiceContainerObject((IEnumerable<IObjectSetVersion>) args[0]);
@@ -377,7 +377,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return
                 this.CreateService<ISuperannuationPayrollCategoryContainerService>(companyFile)
                     .GetNewSuperannuationDeductionAfterTaxServiceContainerObject(
@@ -391,7 +391,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return
                 this.CreateService<ISuperannuationPayrollCategoryContainerService>(companyFile)
                     .GetNewSuperannuationDeductionBeforeTaxServiceContainerObject(
@@ -407,7 +407,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             // For the GetById variants, args[0] is the object-set versions and args[1] is the id.
             // Swapping them fails the casts.
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return
                 this.CreateService<ISuperannuationPayrollCategoryContainerService>(companyFile)
                     .GetByIdSuperannuationExpenseServiceContainerObject((IEnumerable<IObjectSetVersion>) args[0],
@@ -422,7 +422,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return
                 this.CreateService<ISuperannuationPayrollCategoryContainerService>(companyFile)
                     .GetByIdSuperannuationDeductionAfterTaxServiceContainerObject(
@@ -436,7 +436,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return
                 this.CreateService<ISuperannuationPayrollCategoryContainerService>(companyFile)
                     .GetByIdSuperannuationDeductionBeforeTaxServiceContainerObject(
@@ -450,7 +450,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 object[] args)
         {
             // Same argument order as the GetById variants: versions first, then the id.
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (ICompositeObject<ISuperannuationPayrollCategoryContainer>) this
                 .CreateService<ISuperannuationPayrollCategoryContainerService>(companyFile)
                 .GetCompositeObjectById((IEnumerable<IObjectSetVersion>) args[0], (int) args[1]);
@@ -462,7 +462,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             // Unlike the composite-object lookups, this one takes only the id, in args[0], and no
             // object-set versions.
             return (ISuperannuationPayrollCategoryContainer) this
@@ -476,7 +476,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (ICompositeObject<ISuperannuationPayrollCategoryContainer>) this
                 .CreateService<ISuperannuationPayrollCategoryContainerService>(companyFile)
                 .GetCompositeObjectNewContainer((IEnumerable<IObjectSetVersion>) args[0]);
@@ -488,7 +488,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (ISuperannuationPayrollCategoryContainer) this
                 .CreateService<ISuperannuationPayrollCategoryContainerService>(companyFile)
                 .GetNewContainer();
@@ -501,7 +501,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             IEnumerable<IValidationResult> validationResults;
             // ProcessContainer writes validationResults before the tuple reads it. Item1 carries
             // the method's bool result.
@@ -516,7 +516,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             this.CreateService<ISuperannuationPayrollCategoryContainerService>(companyFile)
                 .ProcessContainer((ISuperannuationPayrollCategoryContainer) args[0]);
             // ProcessContainer has no return value in this overload, so the Void marker stands in
@@ -530,7 +530,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             // This overload passes the caller's object-set versions. The parameterless overload
             // below leaves the versions to the service.
             return (ICompositeObject<ISuperannuationPayrollCategoryContainer>) this
@@ -544,7 +544,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
                 bool userLoggedIn,
                 object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             return (ICompositeObject<ISuperannuationPayrollCategoryContainer>) this
                 .CreateService<ISuperannuationPayrollCategoryContainerService>(companyFile)
                 .GetCompositeObject();
@@ -555,7 +555,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             bool userLoggedIn,
             object[] args)
         {
-            GatewayService.AssertUserIsLoggedIn(userLoggedIn);
+            AssertUserIsLoggedIn(userLoggedIn);
             // The tag service follows the same check-then-forward pattern as the fund services;
             // args is not used.
             return (ITag) this.CreateService<IIntTagService>(companyFile)

@@ -13,10 +13,8 @@ using System;
  */
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
-	[VALNEVIK.Huxley.ServiceModel.EndpointContract(typeof(VALNEVIK.Huxley.Service.Gateway.API.IGatewayService))]
 	public sealed partial class GatewayService : VALNEVIK.Huxley.Service.Gateway.API.IGatewayService, IDisposable
 	{
-		private static readonly object Void = null;
 
 		#region ICashPaymentTemplateContainerService Members
 

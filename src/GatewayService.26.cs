@@ -7,7 +7,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
     using VALNEVIK.Huxley.ServiceModel;
     
     
-    [EndpointContractAttribute(typeof(IGatewayService))]
     public sealed partial class GatewayService : IGatewayService, IDisposable {
         
         /// <summary>

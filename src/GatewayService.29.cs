@@ -1,13 +1,14 @@
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
+    using API = VALNEVIK.Huxley.API;
     /// <summary>
-    /// A WCF service that exposes the interface <see cref="API.IGatewayService"/>
+    /// A WCF service that exposes the interface <see cref="Gateway.API.IGatewayService"/>
     /// The purpose of this service is to act as a 'portal' for any underlying GWT services.
     /// This service guarantee that all requests received will have their security constraints checked.
     /// Upon validating the user is logged in, the request is proxied to the underlying service.
     /// </summary>
     /// <remarks>Generated code.</remarks>
-    public sealed partial class GatewayService : API.IGatewayService, System.IDisposable
+    public sealed partial class GatewayService : Gateway.API.IGatewayService, System.IDisposable
     {
         // Generated code.
 

@@ -20,7 +20,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
   using VALNEVIK.Huxley.Services.API;
   using VALNEVIK.Huxley.VersionIndependent.Utilities.Wcf;
 
-  [EndpointContract(typeof(IGatewayService))]
   public sealed partial class GatewayService : IGatewayService, IDisposable
   {
     /// <summary>

@@ -18,7 +18,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
 	#region Generated Service Code
 
-	[EndpointContract(typeof(IGatewayService))]
 	[SuppressMessage("VALNEVIK.Huxley.Analyzers.CodeQuality", "HUX0002:Services which receive a company file query parameter must have a corresponding service query in the IDataMartQueryFileMarshaller.")]
 	public sealed partial class GatewayService : IGatewayService
 	{

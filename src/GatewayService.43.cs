@@ -13,11 +13,11 @@ using VALNEVIK.Huxley.Services.Cryptography;
 using VALNEVIK.Huxley.API.Entities.IAPI;
 using VALNEVIK.Huxley.API.Services.GeneralLedger;
 
-using API = VALNEVIK.Huxley.API;
 using VALNEVIK.Huxley.Service.Gateway.API;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
+    using API = VALNEVIK.Huxley.API;
     public sealed partial class GatewayService : IGatewayService, IDisposable
     {
         #region IntElectronicReportingSpecificationService

@@ -13,6 +13,7 @@ using System.Collections.Generic;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
+    using Core = VALNEVIK.Huxley.API.Core;
     public sealed partial class GatewayService : IGatewayService
     {
         #region IntEmployeePaymentEventService

@@ -11,7 +11,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     using System;
     using System.Collections.Generic;
 
-    [EndpointContractAttribute(typeof(IGatewayService))]
     public sealed partial class GatewayService : IGatewayService, IDisposable
     {
         #region Methods

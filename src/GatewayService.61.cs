@@ -13,7 +13,6 @@ using VALNEVIK.Huxley.ServiceModel;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
-    [EndpointContract(typeof(IGatewayService))]
     public sealed partial class GatewayService
         : IGatewayService, IDisposable
     {

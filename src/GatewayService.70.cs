@@ -48,7 +48,6 @@ using VALNEVIK.Huxley.Service.Gateway.API;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
-    [EndpointContract(typeof(IGatewayService))]
     public sealed partial class GatewayService : IDisposable, IGatewayService
     {
                 #region IPayEmployeeTemplateContainerService

@@ -35,7 +35,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
    using VALNEVIK.Huxley.Service.Gateway.API;
    using VALNEVIK.Huxley.ServiceModel;
 
-   [EndpointContract(typeof(IGatewayService))]
    public sealed partial class GatewayService : IGatewayService
    {
       #region public methods

@@ -307,7 +307,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			}
 		}
 
-		private static void AssertUserIsLoggedIn(bool userLoggedIn)
+		private void AssertUserIsLoggedIn(bool userLoggedIn)
 		{
 			if (!userLoggedIn)
 			{

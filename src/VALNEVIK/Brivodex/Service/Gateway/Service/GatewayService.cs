@@ -1,19 +1,19 @@
-namespace VALNEVIK.Brivodex.Service.Gateway.Service
+namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
     using System;
     using System.Collections.Generic;
 
-    using VALNEVIK.Brivodex.API.Services.Core;
-    using VALNEVIK.Brivodex.Service.Gateway.API;
+    using VALNEVIK.Huxley.API.Services.Core;
+    using VALNEVIK.Huxley.Service.Gateway.API;
 
-    using VALNEVIK.Brivodex.ApplicationServices.Container.API;
-    using VALNEVIK.Brivodex.API.Core.Validation;
-    using VALNEVIK.Brivodex.API.Entities;
-    using VALNEVIK.Brivodex.API.Services.EventTemplates;
-    using VALNEVIK.Brivodex.API.Services.Accounting;
+    using VALNEVIK.Huxley.ApplicationServices.Container.API;
+    using VALNEVIK.Huxley.API.Core.Validation;
+    using VALNEVIK.Huxley.API.Entities;
+    using VALNEVIK.Huxley.API.Services.EventTemplates;
+    using VALNEVIK.Huxley.API.Services.Accounting;
 
-    using VALNEVIK.Brivodex.ServiceModel;
-    using VALNEVIK.Brivodex.API.Core;
+    using VALNEVIK.Huxley.ServiceModel;
+    using VALNEVIK.Huxley.API.Core;
 
     public sealed partial class GatewayService : IGatewayService, IDisposable
     {
@@ -85,7 +85,7 @@ namespace VALNEVIK.Brivodex.Service.Gateway.Service
 
             // The call goes through IGeneralAccountingService so that this overload of GetLine is
             // the one bound. args is ignored, so it may be empty.
-            var result = ((VALNEVIK.Brivodex.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).GetLine();
+            var result = ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).GetLine();
 
             return result;
         }
@@ -97,7 +97,7 @@ namespace VALNEVIK.Brivodex.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((VALNEVIK.Brivodex.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).GetNextEventId();
+            var result = ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).GetNextEventId();
 
             return result;
         }
@@ -110,7 +110,7 @@ namespace VALNEVIK.Brivodex.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((VALNEVIK.Brivodex.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTax((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3]);
+            var result = ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTax((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3]);
 
             return result;
         }
@@ -122,7 +122,7 @@ namespace VALNEVIK.Brivodex.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((VALNEVIK.Brivodex.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTax((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3], (Decimal) args[4]);
+            var result = ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTax((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3], (Decimal) args[4]);
 
             return result;
         }
@@ -137,7 +137,7 @@ namespace VALNEVIK.Brivodex.Service.Gateway.Service
 
             // Each array cast needs the exact array type. An object[] holding ints, or a
             // List<int>, fails here.
-            var result = ((VALNEVIK.Brivodex.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTax((IGeneralAccountingEvent) args[0], (Int32[]) args[1], (Boolean[]) args[2], (Decimal[]) args[3], (Boolean) args[4]);
+            var result = ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTax((IGeneralAccountingEvent) args[0], (Int32[]) args[1], (Boolean[]) args[2], (Decimal[]) args[3], (Boolean) args[4]);
 
             return result;
         }
@@ -151,7 +151,7 @@ namespace VALNEVIK.Brivodex.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
 
             // The cast picks the business-service form of GetCompositeObjectById.
-            var result = ((IObjectContainerBusinessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObjectById((IEnumerable<VALNEVIK.Brivodex.API.Core.IObjectSetVersion>) args[0], (Int32) args[1]);
+            var result = ((IObjectContainerBusinessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObjectById((IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>) args[0], (Int32) args[1]);
 
             return result;
         }
@@ -172,7 +172,7 @@ namespace VALNEVIK.Brivodex.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IObjectContainerBusinessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObjectNewContainer((IEnumerable<VALNEVIK.Brivodex.API.Core.IObjectSetVersion>) args[0]);
+            var result = ((IObjectContainerBusinessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObjectNewContainer((IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>) args[0]);
 
             return result;
         }
@@ -226,7 +226,7 @@ namespace VALNEVIK.Brivodex.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IObjectContainerService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObject((IEnumerable<VALNEVIK.Brivodex.API.Core.IObjectSetVersion>) args[0]);
+            var result = ((IObjectContainerService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObject((IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>) args[0]);
 
             return result;
         }

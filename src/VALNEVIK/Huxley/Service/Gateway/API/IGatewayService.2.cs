@@ -14,7 +14,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.API
     /// <summary>
     /// WCF Service endpoint implementation for ITransferMoneyTemplateService.
     /// </summary>
-    [ServiceContract]
     public partial interface IGatewayService
     {
         /// <summary>

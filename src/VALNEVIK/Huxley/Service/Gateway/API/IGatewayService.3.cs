@@ -12,7 +12,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.API
     /// <summary>
     /// WCF Service endpoint implementation for IUnitOfMeasureService.
     /// </summary>
-    [ServiceContract]
     public partial interface IGatewayService
     {
         /// <summary>

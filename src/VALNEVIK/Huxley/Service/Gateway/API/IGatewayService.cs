@@ -14,6 +14,15 @@ namespace VALNEVIK.Huxley.Service.Gateway.API
     public partial interface IGatewayService
     {
         /// <summary>
+        /// Calls the operation whose mapping method has the given name with the given arguments.
+        /// </summary>
+        /// <param name="name">The mapping method name, e.g. IUnitOfMeasureService_GetItemById_Int32</param>
+        /// <param name="arguments">The call parameters, in order</param>
+        /// <returns>What the operation returned; null for an unknown name</returns>
+        [OperationContract]
+        object Dispatch(string name, object[] arguments);
+
+        /// <summary>
         /// Gets a new ITransferMoneyTemplateContainer containing ITransferMoneyTemplateContainer objects
         /// for the object sets specified and returns this as an ICompositeObject
         /// </summary>
