@@ -5,8 +5,6 @@ using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.BankFeeds;
-using VALNEVIK.Huxley.API.Services.BankFeeds.AutoCategory;
-using VALNEVIK.Huxley.API.Services.BankFeeds.Import;
 using VALNEVIK.Huxley.ApplicationServices.Banking.Helpers;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.Service.Gateway.API;

@@ -6,7 +6,6 @@ using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core.Validation;
 using System.ServiceModel;
-using VALNEVIK.Huxley.API.Exceptions;
 using VALNEVIK.Huxley.ServiceModel;
 using VALNEVIK.Huxley.API.Services.Entities;
 using VALNEVIK.Huxley.API.Services.Accounting;

@@ -4,18 +4,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     using System.Collections.Generic;
     using VALNEVIK.Huxley.Service.Gateway.API;
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.API.Core.DataSchemas;
     using VALNEVIK.Huxley.API.Core.Validation;
     using VALNEVIK.Huxley.API.Entities;
     using VALNEVIK.Huxley.API.Entities.Lines;
-    using VALNEVIK.Huxley.API.Entities.DataSchemas;
-    using VALNEVIK.Huxley.API.Entities.Accounting.LayeredEvents;
     using VALNEVIK.Huxley.API.Services.Accounting;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.API.ValueObjects;
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
-    using VALNEVIK.Huxley.ApplicationModel;
-    using VALNEVIK.Huxley.ApplicationModel.ManualCodeResolver;
     using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
     using VALNEVIK.Huxley.ServiceModel;
 

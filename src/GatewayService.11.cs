@@ -6,8 +6,6 @@ using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.ApplicationServices.Banking.Helpers;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.Service.Gateway.API;
-using VALNEVIK.Huxley.Utilities.Constants;
-using VALNEVIK.Huxley.Utilities.Core;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {

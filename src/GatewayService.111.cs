@@ -7,8 +7,6 @@ using VALNEVIK.Huxley.API.Services.CompanyFile.ImportExport;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Services.Entities;
 using VALNEVIK.Huxley.Presentation.API.Reporting;
-using VALNEVIK.Huxley.Presentation.API.Reporting.ReportUtilities;
-using VALNEVIK.Huxley.Report.API.Contracts;
 using VALNEVIK.Huxley.Service.Gateway.API;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
@@ -17,7 +15,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 	using System.ServiceModel.Activation;
 
 	using VALNEVIK.Huxley.API.Services.Core;
-	using VALNEVIK.Huxley.API.Utils;
 	using VALNEVIK.Huxley.ServiceModel;
 
 	/// <summary>

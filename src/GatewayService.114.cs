@@ -13,16 +13,12 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 	using Huxley.API.Services;
 	using Huxley.API.Services.Accounting;
 	using Huxley.API.Services.Core;
-	using Huxley.API.Services.Core.ImportExport;
-	using Huxley.API.Transfer;
 	using Huxley.API.Core.Validation;
 
 	using VALNEVIK.Huxley.Services.Core;
 	using VALNEVIK.Huxley.VersionIndependent.Utilities;
 	using VALNEVIK.RedisLogger;
-	using Resources;
 	using ServiceModel;
-	using Composition;
 
 	public sealed partial class GatewayService : API.IGatewayService
 	{

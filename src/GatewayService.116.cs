@@ -4,13 +4,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 	using VALNEVIK.Huxley.API.Core;
 	using VALNEVIK.Huxley.API.Core.Validation;
 	using VALNEVIK.Huxley.API.Entities;
-	using VALNEVIK.Huxley.API.Entities.Agreements;
 	using VALNEVIK.Huxley.API.Entities.Lines;
-	using VALNEVIK.Huxley.API.Entities.Tenders;
 	using VALNEVIK.Huxley.API.Enums;
 	using VALNEVIK.Huxley.ApplicationServices.Container.API;
-	using VALNEVIK.Huxley.Core.Core;
-	using VALNEVIK.Huxley.Service.API;
 	using VALNEVIK.Huxley.Service.Gateway.API;
 	using VALNEVIK.Huxley.ServiceModel;
 	using System;

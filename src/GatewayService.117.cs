@@ -8,48 +8,20 @@ using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities.Lines;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Entities.Objects;
-using VALNEVIK.Huxley.API.Entities.FluentBuilder.Base;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.Entities;
-using VALNEVIK.Huxley.API.Services.Query;
-using VALNEVIK.Huxley.API.Services.Report;
-using VALNEVIK.Huxley.API.Core.System;
-using VALNEVIK.Huxley.API.Core.Transport;
 using VALNEVIK.Huxley.API.ApplicationServices.Container;
-using VALNEVIK.Huxley.API.ApplicationServices.ImportExport;
-using VALNEVIK.Huxley.API.ApplicationServices.JournalTransactions;
-using VALNEVIK.Huxley.API.Services.Export;
-using VALNEVIK.Huxley.API.Services.Import;
-using VALNEVIK.Huxley.API.Services.Utilities;
-using VALNEVIK.Huxley.API.Services.ExportData;
 using VALNEVIK.Huxley.ApplicationServices.API;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.ApplicationServices.Container;
-using VALNEVIK.Huxley.ApplicationServices.Download.API;
-using VALNEVIK.Huxley.ApplicationServices.ImportExport.API;
-using VALNEVIK.Huxley.ApplicationServices.ImportExport;
-using VALNEVIK.Huxley.ApplicationServices.Query.API;
-using VALNEVIK.Huxley.BusinessLayer.Base;
 using VALNEVIK.Huxley.ServiceModel;
-using VALNEVIK.Huxley.Services.API.Container;
-using VALNEVIK.Huxley.Services.API.ImportExport;
 using VALNEVIK.Huxley.Service.Gateway.API;
 using VALNEVIK.Huxley.Services;
 
-using VALNEVIK.Huxley.API.Report.Container;
 using VALNEVIK.Huxley.Presentation.API;
-using VALNEVIK.Huxley.Presentation.API.Container;
 using VALNEVIK.Huxley.Presentation.API.Export;
 using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
 using VALNEVIK.Huxley.Presentation.API.PresentationEntities.Export;
-using VALNEVIK.Huxley.Presentation.API.PresentationEntities.Query;
-using VALNEVIK.Huxley.Presentation.API.Query;
-using VALNEVIK.Huxley.Presentation.API.Report;
-using VALNEVIK.Huxley.API.Checkout;
-using VALNEVIK.Huxley.API.Services.Container;
-using VALNEVIK.Huxley.API.Services.Storage;
-using VALNEVIK.Huxley.API.Services.File;
 
 public sealed partial class GatewayService : IGatewayService
 {

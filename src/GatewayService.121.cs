@@ -2,23 +2,15 @@ using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.ApplicationServices.Container;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Core.ApplicationServices;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.Lines;
-using VALNEVIK.Huxley.API.Entities.WebGateView;
-using VALNEVIK.Huxley.API.QueryLanguage;
-using VALNEVIK.Huxley.API.ServiceModel;
 using VALNEVIK.Huxley.API.Services.Accounting;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
-    using VALNEVIK.Huxley.BusinessLayer.Interface.ApplicationServices;
-    using VALNEVIK.Huxley.Report.API.ApplicationServices;
-    using VALNEVIK.Huxley.Report.API.SharedEntities;
-    using VALNEVIK.Huxley.Service.DAO.ApplicationServices;
     using VALNEVIK.Huxley.Service.Gateway.API;
     using VALNEVIK.Huxley.ServiceModel;
     using VALNEVIK.Huxley.Services.API;

@@ -1,11 +1,7 @@
 using System;
 using HuxleyAPI = VALNEVIK.Huxley.API;
 using HuxleyAPIEntities = VALNEVIK.Huxley.API.Entities;
-using HuxleyAPIPayroll = VALNEVIK.Huxley.API.Payroll;
-using HuxleyAPIReports = VALNEVIK.Huxley.API.Reports;
 using HuxleyAppServices = VALNEVIK.Huxley.ApplicationServices;
-using HuxleyBusinessRules = VALNEVIK.Huxley.BusinessRules;
-using HuxleyBusinessServices = VALNEVIK.Huxley.BusinessServices;
 using VALNEVIK.Huxley.Service.Gateway.API;
 using HuxleyServices = VALNEVIK.Huxley.Services;
 using VALNEVIK.Huxley.ServiceModel;

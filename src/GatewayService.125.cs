@@ -2,8 +2,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
     using System;
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.API.Core.Security;
-    using VALNEVIK.Huxley.API.Packaging;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.Service.Gateway.API;
     using VALNEVIK.Huxley.ServiceModel;

@@ -7,7 +7,6 @@ using VALNEVIK.Huxley.API.Entities.PayrollAU;
 using VALNEVIK.Huxley.API.Services.PayrollAU;
 using VALNEVIK.Huxley.ApplicationServices.Container;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.IAPI;
 using VALNEVIK.Huxley.Report.API;
 using VALNEVIK.Huxley.Service.Gateway.API;
 using VALNEVIK.Huxley.Service.Gateway.Service;

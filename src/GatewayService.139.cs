@@ -9,7 +9,6 @@ using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.PayrollAU;
 using VALNEVIK.Huxley.API.ValueObjects;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.ApplicationServices.Payroll;
 using VALNEVIK.Huxley.Service.Gateway.API;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service

@@ -6,47 +6,19 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Core.Validation;
     using VALNEVIK.Huxley.API.Entities.PayrollAU;
-    using VALNEVIK.Huxley.API.Navigation;
     using VALNEVIK.Huxley.API.Services.Accounting;
-    using VALNEVIK.Huxley.API.Services.BusinessActivity;
-    using VALNEVIK.Huxley.API.Services.Categorisation;
     using VALNEVIK.Huxley.API.Services.Core;
-    using VALNEVIK.Huxley.API.Services.Core.Report;
-    using VALNEVIK.Huxley.API.Services.Distribution;
-    using VALNEVIK.Huxley.API.Services.General;
     using VALNEVIK.Huxley.API.Services.PayrollAU;
-    using VALNEVIK.Huxley.API.Services.StockMovement;
-    using VALNEVIK.Huxley.API.Services.Taxation;
     using VALNEVIK.Huxley.API.ValueObjects;
-    using VALNEVIK.Huxley.API.ValueObjects.Accounting;
-    using VALNEVIK.Huxley.API.ValueObjects.PayrollAU;
-    using VALNEVIK.Huxley.API.ValueObjects.Reporting;
-    using VALNEVIK.Huxley.API.ValueObjects.StockItemMetadataAssembler;
     using VALNEVIK.Huxley.BusinessLayer.API.Repositories;
     using VALNEVIK.Huxley.BusinessLayer.Core;
     using VALNEVIK.Huxley.BusinessLayer.Framework.Core;
-    using VALNEVIK.Huxley.CorrectionUtility.Services.Upgrade;
     using VALNEVIK.Huxley.Service.Gateway.API;
     using VALNEVIK.Huxley.Services.API;
-    using VALNEVIK.Huxley.Services.API.Audit;
-    using VALNEVIK.Huxley.Services.API.Distribution;
-    using VALNEVIK.Huxley.Services.API.Entities;
-    using VALNEVIK.Huxley.Services.API.Export;
-    using VALNEVIK.Huxley.Services.API.FileAttachment;
     using VALNEVIK.Huxley.Services.API.Journal;
-    using VALNEVIK.Huxley.Services.API.ServiceModel;
-    using VALNEVIK.Huxley.Services.API.Taxation;
-    using VALNEVIK.Huxley.Services.Audit;
     using VALNEVIK.Huxley.Services.Core;
     using VALNEVIK.Huxley.Services.Core.DatabaseKey;
     using VALNEVIK.Huxley.Services.Core.Licensing;
-    using VALNEVIK.Huxley.Services.Core.Restore;
-    using VALNEVIK.Huxley.Services.Core.Trial;
-    using VALNEVIK.Huxley.Services.Export;
-    using VALNEVIK.Huxley.Services.Import.API;
-    using VALNEVIK.Huxley.Services.Migration;
-    using VALNEVIK.Huxley.Services.StockMovement.FileAttachment;
-    using VALNEVIK.Huxley.Services.Taxation;
     using VALNEVIK.Huxley.ServiceModel;
     using VALNEVIK.Huxley.Utilities;
     using VALNEVIK.Huxley.Utilities.Codecs;
@@ -61,13 +33,10 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     #endregion
 
     using Activation.API;
-    using Core;
 
     using Report.API;
 
     using Services.API;
-    using Services.API.Core;
-    using Services.API.Entities;
 
 
     public sealed partial class GatewayService : IGatewayService, IDisposable

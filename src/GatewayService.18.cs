@@ -1,37 +1,19 @@
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
     #region Using namespace
-using VALNEVIK.Huxley.API.Collections;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Enums;
-using VALNEVIK.Huxley.API.Exceptions;
-using VALNEVIK.Huxley.API.Queries;
 using VALNEVIK.Huxley.API.Services;
 using VALNEVIK.Huxley.API.Services.Accounting;
-using VALNEVIK.Huxley.API.Services.ActiSynch;
 using VALNEVIK.Huxley.API.Services.Banking;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.API.Services.DataStatementService;
-using VALNEVIK.Huxley.API.Services.DataStatementService.Payroll;
-using VALNEVIK.Huxley.API.Services.DataStatementService.Retail;
 using VALNEVIK.Huxley.API.Services.EventTemplates;
-using VALNEVIK.Huxley.API.Services.Export;
-using VALNEVIK.Huxley.API.Services.Import;
-using VALNEVIK.Huxley.API.Services.PayrollServices;
-using VALNEVIK.Huxley.API.Services.PresentationReports;
-using VALNEVIK.Huxley.API.Services.Reporting;
-using VALNEVIK.Huxley.API.Services.ReportService;
-using VALNEVIK.Huxley.API.Services.Retail;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.Presentation.API.Export;
 using VALNEVIK.Huxley.Report.API;
 using VALNEVIK.Huxley.Service.Gateway.API;
-using VALNEVIK.Huxley.Service.Gateway.Engine;
-using VALNEVIK.Huxley.Services.Services;
-using VALNEVIK.Huxley.Utilities.Collections;
-using VALNEVIK.Huxley.Utilities.Exceptions;
 using VALNEVIK.Huxley.VersionIndependent.Utilities;
 using System;
 using System.Collections.Generic;

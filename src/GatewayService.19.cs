@@ -1,26 +1,16 @@
-using VALNEVIK.HuxleyDirectoryServices.APIAdapter.API;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Enums;
-using VALNEVIK.Huxley.API.Server.API;
-using VALNEVIK.Huxley.API.Server.API.Cache;
-using VALNEVIK.Huxley.API.Server.API.CompanyFile;
-using VALNEVIK.Huxley.Gateway.API;
 using VALNEVIK.Huxley.Report.API.Entities;
 using VALNEVIK.Huxley.Report.API.Services;
 using VALNEVIK.Huxley.ServiceModel;
 using VALNEVIK.Huxley.API.Entities;
 using System;
 using System.Collections.Generic;
-using VALNEVIK.Huxley.API.Entities.Product;
 using VALNEVIK.Huxley.API.Services.Entities;
-using VALNEVIK.Huxley.API.Services.Entities.Product;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.Service.Gateway.Core;
 using VALNEVIK.Huxley.Service.Gateway.API;
-using VALNEVIK.Huxley.Utilities.API;
-using VALNEVIK.Huxley.Utilities.API.Services;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service {
     public sealed partial class GatewayService : IGatewayService, IDisposable {

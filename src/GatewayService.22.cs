@@ -7,15 +7,8 @@ using System.Xml.Serialization;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Entities.Journals;
-using VALNEVIK.Huxley.API.Reports.Query;
-using VALNEVIK.Huxley.API.Services.Attachments;
-using VALNEVIK.Huxley.API.Services.Reports;
-using VALNEVIK.Huxley.Common.Core;
-using VALNEVIK.Huxley.Common.Entities;
 using VALNEVIK.Huxley.ServiceModel;
 using VALNEVIK.Huxley.Service.Gateway.API;
-using Huxley.Service.Gateway.Resources;
 
 #endregion
 namespace VALNEVIK.Huxley.Service.Gateway.Service

@@ -1,6 +1,5 @@
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Core.Solution;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.Service.Gateway.API;

@@ -2,11 +2,8 @@
 
 using System.Collections.Generic;
 using System;
-using VALNEVIK.Activation.API.Entities;
-using VALNEVIK.Huxley.ApplicationService.API.Entities;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.Hosting.Security;
 using VALNEVIK.Huxley.ServiceModel;
 using VALNEVIK.Huxley.Service.Gateway.API;
 

@@ -7,7 +7,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 	using VALNEVIK.Huxley.API.Core.Validation;
 	using VALNEVIK.Huxley.API.Entities;
 	using VALNEVIK.Huxley.API.Services.Core;
-	using VALNEVIK.Huxley.API.Services.JsonConversion;
 	using VALNEVIK.Huxley.API.Services.RecurringTransaction;
 	using VALNEVIK.Huxley.Service.Gateway.API;
 

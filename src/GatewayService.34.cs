@@ -3,29 +3,17 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     using System;
     using System.Collections.Generic;
     using VALNEVIK.Huxley.API;
-    using VALNEVIK.Huxley.API.AccountRight.Orders;
-    using VALNEVIK.Huxley.API.Contacts;
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Core.Validation;
     using VALNEVIK.Huxley.API.Entities;
-    using VALNEVIK.Huxley.API.Filters;
-    using VALNEVIK.Huxley.API.PointOfSale;
-    using VALNEVIK.Huxley.API.SmallBusiness;
-    using VALNEVIK.Huxley.API.SmallBusiness.Purchases;
-    using VALNEVIK.Huxley.API.SmallBusiness.Sales;
-    using VALNEVIK.Huxley.API.Templates;
-    using VALNEVIK.Huxley.API.DataTransfer;
     using API = VALNEVIK.Huxley.API;
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.API.Services.Entities;
-    using VALNEVIK.Huxley.API.Services.Filters;
     using VALNEVIK.Huxley.API.Services.RecurringTransaction;
     using VALNEVIK.Huxley.ServiceModel;
     using VALNEVIK.Huxley.Service.Gateway.API;
-    using VALNEVIK.Huxley.API.Deprecated;
     using Huxley.VersionIndependent.Utilities;
     using VALNEVIK.Huxley.API.Services;
-    using VALNEVIK.Huxley.API.Services.PointOfSale;
     
     // Resharper disable UnusedMember.Local
     public sealed partial class GatewayService : IGatewayService, IDisposable

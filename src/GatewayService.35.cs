@@ -8,27 +8,9 @@ using System.Transactions;
 
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Services.Core;
-using VALNEVIK.Huxley.API.Activation;
-using VALNEVIK.Huxley.API.Utilities;
-using VALNEVIK.Huxley.API.Utilities.Reporting;
 using VALNEVIK.Huxley.Service.Gateway.API;
-using VALNEVIK.Huxley.Service.Gateway.API.Exceptions;
 using VALNEVIK.Huxley.ServiceModel;
-using VALNEVIK.Huxley.ServiceModel.API;
-using VALNEVIK.Huxley.ServiceModel.Parameters;
-using VALNEVIK.Huxley.API.Utilities.Transactions;
-using VALNEVIK.Huxley.Utilities.Logging;
-using VALNEVIK.Huxley.Utilities.Serializer;
 using VALNEVIK.Huxley.API.Services;
-using VALNEVIK.Huxley.Service.Gateway.API.Exceptions.Faults;
-using VALNEVIK.Huxley.Services.API.ServiceContracts;
-using VALNEVIK.Huxley.API.Services.Core.ServiceImplementations;
-using VALNEVIK.Huxley.ServiceModel.Exceptions.Faults;
-using VALNEVIK.Huxley.Utilities.Settings;
-using VALNEVIK.Huxley.Utilities.Settings.API;
-using VALNEVIK.Huxley.Utilities.Settings.Services.Serializer;
-using VALNEVIK.Huxley.Service.Gateway.Serializer;
-using VALNEVIK.Huxley.ServiceModel.Utilities;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {

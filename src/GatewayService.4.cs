@@ -9,16 +9,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
   using VALNEVIK.Huxley.API.Services;
   using VALNEVIK.Huxley.API.Services.Core;
   using VALNEVIK.Huxley.API.Services.Entities;
-  using VALNEVIK.Huxley.BusinessLayer.Configuration;
-  using VALNEVIK.Huxley.BusinessLayer.ServiceFramework;
-  using VALNEVIK.Huxley.BusinessLayer.Sessions;
   using VALNEVIK.Huxley.ServiceModel;
-  using VALNEVIK.Huxley.ServiceModel.Configuration;
-  using VALNEVIK.Huxley.ServiceModel.ErrorHandling;
-  using VALNEVIK.Huxley.ServiceModel.ExceptionShield;
   using VALNEVIK.Huxley.Service.Gateway.API;
   using VALNEVIK.Huxley.Services.API;
-  using VALNEVIK.Huxley.VersionIndependent.Utilities.Wcf;
 
   public sealed partial class GatewayService : IGatewayService, IDisposable
   {

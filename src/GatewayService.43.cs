@@ -5,13 +5,8 @@ using System.ServiceModel;
 
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.API.Core.Validation.BusinessRules;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Services.Activation;
 using VALNEVIK.Huxley.ApplicationServices;
-using VALNEVIK.Huxley.Services.Cryptography;
-using VALNEVIK.Huxley.API.Entities.IAPI;
-using VALNEVIK.Huxley.API.Services.GeneralLedger;
 
 using VALNEVIK.Huxley.Service.Gateway.API;
 

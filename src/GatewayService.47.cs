@@ -6,7 +6,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 	using System.Xml.Serialization;
 	using VALNEVIK.Huxley.API.Core;
 	using VALNEVIK.Huxley.API.Core.Validation;
-	using VALNEVIK.Huxley.API.IAPI;
 	using VALNEVIK.Huxley.API.Services.Core;
 	using VALNEVIK.Huxley.Service.Gateway.API;
 	using VALNEVIK.Huxley.Service.Gateway.API.Messages;
@@ -14,11 +13,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 	using VALNEVIK.Huxley.Utilities;
 	using System.ServiceModel;
 	using VALNEVIK.Huxley.ServiceModel;
-	using VALNEVIK.Huxley.Service.Gateway.Properties;
 	using VALNEVIK.Huxley.BusinessLayer;
-	using VALNEVIK.Huxley.API.Reporting;
 	using VALNEVIK.Huxley.Services.API;
-	using VALNEVIK.Huxley.Extensions;
 
 	public sealed partial class GatewayService : IGatewayService
 	{

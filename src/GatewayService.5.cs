@@ -9,9 +9,7 @@ using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts;
 using VALNEVIK.Huxley.API.ValueObjects;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.Report.API.Entities;
-using VALNEVIK.Huxley.Report.API.Entities.Accounts;
 using VALNEVIK.Huxley.Report.API.FilterProperties;
-using VALNEVIK.Huxley.Report.API.FilterProperties.Accounts;
 using VALNEVIK.Huxley.Report.API.Services;
 using VALNEVIK.Huxley.Service.Gateway.API;
 

@@ -4,7 +4,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
   using System.Collections.Generic;
   using VALNEVIK.Huxley.API.Core;
   using VALNEVIK.Huxley.API.Services.Accounting;
-  using VALNEVIK.Huxley.API.Forms;
   using VALNEVIK.Huxley.API.Services.Forms;
   using VALNEVIK.Huxley.API.Core.Validation;
   using VALNEVIK.Huxley.API.Entities;

@@ -1,16 +1,12 @@
 using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Core.Data;
-using VALNEVIK.Huxley.API.Core.Filters;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.Entities;
 using VALNEVIK.Huxley.Services;
-using VALNEVIK.Huxley.Services.Utilities;
 using VALNEVIK.Huxley.ServiceModel;
 using VALNEVIK.Huxley.Service.Gateway.API;
-using VALNEVIK.Huxley.Utilities.Extensions;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {

@@ -6,13 +6,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     using VALNEVIK.Huxley.API.Entities;
     using VALNEVIK.Huxley.API.Entities.InvoiceFinance;
     using VALNEVIK.Huxley.API.Services.Entities;
-    using VALNEVIK.Huxley.API.Services.InvoiceFinance;
     using VALNEVIK.Huxley.ApplicationServices.Container;
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
-    using VALNEVIK.Huxley.ApplicationServices.Core;
-    using VALNEVIK.Huxley.Authorisation.API;
-    using VALNEVIK.Huxley.Authorisation.API.Container;
-    using VALNEVIK.Huxley.DataServices.Container.Service;
     using VALNEVIK.Huxley.ServiceModel;
     using VALNEVIK.Huxley.Service.Gateway.API;
     using System;

@@ -10,15 +10,8 @@ using VALNEVIK.Huxley.Services.API;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.ServiceModel;
 using IBusinessObjectServiceBase = VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase;
-using VALNEVIK.Huxley.API.Entities.FlexiForms;
-using VALNEVIK.Huxley.API.Entities.FlexiForms.InputAdaptor;
-using VALNEVIK.Huxley.API.Entities.FlexiForms.Transaction;
-using VALNEVIK.Huxley.API.Services.Core.Query;
 using VALNEVIK.Huxley.Report.API;
-using VALNEVIK.Hermes.Report.Client.Request;
-using VALNEVIK.Hermes.Report.Client.Response;
 using System.ServiceModel;
-using VALNEVIK.Huxley.Services.API.Synchronization;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {

@@ -5,21 +5,16 @@ using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
-using VALNEVIK.Huxley.API.Platform;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.Core;
 using VALNEVIK.Huxley.ServiceModel;
 using VALNEVIK.Huxley.Service.Gateway.API;
-using VALNEVIK.Huxley.Logging.Core;
 using VALNEVIK.Huxley.Utilities;
 using ActivationAPI=VALNEVIK.Activation.API;
-using VALNEVIK.Huxley.ServiceModel.Security;
 using VALNEVIK.Huxley.API.ApplicationServices.Notification;
 using VALNEVIK.Huxley.API.ApplicationServices;
 using VALNEVIK.Huxley.API.ApplicationServices.Container;
 using VALNEVIK.Huxley.API.Services.RecurringTransaction;
-using VALNEVIK.Huxley.API.Services.PayrollNZ;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {

@@ -7,7 +7,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     using VALNEVIK.Huxley.API.Entities;
     using VALNEVIK.Huxley.API.Entities.PayrollAU;
     using VALNEVIK.Huxley.API.Services.Core;
-    using VALNEVIK.Huxley.API.Services.PayrollNZ;
 
     partial class GatewayService
     {

@@ -11,7 +11,6 @@ using VALNEVIK.Huxley.API.Services;
 using VALNEVIK.Huxley.ApplicationServices.Banking.Helpers;
 using VALNEVIK.Huxley.API.Entities.Lines;
 using VALNEVIK.Huxley.API.Enums;
-using VALNEVIK.Huxley.API.Enums.Payroll;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.API.Entities.PayrollAU;
 

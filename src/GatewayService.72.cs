@@ -12,11 +12,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     using VALNEVIK.Huxley.API.Services.Core;
     using VALNEVIK.Huxley.API.Services.Entities;
     using VALNEVIK.Huxley.API.Services.PayrollAU;
-    using VALNEVIK.Huxley.API.Services.Report;
     using VALNEVIK.Huxley.API.ValueObjects;
     using VALNEVIK.Huxley.ApplicationServices.Container.API;
     using VALNEVIK.Huxley.Report.API;
-    using VALNEVIK.Huxley.Services.API.ResourceAllocation;
     using VALNEVIK.Huxley.ServiceModel;
     using System;
     using System.Collections.Generic;

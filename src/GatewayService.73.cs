@@ -7,10 +7,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     using Huxley.API.Entities;
     using Huxley.API.Entities.Events;
     using Huxley.API.Entities.PayrollAU;
-    using Huxley.API.Report.Model;
     using Huxley.API.Services.Accounting;
     using Huxley.API.Services.PayrollAU;
-    using Huxley.API.Services.PayrollAU.Payees;
     using Huxley.Report.API;
     using Huxley.ServiceModel;
 

@@ -11,7 +11,6 @@ using VALNEVIK.Huxley.API.Projections;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.PayrollAU;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.ApplicationServices.Payroll;
 using VALNEVIK.Huxley.Service.Gateway.API;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service

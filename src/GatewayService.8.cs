@@ -4,22 +4,12 @@ using System.Linq;
 using VALNEVIK.Huxley.API.ApplicationServices.Container;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.API.DataServices.Core;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Report;
-using VALNEVIK.Huxley.API.Report.Layout;
-using VALNEVIK.Huxley.API.Report.Layout.Datatable;
-using VALNEVIK.Huxley.API.Report.Output;
-using VALNEVIK.Huxley.API.Report.Parameter;
 using VALNEVIK.Huxley.API.Services.TimeBilling;
-using VALNEVIK.Huxley.API.SystemServices.ServerBackup;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using VALNEVIK.Huxley.Service.Gateway.API;
 using VALNEVIK.Huxley.Services.API;
 using VALNEVIK.Huxley.ServiceModel;
-using VALNEVIK.Huxley.ServiceModel.TableReportServices;
-using VALNEVIK.Huxley.Utilities.Helpers;
-using VALNEVIK.Huxley.API.SystemServices.TemplateAgent;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {

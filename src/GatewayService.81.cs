@@ -8,11 +8,8 @@ using VALNEVIK.Huxley.Presentation.API;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Cards;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Categories;
-using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Categories.DTOs;
 using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
-using VALNEVIK.Huxley.API.Business;
 using VALNEVIK.Huxley.API.Presentation.PresentationEntities;
-using VALNEVIK.Huxley.Services.API.PresentationEntities;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {

@@ -2,18 +2,12 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
     using System;
     using VALNEVIK.Huxley.API.Core;
-    using VALNEVIK.Huxley.API.Requests;
     using VALNEVIK.Huxley.ApplicationServices;
-    using VALNEVIK.Huxley.Core.Enterprise.Servicing;
-    using VALNEVIK.Huxley.Service.Contract;
     using VALNEVIK.Huxley.Service.Gateway.API;
     using VALNEVIK.Huxley.Services;
     using VALNEVIK.Huxley.Services.API;
     using System.Collections.Generic;
     using VALNEVIK.Huxley.ServiceModel;
-    using VALNEVIK.Huxley.Service.Gateway.ConstantValues;
-    using VALNEVIK.Huxley.Report.API.Constant;
-    using VALNEVIK.Huxley.Core.Utilities;
     using VALNEVIK.Huxley.Utilities;
 
     public sealed partial class GatewayService :

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Enums.Payroll;
 using VALNEVIK.Huxley.Service.Gateway.API;
+using InvoiceStatus = VALNEVIK.Huxley.API.Services.Accounting.InvoiceStatus;
 using VALNEVIK.Huxley.Presentation.API;
 using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Payroll;

@@ -3,7 +3,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
   using System;
   using System.Collections.Generic;
   using System.ServiceModel;
-  using API.Core;
   using Presentation.API;
   using Presentation.API.PresentationEntities;
   using Presentation.API.Reporting.Forms;
@@ -12,9 +11,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
   using Presentation.API.Reporting.Forms.PurchaseOrders;
   using Service;
   using Presentation.API.Reporting.Reports.Sales;
-  using API.Enums;
 
-  using API.Entities;
   using Huxley.API.Core;
   using ServiceModel;
   using API;

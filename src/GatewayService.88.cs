@@ -7,25 +7,17 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     using Huxley.Service.Gateway.API;
     using VALNEVIK.Huxley.API;
     using VALNEVIK.Huxley.API.Core;
+    using InvoiceStatus = VALNEVIK.Huxley.API.Services.Accounting.InvoiceStatus;
     using VALNEVIK.Huxley.API.Enums;
     using VALNEVIK.Huxley.API.Event.InvoiceReport;
-    using VALNEVIK.Huxley.API.Event.Sales.Invoicing.SaleSettings;
     using VALNEVIK.Huxley.API.Event.Sales.Invoicing;
-    using VALNEVIK.Huxley.API.Event.Sales.Orders;
     using VALNEVIK.Huxley.Presentation.API;
     using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
-    using VALNEVIK.Huxley.Presentation.API.PresentationEntities.MPS.ImportAssist;
     using VALNEVIK.Huxley.Presentation.API.Reporting;
     using VALNEVIK.Huxley.Presentation.API.Reporting.Forms;
-    using VALNEVIK.Huxley.Presentation.API.Reporting.Forms.Invoices.Item;
-    using VALNEVIK.Huxley.Presentation.API.Reporting.Forms.Invoices.Professional;
-    using VALNEVIK.Huxley.Presentation.API.Reporting.Forms.Invoices.TimeBilling;
     using VALNEVIK.Huxley.Presentation.API.Reporting.Forms.MailingLabels;
     using VALNEVIK.Huxley.Presentation.API.Reporting.Forms.Receipts;
-    using VALNEVIK.Huxley.Presentation.API.Reporting.Forms.Statements;
     using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts;
-    using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.BFS.Sales;
-    using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.SBE;
     using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Sales;
 
     /// <summary>

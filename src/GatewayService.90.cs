@@ -9,14 +9,10 @@ using VALNEVIK.Huxley.API.Services.Entities;
 using VALNEVIK.Huxley.ApplicationServices.API.Entities.Email;
 using VALNEVIK.Huxley.ApplicationServices.API.Entities.Printing;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.ApplicationServices.Entities.Dto;
-using VALNEVIK.Huxley.Logging.Extensions;
 using VALNEVIK.Huxley.Presentation.API.PresentationEntities;
-using VALNEVIK.Huxley.Service.ActivationAPI;
 using VALNEVIK.Huxley.Service.Gateway.API;
 using VALNEVIK.Huxley.ServiceModel;
 using VALNEVIK.Huxley.Services.API;
-using VersionIndependentUtilities.Security.IP;
 
 // ReSharper disable CheckNamespace
 namespace VALNEVIK.Huxley.Service.Gateway.Service

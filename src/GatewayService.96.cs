@@ -2,8 +2,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
     using VALNEVIK.Huxley.API.Core;
     using VALNEVIK.Huxley.API.Core.Validation;
-    using VALNEVIK.Huxley.API.Core.Query;
-    using VALNEVIK.Huxley.API.Core.Converging;
     using System;
     using System.Collections.Generic;
     using System.Linq.Expressions;
@@ -11,8 +9,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     using VALNEVIK.Huxley.ServiceModel;
     using VALNEVIK.Huxley.API.Services.Entities;
     using VALNEVIK.Huxley.API.Services.Core;
-    using VALNEVIK.Huxley.API.Services.Universes;
-    using VALNEVIK.Huxley.API.Services.ReportQuery;
     using VALNEVIK.Huxley.API.Services.RecurringTransaction;
     using VALNEVIK.Huxley.Service.Gateway.API;
     using VALNEVIK.Huxley.API.Entities;

@@ -2,8 +2,6 @@
 
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.ApplicationServices.Core;
-using VALNEVIK.Huxley.ApplicationServices.Core.Services;
 
 #endregion UsingDirectives
 

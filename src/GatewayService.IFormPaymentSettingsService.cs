@@ -1,7 +1,6 @@
 #region UsingDirectives
 
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Forms;
 using VALNEVIK.Huxley.API.Services.Forms;
 
 #endregion UsingDirectives

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.ApplicationServices.FormAppendix;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Forms;
 using VALNEVIK.Huxley.API.Services.Forms;
 
 #endregion UsingDirectives

@@ -2,7 +2,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
 using System;
 using System.Collections.Generic;
-using Common;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
@@ -10,7 +9,6 @@ using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.API.Services.Accounting;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
 using Utilities;
-using Utilities.Collections;
 using System.ServiceModel;
 
 	public sealed partial class GatewayService

@@ -1,19 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
 using VALNEVIK.Activation.API;
 using VALNEVIK.Huxley.API;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.API.Services.Common;
 using VALNEVIK.Huxley.API.Services.Core;
 using VALNEVIK.Huxley.ServiceModel;
 using VALNEVIK.Huxley.ServiceModel.Common;
 using VALNEVIK.Huxley.ServiceModel.Helpers;
 using VALNEVIK.Huxley.Service.Gateway.API;
-using VALNEVIK.Huxley.Service.Gateway.BusinessLayer;
 using VALNEVIK.Huxley.Services.Common;
 using VALNEVIK.Huxley.Utilities;
 using VALNEVIK.Huxley.Utilities.ServiceContext;
@@ -90,9 +90,34 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
 		static GatewayService()
 		{
-			// The table starts empty; an operation can be dispatched only after an entry is added
-			// under its exact name.
+			// Every public mapping method is registered under its own name; one that takes the
+			// application is called with it instead of the company file.
 			_functions = new Dictionary<string, Func<GatewayService, ICompanyFile, IApplication, bool, object[], object>>();
+			foreach (var method in typeof(GatewayService).GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+			{
+				var parameters = method.GetParameters();
+				var takesApplication = parameters.Length == 3 && parameters[0].ParameterType == typeof(IApplication);
+				if (parameters.Length == 3 && (takesApplication || parameters[0].ParameterType == typeof(ICompanyFile))
+					&& parameters[1].ParameterType == typeof(bool) && parameters[2].ParameterType == typeof(object[]))
+				{
+					_functions[method.Name] = (service, companyFile, application, userLoggedIn, args) =>
+						Invoke(method, service, takesApplication ? (object)application : companyFile, userLoggedIn, args);
+				}
+			}
+		}
+
+		private static object Invoke(MethodInfo method, GatewayService service, object target, bool userLoggedIn, object[] args)
+		{
+			try
+			{
+				return method.Invoke(service, new[] { target, userLoggedIn, args });
+			}
+			catch (TargetInvocationException exception)
+			{
+				// The operation's own exception reaches Dispatch as itself, with its stack trace.
+				ExceptionDispatchInfo.Capture(exception.InnerException).Throw();
+				throw;
+			}
 		}
 
 		static IDictionary<string, Func<GatewayService, ICompanyFile, IApplication, bool, object[], object>> Functions

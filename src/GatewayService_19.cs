@@ -4,36 +4,20 @@ using System.Runtime.CompilerServices;
 using System.Security;
 using System.Transactions;
 
-using VALNEVIK.Huxley.ApplicationServices.Banking.Helpers.RegisterServices;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.ApplicationServices.Container.API.RegisterServices;
 using VALNEVIK.Huxley.API;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
-using VALNEVIK.Huxley.API.Core.Collections.Enumerable;
-using VALNEVIK.Huxley.API.Core.Exceptions;
-using VALNEVIK.Huxley.API.Settings;
-using VALNEVIK.Huxley.API.Services.RegisterServices;
-using VALNEVIK.Huxley.API.Logging;
 using VALNEVIK.Huxley.Report.API;
 using VALNEVIK.Huxley.Service.Gateway.API;
 using VALNEVIK.Huxley.ServiceModel;
-using VALNEVIK.Huxley.ApplicationServices.Enrichment.API;
-using VALNEVIK.Huxley.ApplicationServices.Enrichment.API.RegisterServices;
 using VALNEVIK.Huxley.ApplicationServices.Banking.Helpers;
-using VALNEVIK.Huxley.API.Entities.Accounting.Sales;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Entities.TimeBilling;
 using VALNEVIK.Huxley.API.Services.Accounting;
 using VALNEVIK.Huxley.API.Services.Entities;
-using VALNEVIK.Huxley.API.Entities.Accounting.Banking;
-using VALNEVIK.Huxley.API.Entities.Registration;
-using VALNEVIK.Huxley.API.Entities.Logging;
 using VALNEVIK.Huxley.Service.Gateway.Service;
 using ServiceModel = System.ServiceModel;
-using VALNEVIK.Huxley.ServiceModel.EndpointMetadata;
-using VALNEVIK.Huxley.Utilities.ExtensionMethods;
-using VALNEVIK.Huxley.Utilities.Collections;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {

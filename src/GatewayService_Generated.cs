@@ -16,7 +16,6 @@ using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.TransactionJournals;
 using VALNEVIK.Huxley.Report.API;
 using VALNEVIK.Huxley.Report.API.Entities;
 using VALNEVIK.Huxley.Report.API.FilterProperties;
-using VALNEVIK.Huxley.Report.API.FilterProperties.Sales;
 using VALNEVIK.Huxley.Report.API.Services;
 using RfItemSaleSummaryFilterProperties = VALNEVIK.Huxley.Report.API.FilterProperties.RfItemSaleSummaryFilterProperties;
 

@@ -3,18 +3,9 @@ using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
-using VALNEVIK.Huxley.API.Printing;
-using VALNEVIK.Huxley.API.Reports;
-using VALNEVIK.Huxley.API.Serialization;
-using VALNEVIK.Huxley.API.RedistributableLicense;
 using VALNEVIK.Huxley.Service.Gateway.API;
 using VALNEVIK.Huxley.ServiceModel;
-using VALNEVIK.Huxley.ServiceModel.Faults;
 using VALNEVIK.Huxley.Utilities;
-using VALNEVIK.Huxley.API.Licensing;
-using VALNEVIK.Huxley.API.Core.Logging;
-using VALNEVIK.Huxley.API.Persistence;
-using VALNEVIK.Huxley.API.Core.MultiCurrency;
 
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {

@@ -1,0 +1,26 @@
+// Declarations of the product API in VALNEVIK.Huxley.API.Entities.Flare that the gateway calls: only the members it uses, in the forms it calls them.
+using System;
+using System.Collections.Generic;
+
+namespace VALNEVIK.Huxley.API.Entities.Flare
+{
+    public interface IEmployeeBenefitsBackfill
+    {
+    }
+
+    public interface IEmployeeBenefitsConsentState
+    {
+    }
+
+    public interface IEmployeeBenefitsEmployeeCheck
+    {
+    }
+
+    public interface IEmployeeBenefitsTaskSummary
+    {
+    }
+
+    public interface IEmployeeBenefitsUrl
+    {
+    }
+}

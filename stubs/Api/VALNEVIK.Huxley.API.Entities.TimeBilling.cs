@@ -1,0 +1,95 @@
+// Declarations of the product API in VALNEVIK.Huxley.API.Entities.TimeBilling that the gateway calls: only the members it uses, in the forms it calls them.
+using System;
+using System.Collections.Generic;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Core.Validation;
+
+namespace VALNEVIK.Huxley.API.Entities.TimeBilling
+{
+    public class ActivityUnit
+    {
+    }
+
+    public interface IActivitySlipTransaction
+    {
+    }
+
+    public interface IActivityTransaction
+    {
+    }
+
+    public interface IIntTimeBillingTaskRegistersService
+    {
+        void DeleteItem(int number);
+
+        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+
+        bool DeleteItems(IEnumerable<int> numbers);
+
+        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+
+        void DeleteRegistersByTimeBillingTask(int number);
+
+        IEnumerable<ITimeBillingTaskRegisters> GetAllItems();
+
+        ITimeBillingTaskRegisters GetItemById(int number);
+
+        ITimeBillingTaskRegisters GetItemByKey(TimeBillingTaskRegistersKey timeBillingTaskRegistersKey);
+
+        IEnumerable<ITimeBillingTaskRegisters> GetItems(IEnumerable<TimeBillingTaskRegistersKey> timeBillingTaskRegistersKeys);
+
+        IEnumerable<ITimeBillingTaskRegisters> GetMultipleItemsById(IEnumerable<int> numbers);
+
+        ITimeBillingTaskRegisters GetNewItem();
+
+        IEnumerable<ITimeBillingTaskRegisters> GetRegistersByTimeBillingTask(int number);
+
+        IEnumerable<ITimeBillingTaskRegisters> GetRegistersByTimeBillingTaskandYear(int number, int number2, int number3);
+
+        IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
+
+        ITimeBillingTaskRegisters InsertItem(ITimeBillingTaskRegisters timeBillingTaskRegisters);
+
+        ITimeBillingTaskRegisters InsertItem(ITimeBillingTaskRegisters timeBillingTaskRegisters, out IEnumerable<IValidationResult> validationResults);
+
+        IEnumerable<ITimeBillingTaskRegisters> InsertItems(IEnumerable<ITimeBillingTaskRegisters> timeBillingTaskRegisterses);
+
+        IEnumerable<ITimeBillingTaskRegisters> InsertItems(IEnumerable<ITimeBillingTaskRegisters> timeBillingTaskRegisterses, out IEnumerable<IValidationResult> validationResults);
+
+        int ItemCount();
+
+        bool ItemExists(IDataSession dataSession, int number);
+
+        bool ItemExists(int number);
+
+        void Update(IEnumerable<ITimeBillingTaskRegisters> timeBillingTaskRegisterses);
+
+        ITimeBillingTaskRegisters Update(ITimeBillingTaskRegisters timeBillingTaskRegisters);
+
+        ITimeBillingTaskRegisters UpdateItem(ITimeBillingTaskRegisters timeBillingTaskRegisters);
+
+        ITimeBillingTaskRegisters UpdateItem(ITimeBillingTaskRegisters timeBillingTaskRegisters, out IEnumerable<IValidationResult> validationResults);
+
+        IEnumerable<ITimeBillingTaskRegisters> UpdateItems(IEnumerable<ITimeBillingTaskRegisters> timeBillingTaskRegisterses);
+
+        IEnumerable<ITimeBillingTaskRegisters> UpdateItems(IEnumerable<ITimeBillingTaskRegisters> timeBillingTaskRegisterses, out IEnumerable<IValidationResult> validationResults);
+
+        IEnumerable<IValidationResult> Validate(object value);
+
+        IEnumerable<IValidationResult> Validate(object value, IEnumerable<string> texts);
+
+        IEnumerable<IValidationResult> Validate(object value, string text);
+    }
+
+    public interface ITimeBillingInvoiceContainer
+    {
+    }
+
+    public interface ITimeBillingTaskRegisters
+    {
+    }
+
+    public class TimeBillingTaskRegistersKey
+    {
+    }
+}

@@ -1,0 +1,118 @@
+// Declarations of the product API in VALNEVIK.Huxley.API.Services.Forms that the gateway calls: only the members it uses, in the forms it calls them.
+using System;
+using System.Collections.Generic;
+using VALNEVIK.Huxley.API.ApplicationServices.FormAppendix;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Core.Validation;
+using VALNEVIK.Huxley.API.Enums;
+using VALNEVIK.Huxley.API.Services.Core;
+using VALNEVIK.Huxley.BusinessLayer;
+
+namespace VALNEVIK.Huxley.API.Services.Forms
+{
+    public interface ICompanyImagesService
+    {
+        void DeleteDefaultImage(CompanyImageType companyImageType);
+
+        void DeleteDefaultImage(IDataSession dataSession, CompanyImageType companyImageType);
+
+        void DeleteImage(int number);
+
+        byte[] GetDefaultImage(CompanyImageType companyImageType);
+
+        ICompanyImages GetDefaultImage(IDataSession dataSession, CompanyImageType companyImageType);
+
+        List<ICompanyImages> GetImages(CompanyImageType? companyImageType, int? number);
+
+        IEnumerable<ICompanyImages> GetImages(IDataSession dataSession);
+
+        int SaveDefaultImage(IDataSession dataSession, byte[] datas, CompanyImageType companyImageType);
+
+        void SaveDefaultImage(byte[] datas, CompanyImageType companyImageType);
+
+        int SaveImage(byte[] datas, CompanyImageType companyImageType);
+    }
+
+    public interface IFormInput
+    {
+    }
+
+    public interface IFormPaymentSettings
+    {
+    }
+
+    public interface IFormPaymentSettingsService
+    {
+        IFormPaymentSettings GetFormPaymentSettings();
+
+        void SaveFormPaymentSettings(IFormPaymentSettings formPaymentSettings, bool flag);
+    }
+
+    public interface IFormService
+    {
+        bool CanGenerateForm(string text, string text2, string text3);
+
+        byte[] CreateFormAppendixPdf(int number, IFormAppendixData formAppendixData);
+
+        byte[] CreateSampleForm(SampleFormConfiguration sampleFormConfiguration);
+
+        byte[] FinaliseExtensibleForm(object value, IFormInput formInput);
+
+        byte[] GetDraftForm(IFormInput formInput);
+
+        object GetExtensibleForm(object value, IFormInput formInput);
+
+        IEnumerable<ISelectableTemplate> GetFilteredTemplates(string text, string text2);
+
+        byte[] GetForm(IFormInput formInput);
+
+        ISalesTemplates GetSalesTemplates();
+    }
+
+    public interface IFormTemplateSettings
+    {
+    }
+
+    public interface IFormTemplateSettingsService : IBusinessObjectService<IFormTemplateSettings>
+    {
+        void DeleteItem(int number);
+
+        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+
+        IFormTemplateSettings GetDefaultTemplateSettings();
+
+        IFormTemplateSettings GetTemplateSettingsByName(string text);
+
+        Theme[] GetThemes(string text);
+
+        IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
+
+        IFormTemplateSettings InsertItem(IFormTemplateSettings formTemplateSettings, out IEnumerable<IValidationResult> validationResults);
+
+        IEnumerable<IFormTemplateSettings> InsertItems(IEnumerable<IFormTemplateSettings> formTemplateSettingses);
+
+        IEnumerable<IFormTemplateSettings> InsertItems(IEnumerable<IFormTemplateSettings> formTemplateSettingses, out IEnumerable<IValidationResult> validationResults);
+
+        int ItemCount();
+
+        bool ItemExists(int number);
+
+        IFormTemplateSettings UpdateItem(IFormTemplateSettings formTemplateSettings);
+
+        IFormTemplateSettings UpdateItem(IFormTemplateSettings formTemplateSettings, out IEnumerable<IValidationResult> validationResults);
+
+        IEnumerable<IFormTemplateSettings> UpdateItems(IEnumerable<IFormTemplateSettings> formTemplateSettingses);
+
+        IEnumerable<IFormTemplateSettings> UpdateItems(IEnumerable<IFormTemplateSettings> formTemplateSettingses, out IEnumerable<IValidationResult> validationResults);
+
+        IEnumerable<IValidationResult> Validate(object value);
+
+        IEnumerable<IValidationResult> Validate(object value, IEnumerable<string> texts);
+
+        IEnumerable<IValidationResult> Validate(object value, string text);
+    }
+
+    public class SampleFormConfiguration
+    {
+    }
+}

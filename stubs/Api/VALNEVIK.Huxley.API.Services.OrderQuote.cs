@@ -1,0 +1,19 @@
+// Declarations of the product API in VALNEVIK.Huxley.API.Services.OrderQuote that the gateway calls: only the members it uses, in the forms it calls them.
+using System;
+using System.Collections.Generic;
+using VALNEVIK.Huxley.API.Entities;
+using VALNEVIK.Huxley.API.Enums;
+
+namespace VALNEVIK.Huxley.API.Services.OrderQuote
+{
+    public interface IPurchaseOrderService
+    {
+        IPurchaseOrder GetPurchaseOrdersByBackOrderPurchaseEventId(int number);
+
+        bool IsPurchaseOrderItemLayout(int number);
+
+        void ReverseAndCreateNewReceiveItemEvent(IPurchaseOrder purchaseOrder);
+
+        void UpdateDocumentAction(IEnumerable<int> numbers, DocumentAction documentAction);
+    }
+}

@@ -1,0 +1,51 @@
+// Declarations of the product API in VALNEVIK.Huxley.API.Services that the gateway calls: only the members it uses, in the forms it calls them.
+using System;
+using System.Collections.Generic;
+using VALNEVIK.Huxley.API.Core;
+using VALNEVIK.Huxley.API.Core.Validation;
+using VALNEVIK.Huxley.API.Entities;
+using VALNEVIK.Huxley.API.Services.Core;
+
+namespace VALNEVIK.Huxley.API.Services
+{
+    public interface IIntContactLogService : IBusinessObjectService<IContactLog>
+    {
+        void DeleteItem(int number);
+
+        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+
+        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+
+        IContactLog GetNewItem(int number);
+
+        IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
+
+        IContactLog InsertItem(IContactLog contactLog);
+
+        IContactLog InsertItem(IContactLog contactLog, out IEnumerable<IValidationResult> validationResults);
+
+        IEnumerable<IContactLog> InsertItems(IEnumerable<IContactLog> contactLogs);
+
+        IEnumerable<IContactLog> InsertItems(IEnumerable<IContactLog> contactLogs, out IEnumerable<IValidationResult> validationResults);
+
+        int ItemCount();
+
+        bool ItemExists(IDataSession dataSession, int number);
+
+        bool ItemExists(int number);
+
+        IContactLog UpdateItem(IContactLog contactLog);
+
+        IContactLog UpdateItem(IContactLog contactLog, out IEnumerable<IValidationResult> validationResults);
+
+        IEnumerable<IContactLog> UpdateItems(IEnumerable<IContactLog> contactLogs);
+
+        IEnumerable<IContactLog> UpdateItems(IEnumerable<IContactLog> contactLogs, out IEnumerable<IValidationResult> validationResults);
+
+        IEnumerable<IValidationResult> Validate(object value);
+
+        IEnumerable<IValidationResult> Validate(object value, IEnumerable<string> texts);
+
+        IEnumerable<IValidationResult> Validate(object value, string text);
+    }
+}

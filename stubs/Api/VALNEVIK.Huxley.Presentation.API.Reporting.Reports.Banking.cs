@@ -1,0 +1,18 @@
+// Declarations of the product API in VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Banking that the gateway calls: only the members it uses, in the forms it calls them.
+using System;
+using System.Collections.Generic;
+
+namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Banking
+{
+    public interface IRptBankDepositSlip
+    {
+    }
+
+    public interface IRptBankRegister
+    {
+    }
+
+    public interface IRptMPowerBankAccount
+    {
+    }
+}

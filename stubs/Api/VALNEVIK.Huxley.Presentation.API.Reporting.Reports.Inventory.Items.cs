@@ -1,0 +1,26 @@
+// Declarations of the product API in VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Inventory.Items that the gateway calls: only the members it uses, in the forms it calls them.
+using System;
+using System.Collections.Generic;
+
+namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Inventory.Items
+{
+    public interface IRptItemListSummaryComposite
+    {
+    }
+
+    public interface IRptItemTransactions
+    {
+    }
+
+    public interface IRptItemsRegisterDetail
+    {
+    }
+
+    public interface IRptItemsRegisterSummary
+    {
+    }
+
+    public interface IRptItemsSalesHistory
+    {
+    }
+}

@@ -1,0 +1,21 @@
+// Working replacement of the product's StringExtensions.
+using System;
+
+namespace VALNEVIK.Huxley.Utilities
+{
+    public static class StringExtensions
+    {
+        /// <summary>
+        /// The string with every space character (' ') taken out.
+        /// </summary>
+        public static string RemoveSpaces(this string value)
+        {
+            if (value == null)
+            {
+                throw new ArgumentNullException(nameof(value));
+            }
+
+            return value.Replace(" ", string.Empty);
+        }
+    }
+}
