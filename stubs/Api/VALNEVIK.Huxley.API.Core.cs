@@ -137,15 +137,15 @@ namespace VALNEVIK.Huxley.API.Core
     {
     }
 
-    public class PendingSalesDisplayOptions
+    public enum PendingSalesDisplayOptions
     {
     }
 
-    public class SaleReportStatus
+    public enum SaleReportStatus
     {
     }
 
-    public class SellingItemsDisplayOptions
+    public enum SellingItemsDisplayOptions
     {
     }
 }

@@ -1099,7 +1099,7 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
     {
     }
 
-    public class PayrollCategoryType
+    public enum PayrollCategoryType
     {
     }
 }

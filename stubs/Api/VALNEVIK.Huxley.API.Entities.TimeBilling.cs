@@ -6,7 +6,7 @@ using VALNEVIK.Huxley.API.Core.Validation;
 
 namespace VALNEVIK.Huxley.API.Entities.TimeBilling
 {
-    public class ActivityUnit
+    public enum ActivityUnit
     {
     }
 

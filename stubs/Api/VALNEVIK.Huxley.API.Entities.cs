@@ -18,28 +18,27 @@ using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts;
 
 namespace VALNEVIK.Huxley.API.Entities
 {
-    public class AccountType
+    public enum AccountType
     {
     }
 
-    public class AttachmentRelationship
+    public enum AttachmentRelationship
     {
     }
 
     public enum CardType
     {
-
     }
 
-    public class CustomFieldType
+    public enum CustomFieldType
     {
     }
 
-    public class CustomListType
+    public enum CustomListType
     {
     }
 
-    public class DefaultAccountSettingType
+    public enum DefaultAccountSettingType
     {
     }
 
@@ -3396,7 +3395,7 @@ namespace VALNEVIK.Huxley.API.Entities
         void UpdateUser(IUser user, bool flag);
     }
 
-    public class PayMethod
+    public enum PayMethod
     {
     }
 
@@ -3404,15 +3403,15 @@ namespace VALNEVIK.Huxley.API.Entities
     {
     }
 
-    public class ScheduleType
+    public enum ScheduleType
     {
     }
 
-    public class SetType
+    public enum SetType
     {
     }
 
-    public class SubAccountType
+    public enum SubAccountType
     {
     }
 
@@ -3420,7 +3419,7 @@ namespace VALNEVIK.Huxley.API.Entities
     {
     }
 
-    public class TemplateType
+    public enum TemplateType
     {
     }
 

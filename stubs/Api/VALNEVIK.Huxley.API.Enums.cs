@@ -4,20 +4,19 @@ using System.Collections.Generic;
 
 namespace VALNEVIK.Huxley.API.Enums
 {
-    public class CompanyDefaultFormType
+    public enum CompanyDefaultFormType
     {
     }
 
     public enum CompanyImageType
     {
-
     }
 
-    public class DocumentAction
+    public enum DocumentAction
     {
     }
 
-    public class EmailType
+    public enum EmailType
     {
     }
 
@@ -25,23 +24,23 @@ namespace VALNEVIK.Huxley.API.Enums
     {
     }
 
-    public class PayrollSetupStatus
+    public enum PayrollSetupStatus
     {
     }
 
-    public class Period13Options
+    public enum Period13Options
     {
     }
 
-    public class PreferencesIdentifyMonthlyAgeingPeriodsBy
+    public enum PreferencesIdentifyMonthlyAgeingPeriodsBy
     {
     }
 
-    public class ReportingPeriod
+    public enum ReportingPeriod
     {
     }
 
-    public class SystemRoleId
+    public enum SystemRoleId
     {
     }
 }

@@ -373,11 +373,11 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
         IEnumerable<IJournalTransaction> PreviewEventMulticurrency(ISettleSaleReturnEvent settleSaleReturnEvent, IDictionary<int, IEnumerable<IJournalTransaction>> dictionary);
     }
 
-    public class InvoiceStatus
+    public enum InvoiceStatus
     {
     }
 
-    public class StpPayRunStatus
+    public enum StpPayRunStatus
     {
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace VALNEVIK.Huxley.API.Services.BankFeeds
 {
-    public class ImportDateFormat
+    public enum ImportDateFormat
     {
     }
 }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace VALNEVIK.Huxley.API.Services.Helpers.ImportExportService
 {
-    public class ImportExportFormat
+    public enum ImportExportFormat
     {
     }
 }

@@ -464,7 +464,7 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
     {
     }
 
-    public class SecurityAuditJournalTransactionOperationType
+    public enum SecurityAuditJournalTransactionOperationType
     {
     }
 }

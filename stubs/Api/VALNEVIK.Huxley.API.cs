@@ -6,6 +6,5 @@ namespace VALNEVIK.Huxley.API
 {
     public enum SourceJournalType
     {
-
     }
 }

@@ -3610,15 +3610,15 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
         void SetCurrentUserViewMode(IViewModeContainer viewModeContainer);
     }
 
-    public class LiveSuperServiceAvailabilityStatus
+    public enum LiveSuperServiceAvailabilityStatus
     {
     }
 
-    public class LiveSuperServiceRegisterStatus
+    public enum LiveSuperServiceRegisterStatus
     {
     }
 
-    public class RecurringTransactionContainerType
+    public enum RecurringTransactionContainerType
     {
     }
 

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace VALNEVIK.Huxley.Presentation.API.PresentationEntities
 {
-    public class BusinessEventOfType
+    public enum BusinessEventOfType
     {
     }
 
@@ -12,7 +12,7 @@ namespace VALNEVIK.Huxley.Presentation.API.PresentationEntities
     {
     }
 
-    public class EmployeePaymentFrequency
+    public enum EmployeePaymentFrequency
     {
     }
 
@@ -620,7 +620,7 @@ namespace VALNEVIK.Huxley.Presentation.API.PresentationEntities
     {
     }
 
-    public class ItemType
+    public enum ItemType
     {
     }
 
@@ -628,11 +628,11 @@ namespace VALNEVIK.Huxley.Presentation.API.PresentationEntities
     {
     }
 
-    public class PayablesAgingMethod
+    public enum PayablesAgingMethod
     {
     }
 
-    public class ReceivablesAgingMethod
+    public enum ReceivablesAgingMethod
     {
     }
 }

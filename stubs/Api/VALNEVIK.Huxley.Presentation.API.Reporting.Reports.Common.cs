@@ -28,7 +28,7 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Common
     {
     }
 
-    public class SalePurchaseReportStatus
+    public enum SalePurchaseReportStatus
     {
     }
 }

@@ -104,7 +104,7 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.GstSalesTax
     {
     }
 
-    public class SalesActivitiesDisplayOptions
+    public enum SalesActivitiesDisplayOptions
     {
     }
 }

@@ -48,7 +48,7 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Inventory
     {
     }
 
-    public class InventoryPoolType
+    public enum InventoryPoolType
     {
     }
 }

@@ -116,15 +116,15 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Payroll
     {
     }
 
-    public class PayrollEmploymentStatus
+    public enum PayrollEmploymentStatus
     {
     }
 
-    public class PayrollEmploymentType
+    public enum PayrollEmploymentType
     {
     }
 
-    public class PurchaseReportStatus
+    public enum PurchaseReportStatus
     {
     }
 }

@@ -4,15 +4,15 @@ using System.Collections.Generic;
 
 namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.TimeBilling
 {
-    public class ActivityStatus
+    public enum ActivityStatus
     {
     }
 
-    public class ActivityType
+    public enum ActivityType
     {
     }
 
-    public class BusinessEventApprovedReconciledStatus
+    public enum BusinessEventApprovedReconciledStatus
     {
     }
 
@@ -24,11 +24,11 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.TimeBilling
     {
     }
 
-    public class SlipStatus
+    public enum SlipStatus
     {
     }
 
-    public class SubtotalBy
+    public enum SubtotalBy
     {
     }
 }

@@ -50,7 +50,7 @@ using VALNEVIK.Huxley.Service.Gateway.API;
 
 namespace VALNEVIK.Huxley.Presentation.API
 {
-    public class ElectronicPaymentTypes
+    public enum ElectronicPaymentTypes
     {
     }
 
