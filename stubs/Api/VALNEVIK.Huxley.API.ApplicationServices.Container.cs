@@ -20,11 +20,11 @@ namespace VALNEVIK.Huxley.API.ApplicationServices.Container
 
         ICompositeObject<IInTrayContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IInTrayContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IInTrayContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IInTrayContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IInTrayContainer GetContainerObjectById(int number);
+        IInTrayContainer GetContainerObjectById(int id);
 
         IInTrayContainer GetNewContainer();
 
@@ -82,13 +82,13 @@ namespace VALNEVIK.Huxley.API.ApplicationServices.Container
 
         ICompositeObject<IInTrayContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IInTrayContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IInTrayContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IInTrayContainer> GetCompositeObjectForUnlinkedDocuments(IEnumerable<IObjectSetVersion> objectSetVersions);
 
         ICompositeObject<IInTrayContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IInTrayContainer GetContainerObjectById(int number);
+        IInTrayContainer GetContainerObjectById(int id);
 
         IEnumerable<IDocument> GetDocumentMetadata(IEnumerable<string> texts);
 
@@ -138,11 +138,11 @@ namespace VALNEVIK.Huxley.API.ApplicationServices.Container
 
         ICompositeObject<ILinkExistingPaymentContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ILinkExistingPaymentContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ILinkExistingPaymentContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ILinkExistingPaymentContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ILinkExistingPaymentContainer GetContainerObjectById(int number);
+        ILinkExistingPaymentContainer GetContainerObjectById(int id);
 
         ILinkExistingPaymentContainer GetNewContainer();
 
@@ -199,11 +199,11 @@ namespace VALNEVIK.Huxley.API.ApplicationServices.Container
 
         IPdfViewerContainer GetCompositeObjectByDocumentIdViaBillFlow(string text);
 
-        ICompositeObject<IPdfViewerContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPdfViewerContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPdfViewerContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPdfViewerContainer GetContainerObjectById(int number);
+        IPdfViewerContainer GetContainerObjectById(int id);
 
         IPdfViewerContainer GetNewContainer();
 

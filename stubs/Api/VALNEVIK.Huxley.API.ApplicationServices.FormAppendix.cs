@@ -1,6 +1,5 @@
 // Declarations of the product API in VALNEVIK.Huxley.API.ApplicationServices.FormAppendix that the gateway calls: only the members it uses, in the forms it calls them.
 using System;
-using System.Collections.Generic;
 
 namespace VALNEVIK.Huxley.API.ApplicationServices.FormAppendix
 {

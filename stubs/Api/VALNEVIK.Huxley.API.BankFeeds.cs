@@ -139,7 +139,7 @@ namespace VALNEVIK.Huxley.API.BankFeeds
 
         IBankFeedRule GetItemByName(string text);
 
-        IEnumerable<IBankFeedRule> GetRuleByIdWithAccountsAllocationsConditions(int[] numbers);
+        IEnumerable<IBankFeedRule> GetRuleByIdWithAccountsAllocationsConditions(int[] ids);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 

@@ -65,9 +65,9 @@ namespace VALNEVIK.Huxley.API.Core
 
         IEnumerable<IPaymentSummarySession> GetAllItems();
 
-        IPaymentSummarySession GetItemById(int number);
+        IPaymentSummarySession GetItemById(int id);
 
-        IEnumerable<IPaymentSummarySession> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPaymentSummarySession> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPaymentSummarySession GetNewItem();
 

@@ -33,11 +33,11 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         ICompositeObject<IDeductionPayrollCategoryContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IDeductionPayrollCategoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IDeductionPayrollCategoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IDeductionPayrollCategoryContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IDeductionPayrollCategoryContainer GetContainerObjectById(int number);
+        IDeductionPayrollCategoryContainer GetContainerObjectById(int id);
 
         IDeductionPayrollCategoryContainer GetNewContainer();
 
@@ -305,11 +305,11 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         ICompositeObject<IExpensePayrollCategoryContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IExpensePayrollCategoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IExpensePayrollCategoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IExpensePayrollCategoryContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IExpensePayrollCategoryContainer GetContainerObjectById(int number);
+        IExpensePayrollCategoryContainer GetContainerObjectById(int id);
 
         IExpensePayrollCategoryContainer GetNewContainer();
 
@@ -355,9 +355,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         IEnumerable<IDeductionPayrollCategory> GetAllItems();
 
-        IDeductionPayrollCategory GetItemById(int number);
+        IDeductionPayrollCategory GetItemById(int id);
 
-        IEnumerable<IDeductionPayrollCategory> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IDeductionPayrollCategory> GetMultipleItemsById(IEnumerable<int> ids);
 
         IDeductionPayrollCategory GetNewItem();
 
@@ -406,9 +406,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         IEnumerable<IElectronicReportingSpecificationDataTemplate> GetAllItems();
 
-        IElectronicReportingSpecificationDataTemplate GetItemById(int number);
+        IElectronicReportingSpecificationDataTemplate GetItemById(int id);
 
-        IEnumerable<IElectronicReportingSpecificationDataTemplate> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IElectronicReportingSpecificationDataTemplate> GetMultipleItemsById(IEnumerable<int> ids);
 
         IElectronicReportingSpecificationDataTemplate GetNewItem();
 
@@ -459,9 +459,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         IEnumerable<int> GetEmployeeEntitlementIdsWithLinkedWagesPayrollCategory(int number, int number2);
 
-        IEmployeePaymentTemplate GetItemById(int number);
+        IEmployeePaymentTemplate GetItemById(int id);
 
-        IEnumerable<IEmployeePaymentTemplate> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IEmployeePaymentTemplate> GetMultipleItemsById(IEnumerable<int> ids);
 
         IEmployeePaymentTemplateDeductionLine GetNewDeductionLine();
 
@@ -530,9 +530,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         IEnumerable<IEmployeePayrollCategoryRegisters> GetAllItems();
 
-        IEmployeePayrollCategoryRegisters GetItemById(int number);
+        IEmployeePayrollCategoryRegisters GetItemById(int id);
 
-        IEnumerable<IEmployeePayrollCategoryRegisters> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IEmployeePayrollCategoryRegisters> GetMultipleItemsById(IEnumerable<int> ids);
 
         IEmployeePayrollCategoryRegisters GetNewItem();
 
@@ -630,9 +630,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         IEnumerable<ISuperannuationDeductionAfterTaxPayrollCategory> GetAllItems();
 
-        ISuperannuationDeductionAfterTaxPayrollCategory GetItemById(int number);
+        ISuperannuationDeductionAfterTaxPayrollCategory GetItemById(int id);
 
-        IEnumerable<ISuperannuationDeductionAfterTaxPayrollCategory> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ISuperannuationDeductionAfterTaxPayrollCategory> GetMultipleItemsById(IEnumerable<int> ids);
 
         ISuperannuationDeductionAfterTaxPayrollCategory GetNewItem();
 
@@ -741,9 +741,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         IEnumerable<ITaxPayrollCategory> GetAllItems();
 
-        ITaxPayrollCategory GetItemById(int number);
+        ITaxPayrollCategory GetItemById(int id);
 
-        IEnumerable<ITaxPayrollCategory> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ITaxPayrollCategory> GetMultipleItemsById(IEnumerable<int> ids);
 
         ITaxPayrollCategory GetNewItem();
 
@@ -792,9 +792,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         IWagesGroupPayrollCategory GetDefaultGrossWagesGroup();
 
-        IWagesGroupPayrollCategory GetItemById(int number);
+        IWagesGroupPayrollCategory GetItemById(int id);
 
-        IEnumerable<IWagesGroupPayrollCategory> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IWagesGroupPayrollCategory> GetMultipleItemsById(IEnumerable<int> ids);
 
         IWagesGroupPayrollCategory GetNewItem();
 
@@ -847,9 +847,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         IEnumerable<IWagesPayrollCategory> GetAllItems();
 
-        IWagesPayrollCategory GetItemById(int number);
+        IWagesPayrollCategory GetItemById(int id);
 
-        IEnumerable<IWagesPayrollCategory> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IWagesPayrollCategory> GetMultipleItemsById(IEnumerable<int> ids);
 
         IWagesPayrollCategory GetNewHourlyWagesItem();
 
@@ -1050,11 +1050,11 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         ICompositeObject<IStatePayrollTaxContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IStatePayrollTaxContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IStatePayrollTaxContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IStatePayrollTaxContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IStatePayrollTaxContainer GetContainerObjectById(int number);
+        IStatePayrollTaxContainer GetContainerObjectById(int id);
 
         IStatePayrollTaxContainer GetNewContainer();
 

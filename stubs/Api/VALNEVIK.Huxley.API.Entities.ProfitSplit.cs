@@ -26,13 +26,13 @@ namespace VALNEVIK.Huxley.API.Entities.ProfitSplit
 
         ICompositeObject<IProfitSplitContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IProfitSplitContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IProfitSplitContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IProfitSplitContainer> GetCompositeObjectForCurrentFiscalYear(IEnumerable<IObjectSetVersion> objectSetVersions);
 
         ICompositeObject<IProfitSplitContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IProfitSplitContainer GetContainerObjectById(int number);
+        IProfitSplitContainer GetContainerObjectById(int id);
 
         IProfitSplitContainer GetNewContainer();
 
@@ -57,9 +57,9 @@ namespace VALNEVIK.Huxley.API.Entities.ProfitSplit
 
         IEnumerable<IAccountLookup> GetAllUsedAccounts();
 
-        IProfitSplit GetItemById(int number);
+        IProfitSplit GetItemById(int id);
 
-        IEnumerable<IProfitSplit> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IProfitSplit> GetMultipleItemsById(IEnumerable<int> ids);
 
         IProfitSplit GetNewItem();
 

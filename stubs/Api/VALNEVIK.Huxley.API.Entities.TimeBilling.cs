@@ -32,13 +32,13 @@ namespace VALNEVIK.Huxley.API.Entities.TimeBilling
 
         IEnumerable<ITimeBillingTaskRegisters> GetAllItems();
 
-        ITimeBillingTaskRegisters GetItemById(int number);
+        ITimeBillingTaskRegisters GetItemById(int id);
 
         ITimeBillingTaskRegisters GetItemByKey(TimeBillingTaskRegistersKey timeBillingTaskRegistersKey);
 
         IEnumerable<ITimeBillingTaskRegisters> GetItems(IEnumerable<TimeBillingTaskRegistersKey> timeBillingTaskRegistersKeys);
 
-        IEnumerable<ITimeBillingTaskRegisters> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ITimeBillingTaskRegisters> GetMultipleItemsById(IEnumerable<int> ids);
 
         ITimeBillingTaskRegisters GetNewItem();
 

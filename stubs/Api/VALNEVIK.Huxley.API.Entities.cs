@@ -74,11 +74,11 @@ namespace VALNEVIK.Huxley.API.Entities
 
         ICompositeObject<IAccountContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IAccountContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IAccountContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IAccountContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IAccountContainer GetContainerObjectById(int number);
+        IAccountContainer GetContainerObjectById(int id);
 
         IAccountContainer GetNewContainer();
 
@@ -105,7 +105,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IAction> GetAllItems();
 
-        IAction GetItemById(int number);
+        IAction GetItemById(int id);
     }
 
     public interface IActivitySlipTransactionLine
@@ -159,9 +159,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IBusinessEventLifeTimeEvent> GetByBusinessEventId(int number);
 
-        IBusinessEventLifeTimeEvent GetItemById(int number);
+        IBusinessEventLifeTimeEvent GetItemById(int id);
 
-        IEnumerable<IBusinessEventLifeTimeEvent> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IBusinessEventLifeTimeEvent> GetMultipleItemsById(IEnumerable<int> ids);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
@@ -280,11 +280,11 @@ namespace VALNEVIK.Huxley.API.Entities
 
         ICompositeObject<ICategoryContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICategoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICategoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICategoryContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICategoryContainer GetContainerObjectById(int number);
+        ICategoryContainer GetContainerObjectById(int id);
 
         ICategoryContainer GetNewContainer();
 
@@ -368,9 +368,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<ICreateCashReceiptEventFromTemplateAction> GetAllItems();
 
-        ICreateCashReceiptEventFromTemplateAction GetItemById(int number);
+        ICreateCashReceiptEventFromTemplateAction GetItemById(int id);
 
-        IEnumerable<ICreateCashReceiptEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICreateCashReceiptEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICreateCashReceiptEventFromTemplateAction GetNewItem();
 
@@ -401,7 +401,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<ICreateFromTemplateAction> GetAllItems();
 
-        ICreateFromTemplateAction GetItemById(int number);
+        ICreateFromTemplateAction GetItemById(int id);
     }
 
     public interface ICreateGeneralAccountingEventFromTemplateAction
@@ -428,9 +428,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<ICreatePurchaseEventFromTemplateAction> GetAllItems();
 
-        ICreatePurchaseEventFromTemplateAction GetItemById(int number);
+        ICreatePurchaseEventFromTemplateAction GetItemById(int id);
 
-        IEnumerable<ICreatePurchaseEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICreatePurchaseEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICreatePurchaseEventFromTemplateAction GetNewItem();
 
@@ -489,9 +489,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<ICreateSaleOrderFromTemplateAction> GetAllItems();
 
-        ICreateSaleOrderFromTemplateAction GetItemById(int number);
+        ICreateSaleOrderFromTemplateAction GetItemById(int id);
 
-        IEnumerable<ICreateSaleOrderFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICreateSaleOrderFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICreateSaleOrderFromTemplateAction GetNewItem();
 
@@ -631,13 +631,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IAccountRegister> GetAllItems();
 
-        IAccountRegister GetItemById(int number);
+        IAccountRegister GetItemById(int id);
 
         IAccountRegister GetItemByKey(AccountRegisterKey accountRegisterKey);
 
         IEnumerable<IAccountRegister> GetItems(IEnumerable<AccountRegisterKey> accountRegisterKeys);
 
-        IEnumerable<IAccountRegister> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IAccountRegister> GetMultipleItemsById(IEnumerable<int> ids);
 
         IAccountRegister GetNewItem();
 
@@ -720,9 +720,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IInventoryItemDefaultAccountIds GetInventoryItemDefaultAccountIds();
 
-        IAccount GetItemById(int number);
+        IAccount GetItemById(int id);
 
-        IEnumerable<IAccount> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IAccount> GetMultipleItemsById(IEnumerable<int> ids);
 
         IAccountBankDetail GetNewAccountBankDetail();
 
@@ -819,9 +819,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<ICashPaymentEvent> GetAllItems();
 
-        ICashPaymentEvent GetItemById(int number);
+        ICashPaymentEvent GetItemById(int id);
 
-        IEnumerable<ICashPaymentEvent> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICashPaymentEvent> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICashPaymentEvent GetNewItem();
 
@@ -856,13 +856,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<ICategoryBalance> GetAllItems();
 
-        ICategoryBalance GetItemById(int number);
+        ICategoryBalance GetItemById(int id);
 
         ICategoryBalance GetItemByKey(CategoryBalanceKey categoryBalanceKey);
 
         IEnumerable<ICategoryBalance> GetItems(IEnumerable<CategoryBalanceKey> categoryBalanceKeys);
 
-        IEnumerable<ICategoryBalance> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICategoryBalance> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICategoryBalance GetNewItem();
 
@@ -909,9 +909,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<ICategoryRegister> GetAllItems();
 
-        ICategoryRegister GetItemById(int number);
+        ICategoryRegister GetItemById(int id);
 
-        IEnumerable<ICategoryRegister> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICategoryRegister> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICategoryRegister GetNewItem();
 
@@ -936,9 +936,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<ICustomListValue> GetAllItems();
 
-        ICustomListValue GetItemById(int number);
+        ICustomListValue GetItemById(int id);
 
-        IEnumerable<ICustomListValue> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICustomListValue> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICustomListValue GetNewCustomListValue(int number);
 
@@ -993,7 +993,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IItemRegister> GetAllItems();
 
-        IItemRegister GetItemById(int number);
+        IItemRegister GetItemById(int id);
 
         IItemRegister GetItemByKey(ItemRegisterKey itemRegisterKey);
 
@@ -1001,7 +1001,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IItemRegister> GetItems(IEnumerable<ItemRegisterKey> itemRegisterKeys);
 
-        IEnumerable<IItemRegister> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IItemRegister> GetMultipleItemsById(IEnumerable<int> ids);
 
         IItemRegister GetNewItem();
 
@@ -1071,7 +1071,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IJobBalance> GetAllJobBalancesByJobId(int number);
 
-        IJobBalance GetItemById(int number);
+        IJobBalance GetItemById(int id);
 
         IJobBalance GetItemByKey(JobBalanceKey jobBalanceKey);
 
@@ -1081,7 +1081,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IJobBalance> GetItemsByJobId(int number);
 
-        IEnumerable<IJobBalance> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IJobBalance> GetMultipleItemsById(IEnumerable<int> ids);
 
         IJobBalance GetNewItem();
 
@@ -1134,9 +1134,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IJobBudget> GetAllItems();
 
-        IJobBudget GetItemById(int number);
+        IJobBudget GetItemById(int id);
 
-        IEnumerable<IJobBudget> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IJobBudget> GetMultipleItemsById(IEnumerable<int> ids);
 
         IJobBudget GetNewItem();
 
@@ -1179,9 +1179,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IEmployeePaymentEvent> GetAllItems();
 
-        IEmployeePaymentEvent GetItemById(int number);
+        IEmployeePaymentEvent GetItemById(int id);
 
-        IEnumerable<IEmployeePaymentEvent> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IEmployeePaymentEvent> GetMultipleItemsById(IEnumerable<int> ids);
 
         IEmployeePaymentEvent GetNewItem();
 
@@ -1281,9 +1281,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IPaymentMethod> GetAllPaymentMethods();
 
-        IPaymentMethod GetItemById(int number);
+        IPaymentMethod GetItemById(int id);
 
-        IEnumerable<IPaymentMethod> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPaymentMethod> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPaymentMethod GetNewItem();
 
@@ -1334,9 +1334,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int GetDueRecurringTransactionsCount(DateTime date, int number, IList<int> numbers);
 
-        IPeriodicSchedule GetItemById(int number);
+        IPeriodicSchedule GetItemById(int id);
 
-        IEnumerable<IPeriodicSchedule> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPeriodicSchedule> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPeriodicSchedule GetNewItem();
 
@@ -1494,9 +1494,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IPurchaseQuoteTemplate> GetAllItems();
 
-        IPurchaseQuoteTemplate GetItemById(int number);
+        IPurchaseQuoteTemplate GetItemById(int id);
 
-        IEnumerable<IPurchaseQuoteTemplate> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPurchaseQuoteTemplate> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPurchaseQuoteFinancialLineTemplate GetNewFinancialLine();
 
@@ -1630,9 +1630,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IReceivePaymentEvent> GetAllItems();
 
-        IReceivePaymentEvent GetItemById(int number);
+        IReceivePaymentEvent GetItemById(int id);
 
-        IEnumerable<IReceivePaymentEvent> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IReceivePaymentEvent> GetMultipleItemsById(IEnumerable<int> ids);
 
         IReceivePaymentEvent GetNewItem();
 
@@ -1702,9 +1702,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<ISaleEvent> GetAllItems();
 
-        ISaleEvent GetItemById(int number);
+        ISaleEvent GetItemById(int id);
 
-        IEnumerable<ISaleEvent> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ISaleEvent> GetMultipleItemsById(IEnumerable<int> ids);
 
         ISaleEventFreightLine GetNewFreightLine();
 
@@ -1842,9 +1842,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<ISuperannuationFund> GetAllItems();
 
-        ISuperannuationFund GetItemById(int number);
+        ISuperannuationFund GetItemById(int id);
 
-        IEnumerable<ISuperannuationFund> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ISuperannuationFund> GetMultipleItemsById(IEnumerable<int> ids);
 
         ISuperannuationFund GetNewItem();
 
@@ -1893,9 +1893,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<ITag> GetAllItems();
 
-        ITag GetItemById(int number);
+        ITag GetItemById(int id);
 
-        IEnumerable<ITag> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ITag> GetMultipleItemsById(IEnumerable<int> ids);
 
         ITag GetNewItem();
 
@@ -1948,9 +1948,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         ITaxCode GetDefaultTaxCode();
 
-        ITaxCode GetItemById(int number);
+        ITaxCode GetItemById(int id);
 
-        IEnumerable<ITaxCode> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ITaxCode> GetMultipleItemsById(IEnumerable<int> ids);
 
         ITaxCode GetNewItem();
 
@@ -1958,7 +1958,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<ITaxCode> GetTaxCodesByCard(int number);
 
-        IEnumerable<ITaxCode> GetTaxCodesByIds(int[] numbers);
+        IEnumerable<ITaxCode> GetTaxCodesByIds(int[] ids);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
@@ -2083,7 +2083,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         decimal GetItemBeginningBalance(int number, DateTime date, bool flag);
 
-        IEnumerable<IItem> GetItemByIds(IDataSession dataSession, int[] numbers);
+        IEnumerable<IItem> GetItemByIds(IDataSession dataSession, int[] ids);
 
         IInventoriedItem GetItemByInventoriedId(int number);
 
@@ -2205,11 +2205,11 @@ namespace VALNEVIK.Huxley.API.Entities
 
         ICompositeObject<INZEmployeePaymentEventContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<INZEmployeePaymentEventContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<INZEmployeePaymentEventContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<INZEmployeePaymentEventContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        INZEmployeePaymentEventContainer GetContainerObjectById(int number);
+        INZEmployeePaymentEventContainer GetContainerObjectById(int id);
 
         INZEmployeePaymentEventContainer GetNewContainer();
 
@@ -2243,11 +2243,11 @@ namespace VALNEVIK.Huxley.API.Entities
 
         ICompositeObject<IPaymentMethodContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPaymentMethodContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPaymentMethodContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPaymentMethodContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPaymentMethodContainer GetContainerObjectById(int number);
+        IPaymentMethodContainer GetContainerObjectById(int id);
 
         IPaymentMethodContainer GetNewContainer();
 
@@ -2284,9 +2284,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IPromptUserToCreateCashPaymentEventFromTemplateAction> GetAllItems();
 
-        IPromptUserToCreateCashPaymentEventFromTemplateAction GetItemById(int number);
+        IPromptUserToCreateCashPaymentEventFromTemplateAction GetItemById(int id);
 
-        IEnumerable<IPromptUserToCreateCashPaymentEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPromptUserToCreateCashPaymentEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPromptUserToCreateCashPaymentEventFromTemplateAction GetNewItem();
 
@@ -2333,9 +2333,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IPromptUserToCreateCashReceiptEventFromTemplateAction> GetAllItems();
 
-        IPromptUserToCreateCashReceiptEventFromTemplateAction GetItemById(int number);
+        IPromptUserToCreateCashReceiptEventFromTemplateAction GetItemById(int id);
 
-        IEnumerable<IPromptUserToCreateCashReceiptEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPromptUserToCreateCashReceiptEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPromptUserToCreateCashReceiptEventFromTemplateAction GetNewItem();
 
@@ -2435,9 +2435,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IPromptUserToCreateSaleOrderFromTemplateAction> GetAllItems();
 
-        IPromptUserToCreateSaleOrderFromTemplateAction GetItemById(int number);
+        IPromptUserToCreateSaleOrderFromTemplateAction GetItemById(int id);
 
-        IEnumerable<IPromptUserToCreateSaleOrderFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPromptUserToCreateSaleOrderFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPromptUserToCreateSaleOrderFromTemplateAction GetNewItem();
 
@@ -2488,9 +2488,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IPromptUserToCreateSaleQuoteFromTemplateAction> GetAllItems();
 
-        IPromptUserToCreateSaleQuoteFromTemplateAction GetItemById(int number);
+        IPromptUserToCreateSaleQuoteFromTemplateAction GetItemById(int id);
 
-        IEnumerable<IPromptUserToCreateSaleQuoteFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPromptUserToCreateSaleQuoteFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPromptUserToCreateSaleQuoteFromTemplateAction GetNewItem();
 
@@ -2537,9 +2537,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> GetAllItems();
 
-        IPromptUserToCreateTransferMoneyFromTemplateAction GetItemById(int number);
+        IPromptUserToCreateTransferMoneyFromTemplateAction GetItemById(int id);
 
-        IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPromptUserToCreateTransferMoneyFromTemplateAction GetNewItem();
 
@@ -2730,11 +2730,11 @@ namespace VALNEVIK.Huxley.API.Entities
 
         ICompositeObject<IPurchaseQuoteTemplateContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPurchaseQuoteTemplateContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPurchaseQuoteTemplateContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPurchaseQuoteTemplateContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPurchaseQuoteTemplateContainer GetContainerObjectById(int number);
+        IPurchaseQuoteTemplateContainer GetContainerObjectById(int id);
 
         IPurchaseQuoteTemplateContainer GetNewContainer();
 
@@ -2961,11 +2961,11 @@ namespace VALNEVIK.Huxley.API.Entities
 
         ICompositeObject<ISaleOrderContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ISaleOrderContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISaleOrderContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ISaleOrderContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ISaleOrderContainer GetContainerObjectById(int number);
+        ISaleOrderContainer GetContainerObjectById(int id);
 
         ISaleOrderContainer GetNewContainer();
 
@@ -3100,11 +3100,11 @@ namespace VALNEVIK.Huxley.API.Entities
 
         ICompositeObject<ITaxCodeContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ITaxCodeContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ITaxCodeContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ITaxCodeContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ITaxCodeContainer GetContainerObjectById(int number);
+        ITaxCodeContainer GetContainerObjectById(int id);
 
         ITaxCodeContainer GetNewContainer();
 
@@ -3139,17 +3139,17 @@ namespace VALNEVIK.Huxley.API.Entities
 
         ICompositeObject<ITransferMoneyEventContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ITransferMoneyEventContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ITransferMoneyEventContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ITransferMoneyEventContainer> GetCompositeObjectFromByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
 
         ICompositeObject<ITransferMoneyEventContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ITransferMoneyEventContainer GetContainerObjectById(int number);
+        ITransferMoneyEventContainer GetContainerObjectById(int id);
 
         ITransferMoneyEventContainer GetNewContainer();
 
-        ICompositeObject<ITransferMoneyEventContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ITransferMoneyEventContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         void ProcessContainer(ITransferMoneyEventContainer transferMoneyEventContainer);
 
@@ -3172,9 +3172,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<ITransferMoneyEvent> GetAllItems();
 
-        ITransferMoneyEvent GetItemById(int number);
+        ITransferMoneyEvent GetItemById(int id);
 
-        IEnumerable<ITransferMoneyEvent> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ITransferMoneyEvent> GetMultipleItemsById(IEnumerable<int> ids);
 
         ITransferMoneyEvent GetNewItem();
 
@@ -3233,9 +3233,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IUnitOfMeasure> GetAllItems();
 
-        IUnitOfMeasure GetItemById(int number);
+        IUnitOfMeasure GetItemById(int id);
 
-        IEnumerable<IUnitOfMeasure> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IUnitOfMeasure> GetMultipleItemsById(IEnumerable<int> ids);
 
         IUnitOfMeasure GetNewItem();
 
@@ -3372,7 +3372,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<string> GetAllUsersLoggedIntoCompanyFile();
 
-        IUser GetItemById(int number);
+        IUser GetItemById(int id);
 
         ILoginSession GetLoginSession(Guid guid, string text);
 

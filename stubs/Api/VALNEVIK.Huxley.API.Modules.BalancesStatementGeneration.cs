@@ -1,5 +1,4 @@
 // Declarations of the product API in VALNEVIK.Huxley.API.Modules.BalancesStatementGeneration that the gateway calls: only the members it uses, in the forms it calls them.
-using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
@@ -21,11 +20,11 @@ namespace VALNEVIK.Huxley.API.Modules.BalancesStatementGeneration
 
         ICompositeObject<IBalancesCustomerContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IBalancesCustomerContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IBalancesCustomerContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IBalancesCustomerContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IBalancesCustomerContainer GetContainerObjectById(int number);
+        IBalancesCustomerContainer GetContainerObjectById(int id);
 
         IBalancesCustomerContainer GetNewContainer();
 
@@ -46,11 +45,11 @@ namespace VALNEVIK.Huxley.API.Modules.BalancesStatementGeneration
 
         ICompositeObject<IBalancesJobContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IBalancesJobContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IBalancesJobContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IBalancesJobContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IBalancesJobContainer GetContainerObjectById(int number);
+        IBalancesJobContainer GetContainerObjectById(int id);
 
         IBalancesJobContainer GetNewContainer();
 
@@ -71,11 +70,11 @@ namespace VALNEVIK.Huxley.API.Modules.BalancesStatementGeneration
 
         ICompositeObject<IBalancesSupplierContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IBalancesSupplierContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IBalancesSupplierContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IBalancesSupplierContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IBalancesSupplierContainer GetContainerObjectById(int number);
+        IBalancesSupplierContainer GetContainerObjectById(int id);
 
         IBalancesSupplierContainer GetNewContainer();
 

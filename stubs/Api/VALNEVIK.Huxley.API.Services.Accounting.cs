@@ -84,9 +84,9 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
         IEnumerable<ICashReceiptEvent> GetAllItems();
 
-        ICashReceiptEvent GetItemById(int number);
+        ICashReceiptEvent GetItemById(int id);
 
-        IEnumerable<ICashReceiptEvent> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICashReceiptEvent> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICashReceiptEventAdjustmentLine GetNewAdjustmentLine();
 
@@ -167,9 +167,9 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
         IEnumerable<IGeneralAccountingEvent> GetAllItems();
 
-        IGeneralAccountingEvent GetItemById(int number);
+        IGeneralAccountingEvent GetItemById(int id);
 
-        IEnumerable<IGeneralAccountingEvent> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IGeneralAccountingEvent> GetMultipleItemsById(IEnumerable<int> ids);
 
         IGeneralAccountingEvent GetNewItem();
 
@@ -299,9 +299,9 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
         IEnumerable<ICashPaymentEvent> GetCashPaymentEventsByRefundIds(IEnumerable<int> numbers);
 
-        IPayRefundEvent GetItemById(int number);
+        IPayRefundEvent GetItemById(int id);
 
-        IEnumerable<IPayRefundEvent> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPayRefundEvent> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPayRefundEvent GetNewItem();
 

@@ -37,9 +37,9 @@ namespace VALNEVIK.Huxley.API.Services.Core
 
         IEnumerable<T> GetAllItems();
 
-        T GetItemById(int number);
+        T GetItemById(int id);
 
-        IEnumerable<T> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<T> GetMultipleItemsById(IEnumerable<int> ids);
 
         T GetNewItem();
 
@@ -214,9 +214,9 @@ namespace VALNEVIK.Huxley.API.Services.Core
 
         IEnumerable<IPurchaseEventTemplate> GetAllItems();
 
-        IPurchaseEventTemplate GetItemById(int number);
+        IPurchaseEventTemplate GetItemById(int id);
 
-        IEnumerable<IPurchaseEventTemplate> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPurchaseEventTemplate> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPurchaseEventHeaderLineTemplate GetNewHeaderLine();
 

@@ -171,9 +171,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         IEnumerable<IDocument> GetAllItems();
 
-        IDocument GetItemById(int number);
+        IDocument GetItemById(int id);
 
-        IEnumerable<IDocument> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IDocument> GetMultipleItemsById(IEnumerable<int> ids);
 
         IDocument GetNewItem();
 
@@ -268,9 +268,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         IEnumerable<IComment> GetAllItems();
 
-        IComment GetItemById(int number);
+        IComment GetItemById(int id);
 
-        IEnumerable<IComment> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IComment> GetMultipleItemsById(IEnumerable<int> ids);
 
         IComment GetNewItem();
 
@@ -384,13 +384,13 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         IList<IJob> GetIncompleteJobsByCard(int number);
 
-        IJob GetItemById(int number);
+        IJob GetItemById(int id);
 
         IJob GetJobByIdentifier(string text);
 
         IList<IJob> GetJobsByCard(int number);
 
-        IEnumerable<IJob> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IJob> GetMultipleItemsById(IEnumerable<int> ids);
 
         IJob GetNewItem();
 
@@ -433,9 +433,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         IEnumerable<ILocation> GetAllItems();
 
-        ILocation GetItemById(int number);
+        ILocation GetItemById(int id);
 
-        IEnumerable<ILocation> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ILocation> GetMultipleItemsById(IEnumerable<int> ids);
 
         ILocation GetNewItem();
 
@@ -464,9 +464,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         IPurchaseOrder GetDuplicatePOWithoutRI(IPurchaseOrder purchaseOrder);
 
-        IPurchaseOrder GetItemById(int number);
+        IPurchaseOrder GetItemById(int id);
 
-        IEnumerable<IPurchaseOrder> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPurchaseOrder> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPurchaseOrderAdjustmentLine GetNewAdjustmentLine();
 
@@ -551,9 +551,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         IEnumerable<ISaleOrder> GetAllItems();
 
-        ISaleOrder GetItemById(int number);
+        ISaleOrder GetItemById(int id);
 
-        IEnumerable<ISaleOrder> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ISaleOrder> GetMultipleItemsById(IEnumerable<int> ids);
 
         ISaleOrderAdjustmentLine GetNewAdjustmentLine();
 
@@ -650,9 +650,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         IEnumerable<ISaleOrderTemplate> GetAllItems();
 
-        ISaleOrderTemplate GetItemById(int number);
+        ISaleOrderTemplate GetItemById(int id);
 
-        IEnumerable<ISaleOrderTemplate> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ISaleOrderTemplate> GetMultipleItemsById(IEnumerable<int> ids);
 
         ISaleOrderFinancialLineTemplate GetNewFinancialLine();
 
@@ -755,7 +755,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         IList<IInventoryPool> GetOpenPoolsForItemId(int number);
 
-        IInventoryPool GetPoolById(int number);
+        IInventoryPool GetPoolById(int id);
 
         double GetQuantityOnHandByItem(int number);
 

@@ -41,9 +41,9 @@ namespace VALNEVIK.Huxley.API.Services.EventTemplates
 
         IEnumerable<ICashReceiptEventTemplate> GetAllItems();
 
-        ICashReceiptEventTemplate GetItemById(int number);
+        ICashReceiptEventTemplate GetItemById(int id);
 
-        IEnumerable<ICashReceiptEventTemplate> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICashReceiptEventTemplate> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICashReceiptEventFinanceChargeLineTemplate GetNewFinanceChargeLine();
 
@@ -133,9 +133,9 @@ namespace VALNEVIK.Huxley.API.Services.EventTemplates
 
         IEnumerable<ITransferMoneyEventTemplate> GetAllItems();
 
-        ITransferMoneyEventTemplate GetItemById(int number);
+        ITransferMoneyEventTemplate GetItemById(int id);
 
-        IEnumerable<ITransferMoneyEventTemplate> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ITransferMoneyEventTemplate> GetMultipleItemsById(IEnumerable<int> ids);
 
         ITransferMoneyEventTemplate GetNewItem();
 

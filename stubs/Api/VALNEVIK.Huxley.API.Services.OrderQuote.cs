@@ -1,5 +1,4 @@
 // Declarations of the product API in VALNEVIK.Huxley.API.Services.OrderQuote that the gateway calls: only the members it uses, in the forms it calls them.
-using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Enums;

@@ -95,9 +95,9 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         IEnumerable<IElectronicReportingSpecification> GetAllItems();
 
-        IElectronicReportingSpecification GetItemById(int number);
+        IElectronicReportingSpecification GetItemById(int id);
 
-        IEnumerable<IElectronicReportingSpecification> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IElectronicReportingSpecification> GetMultipleItemsById(IEnumerable<int> ids);
 
         IElectronicReportingSpecification GetNewItem();
 
@@ -266,9 +266,9 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         IEnumerable<IEmployeePayrollHistory> GetAllItems();
 
-        IEmployeePayrollHistory GetItemById(int number);
+        IEmployeePayrollHistory GetItemById(int id);
 
-        IEnumerable<IEmployeePayrollHistory> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IEmployeePayrollHistory> GetMultipleItemsById(IEnumerable<int> ids);
 
         IEmployeePayrollHistoryIndex GetNewEmployeePayrollHistoryIndex();
 
@@ -319,9 +319,9 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         IEnumerable<IEmploymentClassification> GetAllItems();
 
-        IEmploymentClassification GetItemById(int number);
+        IEmploymentClassification GetItemById(int id);
 
-        IEnumerable<IEmploymentClassification> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IEmploymentClassification> GetMultipleItemsById(IEnumerable<int> ids);
 
         IEmploymentClassification GetNewItem();
 
@@ -370,9 +370,9 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         IEnumerable<IEntitlementPayrollCategory> GetAllItems();
 
-        IEntitlementPayrollCategory GetItemById(int number);
+        IEntitlementPayrollCategory GetItemById(int id);
 
-        IEnumerable<IEntitlementPayrollCategory> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IEntitlementPayrollCategory> GetMultipleItemsById(IEnumerable<int> ids);
 
         IEntitlementCalculationBasisPayrollCategoryRef GetNewCalculationBasisPayrollCategoryRef();
 
@@ -423,9 +423,9 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         IEnumerable<IExpensePayrollCategory> GetAllItems();
 
-        IExpensePayrollCategory GetItemById(int number);
+        IExpensePayrollCategory GetItemById(int id);
 
-        IEnumerable<IExpensePayrollCategory> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IExpensePayrollCategory> GetMultipleItemsById(IEnumerable<int> ids);
 
         IExpenseCalculationBasisPayrollCategoryRef GetNewExpenseCalculationBasisPayrollCategoryRef();
 
@@ -503,9 +503,9 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         IEnumerable<IPayrollSettings> GetAllItems();
 
-        IPayrollSettings GetItemById(int number);
+        IPayrollSettings GetItemById(int id);
 
-        IEnumerable<IPayrollSettings> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPayrollSettings> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPayrollSettings GetNewItem();
 
@@ -560,9 +560,9 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         IEnumerable<IStatePayrollTax> GetAllItems();
 
-        IStatePayrollTax GetItemById(int number);
+        IStatePayrollTax GetItemById(int id);
 
-        IEnumerable<IStatePayrollTax> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IStatePayrollTax> GetMultipleItemsById(IEnumerable<int> ids);
 
         IStatePayrollTax GetNewItem();
 

@@ -18,9 +18,9 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         IEnumerable<ICreateCashPaymentEventFromTemplateAction> GetAllItems();
 
-        ICreateCashPaymentEventFromTemplateAction GetItemById(int number);
+        ICreateCashPaymentEventFromTemplateAction GetItemById(int id);
 
-        IEnumerable<ICreateCashPaymentEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICreateCashPaymentEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICreateCashPaymentEventFromTemplateAction GetNewItem();
 
@@ -55,9 +55,9 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         IEnumerable<ICreatePurchaseOrderFromTemplateAction> GetAllItems();
 
-        ICreatePurchaseOrderFromTemplateAction GetItemById(int number);
+        ICreatePurchaseOrderFromTemplateAction GetItemById(int id);
 
-        IEnumerable<ICreatePurchaseOrderFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICreatePurchaseOrderFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICreatePurchaseOrderFromTemplateAction GetNewItem();
 
@@ -104,9 +104,9 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         IEnumerable<ICreatePurchaseQuoteFromTemplateAction> GetAllItems();
 
-        ICreatePurchaseQuoteFromTemplateAction GetItemById(int number);
+        ICreatePurchaseQuoteFromTemplateAction GetItemById(int id);
 
-        IEnumerable<ICreatePurchaseQuoteFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICreatePurchaseQuoteFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICreatePurchaseQuoteFromTemplateAction GetNewItem();
 
@@ -149,9 +149,9 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         IEnumerable<ICreateSaleEventFromTemplateAction> GetAllItems();
 
-        ICreateSaleEventFromTemplateAction GetItemById(int number);
+        ICreateSaleEventFromTemplateAction GetItemById(int id);
 
-        IEnumerable<ICreateSaleEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICreateSaleEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICreateSaleEventFromTemplateAction GetNewItem();
 
@@ -237,9 +237,9 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         IEnumerable<ISubPeriodicSchedule> GetAllItems();
 
-        ISubPeriodicSchedule GetItemById(int number);
+        ISubPeriodicSchedule GetItemById(int id);
 
-        IEnumerable<ISubPeriodicSchedule> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ISubPeriodicSchedule> GetMultipleItemsById(IEnumerable<int> ids);
 
         ISubPeriodicSchedule GetNewItem();
 
@@ -321,9 +321,9 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         IEnumerable<IPromptUserToCreatePurchaseOrderFromTemplateAction> GetAllItems();
 
-        IPromptUserToCreatePurchaseOrderFromTemplateAction GetItemById(int number);
+        IPromptUserToCreatePurchaseOrderFromTemplateAction GetItemById(int id);
 
-        IEnumerable<IPromptUserToCreatePurchaseOrderFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPromptUserToCreatePurchaseOrderFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPromptUserToCreatePurchaseOrderFromTemplateAction GetNewItem();
 
@@ -370,9 +370,9 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         IEnumerable<IPromptUserToCreatePurchaseQuoteFromTemplateAction> GetAllItems();
 
-        IPromptUserToCreatePurchaseQuoteFromTemplateAction GetItemById(int number);
+        IPromptUserToCreatePurchaseQuoteFromTemplateAction GetItemById(int id);
 
-        IEnumerable<IPromptUserToCreatePurchaseQuoteFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPromptUserToCreatePurchaseQuoteFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPromptUserToCreatePurchaseQuoteFromTemplateAction GetNewItem();
 
@@ -419,9 +419,9 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         IEnumerable<IPromptUserToCreateSaleEventFromTemplateAction> GetAllItems();
 
-        IPromptUserToCreateSaleEventFromTemplateAction GetItemById(int number);
+        IPromptUserToCreateSaleEventFromTemplateAction GetItemById(int id);
 
-        IEnumerable<IPromptUserToCreateSaleEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IPromptUserToCreateSaleEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
 
         IPromptUserToCreateSaleEventFromTemplateAction GetNewItem();
 

@@ -21,9 +21,9 @@ namespace VALNEVIK.Huxley.API.Services.TimeBilling
 
         IEnumerable<IActivitySlipTransaction> GetAllItems();
 
-        IActivitySlipTransaction GetItemById(int number);
+        IActivitySlipTransaction GetItemById(int id);
 
-        IEnumerable<IActivitySlipTransaction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IActivitySlipTransaction> GetMultipleItemsById(IEnumerable<int> ids);
 
         IActivitySlipTransaction GetNewItem();
 
@@ -66,9 +66,9 @@ namespace VALNEVIK.Huxley.API.Services.TimeBilling
 
         IEnumerable<IActivityTransaction> GetAllItems();
 
-        IActivityTransaction GetItemById(int number);
+        IActivityTransaction GetItemById(int id);
 
-        IEnumerable<IActivityTransaction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IActivityTransaction> GetMultipleItemsById(IEnumerable<int> ids);
 
         IActivityTransaction GetNewItem();
 

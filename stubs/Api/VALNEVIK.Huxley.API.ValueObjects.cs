@@ -83,9 +83,9 @@ namespace VALNEVIK.Huxley.API.ValueObjects
 
         IEmployeePaymentSummaryAdditionalInfo GetEmployeePaymentSummaryAdditionalInfo(Guid guid);
 
-        IEmployeePaymentSummary GetItemById(int number);
+        IEmployeePaymentSummary GetItemById(int id);
 
-        IEnumerable<IEmployeePaymentSummary> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IEmployeePaymentSummary> GetMultipleItemsById(IEnumerable<int> ids);
 
         IEtpDetails GetNewEtpInformation();
 

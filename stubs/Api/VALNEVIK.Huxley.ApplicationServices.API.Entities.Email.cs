@@ -1,5 +1,4 @@
 // Declarations of the product API in VALNEVIK.Huxley.ApplicationServices.API.Entities.Email that the gateway calls: only the members it uses, in the forms it calls them.
-using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
@@ -18,11 +17,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.API.Entities.Email
 
         ICompositeObject<IPrintAdvicesEmailContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPrintAdvicesEmailContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPrintAdvicesEmailContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPrintAdvicesEmailContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPrintAdvicesEmailContainer GetContainerObjectById(int number);
+        IPrintAdvicesEmailContainer GetContainerObjectById(int id);
 
         IPrintAdvicesEmailContainer GetNewContainer();
 

@@ -22,11 +22,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.API.Entities.Printing
 
         ICompositeObject<IPrintingChequesContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPrintingChequesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPrintingChequesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPrintingChequesContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPrintingChequesContainer GetContainerObjectById(int number);
+        IPrintingChequesContainer GetContainerObjectById(int id);
 
         IPrintingChequesContainer GetNewContainer();
 

@@ -26,11 +26,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Banking.Helpers
 
         ICompositeObject<IBankFeedsFindTransactionContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IBankFeedsFindTransactionContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IBankFeedsFindTransactionContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IBankFeedsFindTransactionContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IBankFeedsFindTransactionContainer GetContainerObjectById(int number);
+        IBankFeedsFindTransactionContainer GetContainerObjectById(int id);
 
         IBankFeedsFindTransactionContainer GetNewContainer();
 
@@ -74,11 +74,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Banking.Helpers
 
         ICompositeObject<IBankFeedsMatchTransactionContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IBankFeedsMatchTransactionContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IBankFeedsMatchTransactionContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IBankFeedsMatchTransactionContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IBankFeedsMatchTransactionContainer GetContainerObjectById(int number);
+        IBankFeedsMatchTransactionContainer GetContainerObjectById(int id);
 
         IBankFeedsMatchTransactionContainer GetMatchTransactionsByAccountId(IBankFeedsMatchTransactionFilter bankFeedsMatchTransactionFilter);
 
@@ -121,11 +121,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Banking.Helpers
 
         ICompositeObject<IBankFeedsRuleContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IBankFeedsRuleContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IBankFeedsRuleContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IBankFeedsRuleContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IBankFeedsRuleContainer GetContainerObjectById(int number);
+        IBankFeedsRuleContainer GetContainerObjectById(int id);
 
         IBankFeedsRuleContainer GetNewContainer();
 

@@ -116,7 +116,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IActivitySlipContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IActivitySlipContainer GetContainerObjectById(int number);
+        IActivitySlipContainer GetContainerObjectById(int id);
 
         IActivitySlipContainer GetNewContainer();
 
@@ -135,17 +135,17 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IAdjustInventoryContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IAdjustInventoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IAdjustInventoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IAdjustInventoryContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
         ICompositeObject<IAdjustInventoryContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions, IEnumerable<int> numbers);
 
-        IAdjustInventoryContainer GetContainerObjectById(int number);
+        IAdjustInventoryContainer GetContainerObjectById(int id);
 
         IAdjustInventoryContainer GetNewContainer();
 
-        ICompositeObject<IAdjustInventoryContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IAdjustInventoryContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         void ProcessContainer(IAdjustInventoryContainer adjustInventoryContainer);
 
@@ -164,11 +164,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IAgedTransactionsAnalysisContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IAgedTransactionsAnalysisContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IAgedTransactionsAnalysisContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IAgedTransactionsAnalysisContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IAgedTransactionsAnalysisContainer GetContainerObjectById(int number);
+        IAgedTransactionsAnalysisContainer GetContainerObjectById(int id);
 
         IAgedTransactionsAnalysisContainer GetNewContainer();
 
@@ -187,17 +187,17 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IApplyToPurchaseContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IApplyToPurchaseContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IApplyToPurchaseContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IApplyToPurchaseContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IApplyToPurchaseContainer GetContainerObjectById(int number);
+        IApplyToPurchaseContainer GetContainerObjectById(int id);
 
-        ICompositeObject<IApplyToPurchaseContainer> GetNewCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IApplyToPurchaseContainer> GetNewCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         IApplyToPurchaseContainer GetNewContainer();
 
-        ICompositeObject<IApplyToPurchaseContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IApplyToPurchaseContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         void ProcessContainer(IApplyToPurchaseContainer applyToPurchaseContainer);
 
@@ -218,11 +218,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IApplyToSaleContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IApplyToSaleContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IApplyToSaleContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IApplyToSaleContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IApplyToSaleContainer GetContainerObjectById(int number);
+        IApplyToSaleContainer GetContainerObjectById(int id);
 
         IApplyToSaleContainer GetNewContainer();
 
@@ -245,11 +245,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IAutoBuildItemContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IAutoBuildItemContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IAutoBuildItemContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IAutoBuildItemContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IAutoBuildItemContainer GetContainerObjectById(int number);
+        IAutoBuildItemContainer GetContainerObjectById(int id);
 
         IAutoBuildItemContainer GetNewContainer();
 
@@ -268,11 +268,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IBASInformationContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IBASInformationContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IBASInformationContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IBASInformationContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IBASInformationContainer GetContainerObjectById(int number);
+        IBASInformationContainer GetContainerObjectById(int id);
 
         IBASInformationContainer GetNewContainer();
 
@@ -306,11 +306,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IBalancesAccountContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IBalancesAccountContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IBalancesAccountContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IBalancesAccountContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IBalancesAccountContainer GetContainerObjectById(int number);
+        IBalancesAccountContainer GetContainerObjectById(int id);
 
         IBalancesAccountContainer GetNewContainer();
 
@@ -329,13 +329,13 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IBankDepositAdjustmentsContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IBankDepositAdjustmentsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IBankDepositAdjustmentsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IBankDepositAdjustmentsContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
         ICompositeObject<IBankDepositAdjustmentsContainer> GetCompositeObjectNewContainerByAccountId(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
 
-        IBankDepositAdjustmentsContainer GetContainerObjectById(int number);
+        IBankDepositAdjustmentsContainer GetContainerObjectById(int id);
 
         IBankDepositAdjustmentsContainer GetNewContainer();
 
@@ -359,11 +359,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IBankFeedsRuleListContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IBankFeedsRuleListContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IBankFeedsRuleListContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IBankFeedsRuleListContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IBankFeedsRuleListContainer GetContainerObjectById(int number);
+        IBankFeedsRuleListContainer GetContainerObjectById(int id);
 
         IBankFeedsRuleListContainer GetNewContainer();
 
@@ -388,7 +388,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         bool ProcessContainer(IBankRegisterContainer bankRegisterContainer, out IEnumerable<IValidationResult> validationResults);
 
-        IBankRegisterAccountContainer SetupAccountContainerById(int number);
+        IBankRegisterAccountContainer SetupAccountContainerById(int id);
 
         IList<IValidationResult> ValidateReceiveMoneyTemplate(IReceiveMoneyHelperObject receiveMoneyHelperObject);
 
@@ -501,11 +501,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICashReceiptTemplateContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICashReceiptTemplateContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICashReceiptTemplateContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICashReceiptTemplateContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICashReceiptTemplateContainer GetContainerObjectById(int number);
+        ICashReceiptTemplateContainer GetContainerObjectById(int id);
 
         ICashReceiptTemplateContainer GetNewContainer();
 
@@ -528,11 +528,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICategoryListContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICategoryListContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICategoryListContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICategoryListContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICategoryListContainer GetContainerObjectById(int number);
+        ICategoryListContainer GetContainerObjectById(int id);
 
         ICategoryListContainer GetNewContainer();
 
@@ -558,11 +558,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICloseAPayrollYearContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICloseAPayrollYearContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICloseAPayrollYearContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICloseAPayrollYearContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICloseAPayrollYearContainer GetContainerObjectById(int number);
+        ICloseAPayrollYearContainer GetContainerObjectById(int id);
 
         ICloseAPayrollYearContainer GetNewContainer();
 
@@ -581,11 +581,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICombinedCardsContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICombinedCardsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICombinedCardsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICombinedCardsContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICombinedCardsContainer GetContainerObjectById(int number);
+        ICombinedCardsContainer GetContainerObjectById(int id);
 
         ICombinedCardsContainer GetNewContainer();
 
@@ -604,11 +604,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICommentContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICommentContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICommentContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICommentContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICommentContainer GetContainerObjectById(int number);
+        ICommentContainer GetContainerObjectById(int id);
 
         ICommentContainer GetNewContainer();
 
@@ -631,11 +631,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICompanyDefaultFormContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICompanyDefaultFormContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICompanyDefaultFormContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICompanyDefaultFormContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompanyDefaultFormContainer GetContainerObjectById(int number);
+        ICompanyDefaultFormContainer GetContainerObjectById(int id);
 
         ICompanyDefaultFormContainer GetNewContainer();
 
@@ -682,7 +682,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
     {
         ICompany GetCompany();
 
-        ICompany GetCompanyById(int number);
+        ICompany GetCompanyById(int id);
     }
 
     public interface ICompositeObject<T>
@@ -715,11 +715,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICountInventoryContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICountInventoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICountInventoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICountInventoryContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICountInventoryContainer GetContainerObjectById(int number);
+        ICountInventoryContainer GetContainerObjectById(int id);
 
         ICountInventoryContainer GetNewContainer();
 
@@ -734,11 +734,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICreateCopyContainer GetContainerObjectById(int number);
+        ICreateCopyContainer GetContainerObjectById(int id);
 
         ICreateCopyContainer GetNewContainer();
 
@@ -753,11 +753,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICreateCopyContainer GetContainerObjectById(int number);
+        ICreateCopyContainer GetContainerObjectById(int id);
 
         ICreateCopyContainer GetNewContainer();
 
@@ -776,11 +776,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICreateCopyContainer GetContainerObjectById(int number);
+        ICreateCopyContainer GetContainerObjectById(int id);
 
         ICreateCopyContainer GetNewContainer();
 
@@ -799,11 +799,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICreateCopyContainer GetContainerObjectById(int number);
+        ICreateCopyContainer GetContainerObjectById(int id);
 
         ICreateCopyContainer GetNewContainer();
 
@@ -818,11 +818,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICreateCopyContainer GetContainerObjectById(int number);
+        ICreateCopyContainer GetContainerObjectById(int id);
 
         ICreateCopyContainer GetNewContainer();
 
@@ -837,11 +837,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICreateCopyContainer GetContainerObjectById(int number);
+        ICreateCopyContainer GetContainerObjectById(int id);
 
         ICreateCopyContainer GetNewContainer();
 
@@ -856,11 +856,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICreateCopyContainer GetContainerObjectById(int number);
+        ICreateCopyContainer GetContainerObjectById(int id);
 
         ICreateCopyContainer GetNewContainer();
 
@@ -875,11 +875,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICreateCopyContainer GetContainerObjectById(int number);
+        ICreateCopyContainer GetContainerObjectById(int id);
 
         ICreateCopyContainer GetNewContainer();
 
@@ -894,11 +894,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICreateCopyContainer GetContainerObjectById(int number);
+        ICreateCopyContainer GetContainerObjectById(int id);
 
         ICreateCopyContainer GetNewContainer();
 
@@ -909,11 +909,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface ICreateCopySaleQuoteContainerService : IObjectContainerService<ICreateCopyContainer>
     {
-        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ICreateCopyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ICreateCopyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICreateCopyContainer GetContainerObjectById(int number);
+        ICreateCopyContainer GetContainerObjectById(int id);
 
         ICreateCopyContainer GetNewContainer();
 
@@ -984,9 +984,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IEnumerable<ICustomReport> GetCustomReportsDetails();
 
-        ICustomReport GetItemById(int number);
+        ICustomReport GetItemById(int id);
 
-        IEnumerable<ICustomReport> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICustomReport> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICustomReport GetNewItem();
 
@@ -1046,11 +1046,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IESAAccountsContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IESAAccountsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IESAAccountsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IESAAccountsContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IESAAccountsContainer GetContainerObjectById(int number);
+        IESAAccountsContainer GetContainerObjectById(int id);
 
         IESAAccountsContainer GetNewContainer();
 
@@ -1071,11 +1071,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IESAPayrollContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IESAPayrollContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IESAPayrollContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IESAPayrollContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IESAPayrollContainer GetContainerObjectById(int number);
+        IESAPayrollContainer GetContainerObjectById(int id);
 
         IESAPayrollContainer GetNewContainer();
 
@@ -1094,11 +1094,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IESASalesContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IESASalesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IESASalesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IESASalesContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IESASalesContainer GetContainerObjectById(int number);
+        IESASalesContainer GetContainerObjectById(int id);
 
         ICompositeObject<IESASalesContainer> GetEsaPurchaseContainerObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
@@ -1194,11 +1194,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IEmploymentClassificationListContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IEmploymentClassificationListContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IEmploymentClassificationListContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IEmploymentClassificationListContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IEmploymentClassificationListContainer GetContainerObjectById(int number);
+        IEmploymentClassificationListContainer GetContainerObjectById(int id);
 
         IEmploymentClassificationListContainer GetNewContainer();
 
@@ -1221,11 +1221,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IEntitlementPayrollCategoryContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IEntitlementPayrollCategoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IEntitlementPayrollCategoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IEntitlementPayrollCategoryContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IEntitlementPayrollCategoryContainer GetContainerObjectById(int number);
+        IEntitlementPayrollCategoryContainer GetContainerObjectById(int id);
 
         IEntitlementPayrollCategoryContainer GetNewContainer();
 
@@ -1248,11 +1248,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IFeatureToggleContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IFeatureToggleContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IFeatureToggleContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IFeatureToggleContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IFeatureToggleContainer GetContainerObjectById(int number);
+        IFeatureToggleContainer GetContainerObjectById(int id);
 
         IDictionary<string, object> GetFeatureSettings(IFeatureToggleContainer featureToggleContainer);
 
@@ -1273,11 +1273,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IFindTransactionsContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IFindTransactionsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IFindTransactionsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IFindTransactionsContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IFindTransactionsContainer GetContainerObjectById(int number);
+        IFindTransactionsContainer GetContainerObjectById(int id);
 
         IFindTransactionsContainer GetNewContainer();
 
@@ -1320,11 +1320,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IIdentifierContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IIdentifierContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IIdentifierContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IIdentifierContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IIdentifierContainer GetContainerObjectById(int number);
+        IIdentifierContainer GetContainerObjectById(int id);
 
         ICompositeObject<IIdentifierContainer> GetIdentifierContainerObject();
 
@@ -1357,9 +1357,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         decimal GetCostPerHourByCardId(int number);
 
-        IActivitySlip GetItemById(int number);
+        IActivitySlip GetItemById(int id);
 
-        IEnumerable<IActivitySlip> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IActivitySlip> GetMultipleItemsById(IEnumerable<int> ids);
 
         IActivitySlip GetNewItem();
 
@@ -1414,9 +1414,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         Dictionary<DateTime, DateTime> GetEarliestWorkingDates(IEnumerable<DateTime> dates);
 
-        ICalendarDay GetItemById(int number);
+        ICalendarDay GetItemById(int id);
 
-        IEnumerable<ICalendarDay> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICalendarDay> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICalendarDay GetNewItem();
 
@@ -1447,13 +1447,13 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IEnumerable<ICategoryCache> GetAllItems();
 
-        ICategoryCache GetItemById(int number);
+        ICategoryCache GetItemById(int id);
 
         ICategoryCache GetItemByKey(CategoryCacheKey categoryCacheKey);
 
         IEnumerable<ICategoryCache> GetItems(IEnumerable<CategoryCacheKey> categoryCacheKeys);
 
-        IEnumerable<ICategoryCache> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ICategoryCache> GetMultipleItemsById(IEnumerable<int> ids);
 
         ICategoryCache GetNewItem();
 
@@ -1494,9 +1494,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IEnumerable<IIBoxSuperannuationFund> GetAllItems();
 
-        IIBoxSuperannuationFund GetItemById(int number);
+        IIBoxSuperannuationFund GetItemById(int id);
 
-        IEnumerable<IIBoxSuperannuationFund> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IIBoxSuperannuationFund> GetMultipleItemsById(IEnumerable<int> ids);
 
         IIBoxSuperannuationFund GetNewItem();
 
@@ -1560,9 +1560,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IEnumerable<IReferralSource> GetAllItems();
 
-        IReferralSource GetItemById(int number);
+        IReferralSource GetItemById(int id);
 
-        IEnumerable<IReferralSource> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IReferralSource> GetMultipleItemsById(IEnumerable<int> ids);
 
         IReferralSource GetNewItem();
 
@@ -1609,9 +1609,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IEnumerable<ITimesheetEntry> GetAllItems();
 
-        ITimesheetEntry GetItemById(int number);
+        ITimesheetEntry GetItemById(int id);
 
-        IEnumerable<ITimesheetEntry> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ITimesheetEntry> GetMultipleItemsById(IEnumerable<int> ids);
 
         ITimesheetEntry GetNewItem();
 
@@ -1656,9 +1656,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IEnumerable<ITimeSheetEntryTransaction> GetAllItems();
 
-        ITimeSheetEntryTransaction GetItemById(int number);
+        ITimeSheetEntryTransaction GetItemById(int id);
 
-        IEnumerable<ITimeSheetEntryTransaction> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<ITimeSheetEntryTransaction> GetMultipleItemsById(IEnumerable<int> ids);
 
         ITimeSheetEntryTransaction GetNewItem();
 
@@ -1694,7 +1694,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IItemListContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IItemListContainer GetContainerObjectById(int number);
+        IItemListContainer GetContainerObjectById(int id);
 
         ICompositeObject<IItemListContainer> GetItemListContainer(ItemType itemType, string text, string text2, string text3);
 
@@ -1715,11 +1715,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IJobBalancesContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IJobBalancesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IJobBalancesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IJobBalancesContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IJobBalancesContainer GetContainerObjectById(int number);
+        IJobBalancesContainer GetContainerObjectById(int id);
 
         IJobBalancesContainer GetNewContainer();
 
@@ -1763,7 +1763,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IJobReimburseContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IJobReimburseContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number, int number2);
+        ICompositeObject<IJobReimburseContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id, int id2);
 
         void ProcessContainer(IJobReimburseContainer jobReimburseContainer);
 
@@ -1813,11 +1813,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ILinkExistingBillContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ILinkExistingBillContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ILinkExistingBillContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ILinkExistingBillContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ILinkExistingBillContainer GetContainerObjectById(int number);
+        ILinkExistingBillContainer GetContainerObjectById(int id);
 
         ILinkExistingBillContainer GetNewContainer();
 
@@ -1840,11 +1840,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ILinkSuperannuationCategoriesContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ILinkSuperannuationCategoriesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ILinkSuperannuationCategoriesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ILinkSuperannuationCategoriesContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ILinkSuperannuationCategoriesContainer GetContainerObjectById(int number);
+        ILinkSuperannuationCategoriesContainer GetContainerObjectById(int id);
 
         ILinkSuperannuationCategoriesContainer GetNewContainer();
 
@@ -1867,11 +1867,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ILinkedAccountsContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ILinkedAccountsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ILinkedAccountsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ILinkedAccountsContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ILinkedAccountsContainer GetContainerObjectById(int number);
+        ILinkedAccountsContainer GetContainerObjectById(int id);
 
         ICompositeObject<ILinkedAccountsContainer> GetLinkedAccountContainerObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
@@ -1925,7 +1925,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IObjectContainerBusinessEventService<T>
     {
-        ICompositeObject<T> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<T> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
     }
 
     public interface IObjectContainerBusinessService<T>
@@ -1988,7 +1988,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPayBillContainer> GetNewPayBillContainerObject(IEnumerable<IObjectSetVersion> objectSetVersions, int? number);
 
-        ICompositeObject<IPayBillContainer> GetPayBillContainerObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number, int? number2);
+        ICompositeObject<IPayBillContainer> GetPayBillContainerObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id, int? id2);
 
         void InitBaseBusinessEventSummary(bool flag, int number, bool flag2, int number2, out IEnumerable<IBaseBusinessEventSummary> baseBusinessEventSummarys, out decimal amount, out decimal amount2, out string text);
 
@@ -2009,15 +2009,15 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPayEmployeeContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPayEmployeeContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPayEmployeeContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPayEmployeeContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPayEmployeeContainer GetContainerObjectById(int number);
+        IPayEmployeeContainer GetContainerObjectById(int id);
 
         IPayEmployeeContainer GetNewContainer();
 
-        ICompositeObject<IPayEmployeeContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPayEmployeeContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         StpPayRunStatus GetStpPayRunStatus(int number, string text);
 
@@ -2036,11 +2036,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPayEmployeeTemplateContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPayEmployeeTemplateContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPayEmployeeTemplateContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPayEmployeeTemplateContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPayEmployeeTemplateContainer GetContainerObjectById(int number);
+        IPayEmployeeTemplateContainer GetContainerObjectById(int id);
 
         IJournalTransaction GetEmployeePaymentJournalTransaction(IPayEmployeeTemplateContainer payEmployeeTemplateContainer);
 
@@ -2063,15 +2063,15 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPayLiabilitiesContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPayLiabilitiesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPayLiabilitiesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPayLiabilitiesContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPayLiabilitiesContainer GetContainerObjectById(int number);
+        IPayLiabilitiesContainer GetContainerObjectById(int id);
 
         IPayLiabilitiesContainer GetNewContainer();
 
-        ICompositeObject<IPayLiabilitiesContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPayLiabilitiesContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         int IsLinesToEventDeleted(IList<int> numbers);
 
@@ -2081,7 +2081,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         bool ProcessContainer(IPayLiabilitiesContainer payLiabilitiesContainer, out IEnumerable<IValidationResult> validationResults, out int? number);
 
-        void SetupAccountPropertiesById(int number, out IAccountBalance accountBalance, out string text);
+        void SetupAccountPropertiesById(int id, out IAccountBalance accountBalance, out string text);
     }
 
     public interface IPayRunContainer
@@ -2143,15 +2143,15 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPaySuperannuationContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPaySuperannuationContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPaySuperannuationContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPaySuperannuationContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPaySuperannuationContainer GetContainerObjectById(int number);
+        IPaySuperannuationContainer GetContainerObjectById(int id);
 
         IPaySuperannuationContainer GetNewContainer();
 
-        ICompositeObject<IPaySuperannuationContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPaySuperannuationContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         void GetSuperServiceBatchValidationError(IGetBatchValidationContainer getBatchValidationContainer);
 
@@ -2195,11 +2195,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPaymentSummaryAssistantContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPaymentSummaryAssistantContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPaymentSummaryAssistantContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPaymentSummaryAssistantContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPaymentSummaryAssistantContainer GetContainerObjectById(int number);
+        IPaymentSummaryAssistantContainer GetContainerObjectById(int id);
 
         IPaymentSummaryAssistantContainer GetEmployeePaymentSummaryData(int number);
 
@@ -2275,11 +2275,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPreferencesContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPreferencesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPreferencesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPreferencesContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPreferencesContainer GetContainerObjectById(int number);
+        IPreferencesContainer GetContainerObjectById(int id);
 
         IPreferencesContainer GetNewContainer();
 
@@ -2298,15 +2298,15 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPrepareBankDepositContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPrepareBankDepositContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPrepareBankDepositContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPrepareBankDepositContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPrepareBankDepositContainer GetContainerObjectById(int number);
+        IPrepareBankDepositContainer GetContainerObjectById(int id);
 
         IPrepareBankDepositContainer GetNewContainer();
 
-        ICompositeObject<IPrepareBankDepositContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPrepareBankDepositContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         IList<int> GetSelectedItemIds();
 
@@ -2327,17 +2327,17 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPrepareElectronicPaymentsContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPrepareElectronicPaymentsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPrepareElectronicPaymentsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPrepareElectronicPaymentsContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPrepareElectronicPaymentsContainer GetContainerObjectById(int number);
+        IPrepareElectronicPaymentsContainer GetContainerObjectById(int id);
 
         IPrepareElectronicPaymentsContainer GetNewContainer();
 
         IDictionary<int, ICashPaymentEventElectronicPaymentLine> GetNewLinesBySelectedIds(List<Tuple<ElectronicPaymentTypes, int, int, decimal>> tuples);
 
-        ICompositeObject<IPrepareElectronicPaymentsContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPrepareElectronicPaymentsContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         PurplePayResponse OnlineProcess(string text, ICashPaymentEvent cashPaymentEvent, DateTime date, DateTime date2);
 
@@ -2366,11 +2366,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPrintInvoicesContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPrintInvoicesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPrintInvoicesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPrintInvoicesContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPrintInvoicesContainer GetContainerObjectById(int number);
+        IPrintInvoicesContainer GetContainerObjectById(int id);
 
         IPrintInvoicesContainer GetNewContainer();
 
@@ -2406,11 +2406,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPrintPurchasesContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPrintPurchasesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPrintPurchasesContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPrintPurchasesContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPrintPurchasesContainer GetContainerObjectById(int number);
+        IPrintPurchasesContainer GetContainerObjectById(int id);
 
         IPrintPurchasesContainer GetNewContainer();
 
@@ -2431,11 +2431,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPrintReceiptContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPrintReceiptContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPrintReceiptContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPrintReceiptContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPrintReceiptContainer GetContainerObjectById(int number);
+        IPrintReceiptContainer GetContainerObjectById(int id);
 
         IPrintReceiptContainer GetNewContainer();
 
@@ -2456,11 +2456,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPrintStatementContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPrintStatementContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPrintStatementContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPrintStatementContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPrintStatementContainer GetContainerObjectById(int number);
+        IPrintStatementContainer GetContainerObjectById(int id);
 
         IPrintStatementContainer GetNewContainer();
 
@@ -2483,11 +2483,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPrintSuperannuationChoiceFormContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPrintSuperannuationChoiceFormContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPrintSuperannuationChoiceFormContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPrintSuperannuationChoiceFormContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPrintSuperannuationChoiceFormContainer GetContainerObjectById(int number);
+        IPrintSuperannuationChoiceFormContainer GetContainerObjectById(int id);
 
         IPrintSuperannuationChoiceFormContainer GetNewContainer();
 
@@ -2510,11 +2510,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IProcessEmployeePaymentsContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IProcessEmployeePaymentsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IProcessEmployeePaymentsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IProcessEmployeePaymentsContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IProcessEmployeePaymentsContainer GetContainerObjectById(int number);
+        IProcessEmployeePaymentsContainer GetContainerObjectById(int id);
 
         IProcessEmployeePaymentsContainer GetNewContainer();
 
@@ -2547,13 +2547,13 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IProcessPayrollContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IProcessPayrollContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IProcessPayrollContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IProcessPayrollContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
         ICompositeObject<IProcessPayrollContainer> GetContainerObjectByFilter(IEnumerable<IObjectSetVersion> objectSetVersions, IProcessPayrollFilter processPayrollFilter);
 
-        IProcessPayrollContainer GetContainerObjectById(int number);
+        IProcessPayrollContainer GetContainerObjectById(int id);
 
         bool GetIsStpPreviousBmsIdReady(string text);
 
@@ -2612,7 +2612,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IDocument GetDocumentMetadata(string text);
 
-        ICompositeObject<IPurchaseBillContainer> GetPurchaseBillContainerById(IEnumerable<IObjectSetVersion> objectSetVersions, int number, bool flag, bool flag2, int number2);
+        ICompositeObject<IPurchaseBillContainer> GetPurchaseBillContainerById(IEnumerable<IObjectSetVersion> objectSetVersions, int id, bool flag, bool flag2, int id2);
 
         ICompositeObject<IPurchaseOrderContainer> GetPurchaseOrderContainerByid(IEnumerable<IObjectSetVersion> objectSetVersions, int number, bool flag, int number2);
 
@@ -2620,7 +2620,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IPurchasesCardInfo GetPurchasesCardInfo(int number);
 
-        ICompositeObject<IReceiveItemsContainer> GetReceiveItemsContainerById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IReceiveItemsContainer> GetReceiveItemsContainerById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         IEnumerable<IValidationResult> LinkDocument(ILinkedDocument linkedDocument);
 
@@ -2645,11 +2645,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPurchaseOrderContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPurchaseOrderContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPurchaseOrderContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPurchaseOrderContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPurchaseOrderContainer GetContainerObjectById(int number);
+        IPurchaseOrderContainer GetContainerObjectById(int id);
 
         IPurchaseOrderContainer GetNewContainer();
 
@@ -2672,11 +2672,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPurchaseRegisterContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IPurchaseRegisterContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IPurchaseRegisterContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IPurchaseRegisterContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IPurchaseRegisterContainer GetContainerObjectById(int number);
+        IPurchaseRegisterContainer GetContainerObjectById(int id);
 
         IPurchaseRegisterContainer GetNewContainer();
 
@@ -2710,7 +2710,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IReceiveMoneyContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IReceiveMoneyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IReceiveMoneyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IReceiveMoneyContainer> GetCompositeObjectFromByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
 
@@ -2720,11 +2720,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IReceiveMoneyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions, int? number);
 
-        IReceiveMoneyContainer GetContainerObjectById(int number);
+        IReceiveMoneyContainer GetContainerObjectById(int id);
 
         IReceiveMoneyContainer GetNewContainer();
 
-        ICompositeObject<IReceiveMoneyContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IReceiveMoneyContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         void ProcessContainer(IReceiveMoneyContainer receiveMoneyContainer);
 
@@ -2757,17 +2757,17 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IReceivePaymentContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IReceivePaymentContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IReceivePaymentContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IReceivePaymentContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IReceivePaymentContainer GetContainerObjectById(int number);
+        IReceivePaymentContainer GetContainerObjectById(int id);
 
         IReceivePaymentContainer GetNewContainer();
 
         ICompositeObject<IReceivePaymentContainer> GetNewContainerObjectForCard(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
 
-        ICompositeObject<IReceivePaymentContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IReceivePaymentContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         void ProcessContainer(IReceivePaymentContainer receivePaymentContainer);
 
@@ -2792,11 +2792,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IReconcileAccountsContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IReconcileAccountsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IReconcileAccountsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IReconcileAccountsContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IReconcileAccountsContainer GetContainerObjectById(int number);
+        IReconcileAccountsContainer GetContainerObjectById(int id);
 
         IReconcileAccountsContainer GetNewContainer();
 
@@ -2831,13 +2831,13 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IRecordJournalContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IRecordJournalContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IRecordJournalContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IRecordJournalContainer> GetCompositeObjectFromByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
 
         ICompositeObject<IRecordJournalContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IRecordJournalContainer GetContainerObjectById(int number);
+        IRecordJournalContainer GetContainerObjectById(int id);
 
         Dictionary<string, int> GetCount(string text, List<string> texts);
 
@@ -2847,7 +2847,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IRecordJournalContainer GetNewContainer();
 
-        ICompositeObject<IRecordJournalContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IRecordJournalContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         IEnumerable<IValidationResult> LinkDocument(ILinkedDocument linkedDocument);
 
@@ -2872,15 +2872,15 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IRecurringTransactionScheduleContainerBase> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IRecurringTransactionScheduleContainerBase> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IRecurringTransactionScheduleContainerBase> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
-        ICompositeObject<IRecurringTransactionScheduleContainerBase> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number, RecurringTransactionContainerType recurringTransactionContainerType);
+        ICompositeObject<IRecurringTransactionScheduleContainerBase> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id, RecurringTransactionContainerType recurringTransactionContainerType);
 
         ICompositeObject<IRecurringTransactionScheduleContainerBase> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
         ICompositeObject<IRecurringTransactionScheduleContainerBase> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions, RecurringTransactionContainerType recurringTransactionContainerType);
 
-        IRecurringTransactionScheduleContainerBase GetContainerObjectById(int number);
+        IRecurringTransactionScheduleContainerBase GetContainerObjectById(int id);
 
         IRecurringTransactionScheduleContainerBase GetNewContainer();
 
@@ -2914,11 +2914,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IReferralSourceContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IReferralSourceContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IReferralSourceContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IReferralSourceContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IReferralSourceContainer GetContainerObjectById(int number);
+        IReferralSourceContainer GetContainerObjectById(int id);
 
         IReferralSourceContainer GetNewContainer();
 
@@ -2944,11 +2944,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IReviewReportableTransactionsContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IReviewReportableTransactionsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IReviewReportableTransactionsContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IReviewReportableTransactionsContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IReviewReportableTransactionsContainer GetContainerObjectById(int number);
+        IReviewReportableTransactionsContainer GetContainerObjectById(int id);
 
         IReviewReportableTransactionsContainer GetNewContainer();
 
@@ -2983,9 +2983,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IEnumerable<IEntitlement> GetEntitlementsForRoles(IEnumerable<int> numbers);
 
-        IRole GetItemById(int number);
+        IRole GetItemById(int id);
 
-        IEnumerable<IRole> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IRole> GetMultipleItemsById(IEnumerable<int> ids);
 
         IRole GetNewItem();
 
@@ -3034,11 +3034,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IRollbackFinancialYearContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IRollbackFinancialYearContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IRollbackFinancialYearContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IRollbackFinancialYearContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IRollbackFinancialYearContainer GetContainerObjectById(int number);
+        IRollbackFinancialYearContainer GetContainerObjectById(int id);
 
         IRollbackFinancialYearContainer GetNewContainer();
 
@@ -3119,11 +3119,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IDocument GetDocumentMetadata(string text);
 
-        ICompositeObject<ISaleEventContainer> GetSaleEventContainerById(IEnumerable<IObjectSetVersion> objectSetVersions, int number, bool flag);
+        ICompositeObject<ISaleEventContainer> GetSaleEventContainerById(IEnumerable<IObjectSetVersion> objectSetVersions, int id, bool flag);
 
         ICompositeObject<ISaleEventContainer> GetSaleEventContainerFromTemplateByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
 
-        ICompositeObject<ISaleOrderContainer> GetSaleOrderContainerById(IEnumerable<IObjectSetVersion> objectSetVersions, int number, bool flag, int number2);
+        ICompositeObject<ISaleOrderContainer> GetSaleOrderContainerById(IEnumerable<IObjectSetVersion> objectSetVersions, int id, bool flag, int id2);
 
         ICompositeObject<ISaleQuoteContainer> GetSaleQuoteContainerByid(IEnumerable<IObjectSetVersion> objectSetVersions, int number, bool flag, int number2);
 
@@ -3152,11 +3152,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ISaleOrderTemplateContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ISaleOrderTemplateContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISaleOrderTemplateContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ISaleOrderTemplateContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ISaleOrderTemplateContainer GetContainerObjectById(int number);
+        ISaleOrderTemplateContainer GetContainerObjectById(int id);
 
         ISaleOrderTemplateContainer GetNewContainer();
 
@@ -3203,11 +3203,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface ISaleQuoteContainerService : IObjectContainerBusinessService<ISaleQuoteContainer>, IObjectContainerProcessService<ISaleQuoteContainer>, IObjectContainerService<ISaleQuoteContainer>
     {
-        ICompositeObject<ISaleQuoteContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISaleQuoteContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ISaleQuoteContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ISaleQuoteContainer GetContainerObjectById(int number);
+        ISaleQuoteContainer GetContainerObjectById(int id);
     }
 
     public interface ISalesRegisterContainer
@@ -3224,11 +3224,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ISalesRegisterContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ISalesRegisterContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISalesRegisterContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ISalesRegisterContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ISalesRegisterContainer GetContainerObjectById(int number);
+        ISalesRegisterContainer GetContainerObjectById(int id);
 
         ISalesRegisterContainer GetNewContainer();
 
@@ -3279,7 +3279,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface ISettleReturnsAndDebitsContainerService : IObjectContainerBusinessEventService<ISettleReturnsAndDebitsContainer>, IObjectContainerBusinessService<ISettleReturnsAndDebitsContainer>, IObjectContainerProcessService<ISettleReturnsAndDebitsContainer>, IObjectContainerService<ISettleReturnsAndDebitsContainer>
     {
-        ICompositeObject<ISettleReturnsAndDebitsContainer> GetNewCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISettleReturnsAndDebitsContainer> GetNewCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
     }
 
     public interface IShippingMethodContainer
@@ -3300,11 +3300,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ISingleTouchPayrollContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ISingleTouchPayrollContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISingleTouchPayrollContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ISingleTouchPayrollContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ISingleTouchPayrollContainer GetContainerObjectById(int number);
+        ISingleTouchPayrollContainer GetContainerObjectById(int id);
 
         ISingleTouchPayrollContainer GetNewContainer();
 
@@ -3329,7 +3329,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ISpendMoneyContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ISpendMoneyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISpendMoneyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ISpendMoneyContainer> GetCompositeObjectFromByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int number, int? number2);
 
@@ -3337,7 +3337,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ISpendMoneyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions, int? number);
 
-        ISpendMoneyContainer GetContainerObjectById(int number);
+        ISpendMoneyContainer GetContainerObjectById(int id);
 
         Dictionary<string, int> GetCount(string text, List<string> texts);
 
@@ -3349,9 +3349,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ISpendMoneyContainer> GetNewContainerObjectBySpendMoneyHelper(IEnumerable<IObjectSetVersion> objectSetVersions, ISpendMoneyHelperObject spendMoneyHelperObject);
 
-        ICompositeObject<ISpendMoneyContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISpendMoneyContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
-        ICompositeObject<ISpendMoneyContainer> GetSpendMoneyContainerById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISpendMoneyContainer> GetSpendMoneyContainerById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         IEnumerable<IValidationResult> LinkDocument(ILinkedDocument linkedDocument);
 
@@ -3384,15 +3384,15 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ISuperannuationFundContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ISuperannuationFundContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISuperannuationFundContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
-        ICompositeObject<ISuperannuationFundContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number, bool flag);
+        ICompositeObject<ISuperannuationFundContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id, bool flag);
 
         ICompositeObject<ISuperannuationFundContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
         ICompositeObject<ISuperannuationFundContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions, bool flag);
 
-        ISuperannuationFundContainer GetContainerObjectById(int number);
+        ISuperannuationFundContainer GetContainerObjectById(int id);
 
         ISuperannuationFundContainer GetNewContainer();
 
@@ -3411,11 +3411,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ISuperannuationFundListContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ISuperannuationFundListContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISuperannuationFundListContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ISuperannuationFundListContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ISuperannuationFundListContainer GetContainerObjectById(int number);
+        ISuperannuationFundListContainer GetContainerObjectById(int id);
 
         ISuperannuationFundListContainer GetNewContainer();
 
@@ -3430,21 +3430,21 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface ISuperannuationPayrollCategoryContainerService
     {
-        ICompositeObject<ISuperannuationPayrollCategoryContainer> GetByIdSuperannuationDeductionAfterTaxServiceContainerObject(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISuperannuationPayrollCategoryContainer> GetByIdSuperannuationDeductionAfterTaxServiceContainerObject(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
-        ICompositeObject<ISuperannuationPayrollCategoryContainer> GetByIdSuperannuationDeductionBeforeTaxServiceContainerObject(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISuperannuationPayrollCategoryContainer> GetByIdSuperannuationDeductionBeforeTaxServiceContainerObject(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
-        ICompositeObject<ISuperannuationPayrollCategoryContainer> GetByIdSuperannuationExpenseServiceContainerObject(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISuperannuationPayrollCategoryContainer> GetByIdSuperannuationExpenseServiceContainerObject(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ISuperannuationPayrollCategoryContainer> GetCompositeObject();
 
         ICompositeObject<ISuperannuationPayrollCategoryContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ISuperannuationPayrollCategoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISuperannuationPayrollCategoryContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ISuperannuationPayrollCategoryContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ISuperannuationPayrollCategoryContainer GetContainerObjectById(int number);
+        ISuperannuationPayrollCategoryContainer GetContainerObjectById(int id);
 
         ISuperannuationPayrollCategoryContainer GetNewContainer();
 
@@ -3570,11 +3570,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface ITransferMoneyTemplateContainerService : IObjectContainerService<ITransferMoneyTemplateContainer>
     {
-        ICompositeObject<ITransferMoneyTemplateContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ITransferMoneyTemplateContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ITransferMoneyTemplateContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ITransferMoneyTemplateContainer GetContainerObjectById(int number);
+        ITransferMoneyTemplateContainer GetContainerObjectById(int id);
 
         ITransferMoneyTemplateContainer GetNewContainer();
 
@@ -3593,11 +3593,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IViewModeContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IViewModeContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IViewModeContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IViewModeContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        IViewModeContainer GetContainerObjectById(int number);
+        IViewModeContainer GetContainerObjectById(int id);
 
         string GetCurrentUserViewMode();
 

@@ -1,6 +1,4 @@
 // Declarations of the product API in VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts that the gateway calls: only the members it uses, in the forms it calls them.
-using System;
-using System.Collections.Generic;
 
 namespace VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Accounts
 {

@@ -23,9 +23,9 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting
 
         IReportBatch GetItemByBatchName(string text);
 
-        IReportBatch GetItemById(int number);
+        IReportBatch GetItemById(int id);
 
-        IEnumerable<IReportBatch> GetMultipleItemsById(IEnumerable<int> numbers);
+        IEnumerable<IReportBatch> GetMultipleItemsById(IEnumerable<int> ids);
 
         IReportBatch GetNewItem();
 

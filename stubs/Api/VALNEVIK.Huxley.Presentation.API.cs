@@ -514,9 +514,9 @@ namespace VALNEVIK.Huxley.Presentation.API
 
     public interface IPresentationLookupService
     {
-        IAccountLookup GetAccountLookupById(int number);
+        IAccountLookup GetAccountLookupById(int id);
 
-        IActivityLookup GetActivityLookupById(int number);
+        IActivityLookup GetActivityLookupById(int id);
 
         IList<IAccountLookup> GetAllAccountLookups();
 
@@ -590,19 +590,19 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IList<IUserLookup> GetAllUserLookups();
 
-        ICardLookup GetCardLookupById(int number);
+        ICardLookup GetCardLookupById(int id);
 
         IList<ICashPaymentCardExtras> GetCashPaymentCardExtras();
 
-        ICategoryLookup GetCategoryLookupById(int number);
+        ICategoryLookup GetCategoryLookupById(int id);
 
-        ICommentLookup GetCommentLookupById(int number);
+        ICommentLookup GetCommentLookupById(int id);
 
-        ICurrencyLookup GetCurrencyLookupById(int number);
+        ICurrencyLookup GetCurrencyLookupById(int id);
 
         int GetCustomListId(CustomListType customListType, int number);
 
-        ICustomListValueLookup GetCustomListValueLookupById(int number);
+        ICustomListValueLookup GetCustomListValueLookupById(int id);
 
         IList<ICustomListValueLookup> GetCustomListValueLookupsByTypeIndex(CustomListType customListType, int number);
 
@@ -622,7 +622,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IList<IJobLookup> GetDetailJobLookups();
 
-        IEmploymentClassificationLookup GetEmploymentClassificationLookupById(int number);
+        IEmploymentClassificationLookup GetEmploymentClassificationLookupById(int id);
 
         IList<IPayrollCategoriesLookup> GetExpensePayrollCategoryLookups();
 
@@ -646,23 +646,23 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IList<IItemLocationInventoryLookup> GetItemInventoryPerLocation();
 
-        IItemLookup GetItemLookupById(int number);
+        IItemLookup GetItemLookupById(int id);
 
-        IJobLookup GetJobLookupById(int number);
+        IJobLookup GetJobLookupById(int id);
 
         KeyValuePair<ulong, int> GetLatestRowVersion(SetType setType);
 
         IRowVersionSummary GetLatestRowVersionSummary(SetType setType, int number);
 
-        ILocationLookup GetLocationLookupById(int number);
+        ILocationLookup GetLocationLookupById(int id);
 
         IList<ILocationLookup> GetLocationLookupWithOnHand();
 
         IPriceLevelLookup GetNewPriceLevelLookup();
 
-        IPaymentMethodLookup GetPaymentMethodLookupById(int number);
+        IPaymentMethodLookup GetPaymentMethodLookupById(int id);
 
-        IPayrollCategoriesLookup GetPayrollCategoryLookupById(int number);
+        IPayrollCategoriesLookup GetPayrollCategoryLookupById(int id);
 
         IList<IAccountLookup> GetPostableAccountLookups();
 
@@ -672,31 +672,31 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IList<IPurchasedItemLookup> GetPurchasedItemLookups();
 
-        IReferralSourceLookup GetReferralSourceLookupById(int number);
+        IReferralSourceLookup GetReferralSourceLookupById(int id);
 
         IList<ILocationLookup> GetShipAndSellLocationLookups();
 
-        IShippingMethodLookup GetShippingMethodLookupById(int number);
+        IShippingMethodLookup GetShippingMethodLookupById(int id);
 
         IList<ISoldItemLookup> GetSoldItemLookups();
 
         IList<ISoldItemPriceMatrixLineLookup> GetSoldItemPriceMatrixLineLookups();
 
-        ISuperannuationFundLookup GetSuperannuationFundLookupById(int number);
+        ISuperannuationFundLookup GetSuperannuationFundLookupById(int id);
 
         IList<IPayrollCategoriesLookup> GetSuperannuationPayrollCategoryLookups();
 
         IList<IBillLookup> GetSupplierInvoiceBillLookups();
 
-        ITaxCodeLookup GetTaxCodeLookupById(int number);
+        ITaxCodeLookup GetTaxCodeLookupById(int id);
 
         IList<IPayrollCategoriesLookup> GetTaxPayrollCategoryLookups();
 
-        ITaxTableLookup GetTaxTableLookupById(int number);
+        ITaxTableLookup GetTaxTableLookupById(int id);
 
-        IItemActivityLookup GetTimeBillingSaleActivityLookupById(int number);
+        IItemActivityLookup GetTimeBillingSaleActivityLookupById(int id);
 
-        IItemActivityLookup GetTimeBillingSaleItemLookupById(int number);
+        IItemActivityLookup GetTimeBillingSaleItemLookupById(int id);
 
         IList<IPayrollCategoriesLookup> GetWagesSuperDeductionAndGroupsPayrollCategoriesLookups();
     }
@@ -910,9 +910,9 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         decimal? GetPurchaseEventDiscountAmountForeign(IEnumerable<int> numbers);
 
-        IPurchaseDiscountSummary GetPurchaseEventDiscountById(int number);
+        IPurchaseDiscountSummary GetPurchaseEventDiscountById(int id);
 
-        IEnumerable<IPurchaseDiscountSummary> GetPurchaseEventDiscountByIds(IEnumerable<int?> numbers);
+        IEnumerable<IPurchaseDiscountSummary> GetPurchaseEventDiscountByIds(IEnumerable<int?> ids);
 
         IEnumerable<IPurchaseRegisterSummary> GetPurchaseInvoiceSummary(int? number, DateTime? date, DateTime? date2, InvoiceStatus invoiceStatus);
 
@@ -928,9 +928,9 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         decimal? GetPurchaseOrderDiscountAmountForeign(IEnumerable<int> numbers);
 
-        IPurchaseDiscountSummary GetPurchaseOrderDiscountById(int number);
+        IPurchaseDiscountSummary GetPurchaseOrderDiscountById(int id);
 
-        IEnumerable<IPurchaseDiscountSummary> GetPurchaseOrderDiscountByIds(IEnumerable<int?> numbers);
+        IEnumerable<IPurchaseDiscountSummary> GetPurchaseOrderDiscountByIds(IEnumerable<int?> ids);
 
         IEnumerable<IPurchaseRegisterSummary> GetPurchaseOrderSummary(int? number, DateTime? date, DateTime? date2);
 
@@ -1056,7 +1056,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         decimal? GetSaleEventDiscountAmountForeign(IEnumerable<int> numbers);
 
-        ISaleDiscountSummary GetSaleEventDiscountById(int number);
+        ISaleDiscountSummary GetSaleEventDiscountById(int id);
 
         IEnumerable<ISaleRegisterSummary> GetSaleInvoiceSummary(int? number, DateTime? date, DateTime? date2, InvoiceStatus invoiceStatus);
 
@@ -1070,7 +1070,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         decimal? GetSaleOrderDiscountAmountForeign(IEnumerable<int> numbers);
 
-        ISaleDiscountSummary GetSaleOrderDiscountById(int number);
+        ISaleDiscountSummary GetSaleOrderDiscountById(int id);
 
         IEnumerable<ISaleRegisterSummary> GetSaleOrderSummary(int? number, DateTime? date, DateTime? date2);
 
@@ -1127,11 +1127,11 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<IBankRegisterSummary> GetBankRegisterSummary(int number, DateTime date, DateTime date2);
 
-        IBaseBusinessEventSummary GetBaseBusinessEventSummaryById(int number);
+        IBaseBusinessEventSummary GetBaseBusinessEventSummaryById(int id);
 
         BusinessEventApprovedReconciledStatus GetBusinessEventApprovedReconciledStatus(int number);
 
-        IEnumerable<IBusinessEventStateSummary> GetBusinessEventsStateSummaryByIds(IList<int?> numbers);
+        IEnumerable<IBusinessEventStateSummary> GetBusinessEventsStateSummaryByIds(IList<int?> ids);
 
         IEnumerable<ICardJob> GetCardJobs(int number);
 

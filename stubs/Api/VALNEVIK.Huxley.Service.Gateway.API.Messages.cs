@@ -1,6 +1,4 @@
 // Declarations of the product API in VALNEVIK.Huxley.Service.Gateway.API.Messages that the gateway calls: only the members it uses, in the forms it calls them.
-using System;
-using System.Collections.Generic;
 
 namespace VALNEVIK.Huxley.Service.Gateway.API.Messages
 {

@@ -1,5 +1,4 @@
 // Declarations of the product API in VALNEVIK.Huxley.Services.API.SalesServices.EventTemplates that the gateway calls: only the members it uses, in the forms it calls them.
-using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
@@ -21,11 +20,11 @@ namespace VALNEVIK.Huxley.Services.API.SalesServices.EventTemplates
 
         ICompositeObject<ISalesAndPurchasesInfoContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ISalesAndPurchasesInfoContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISalesAndPurchasesInfoContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ISalesAndPurchasesInfoContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ISalesAndPurchasesInfoContainer GetContainerObjectById(int number);
+        ISalesAndPurchasesInfoContainer GetContainerObjectById(int id);
 
         ISalesAndPurchasesInfoContainer GetNewContainer();
 
@@ -44,11 +43,11 @@ namespace VALNEVIK.Huxley.Services.API.SalesServices.EventTemplates
 
         ICompositeObject<ISalesNumberingContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<ISalesNumberingContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISalesNumberingContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ISalesNumberingContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ISalesNumberingContainer GetContainerObjectById(int number);
+        ISalesNumberingContainer GetContainerObjectById(int id);
 
         ISalesNumberingContainer GetNewContainer();
 
