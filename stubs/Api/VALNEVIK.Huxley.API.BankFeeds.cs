@@ -41,13 +41,13 @@ namespace VALNEVIK.Huxley.API.BankFeeds
     {
         List<int> AssociateBankFeedWithAccount(IEnumerable<IBankFeedAccount> bankFeedAccounts);
 
-        void DeleteBankFeedWithAccount(int[] numbers);
+        void DeleteBankFeedWithAccount(int[] ids);
 
         IEnumerable<IBankFeedAccount> GetBankFeedAccounts();
 
-        IEnumerable<IBankFeedAccount> GetBankFeedAccountsByAccountIds(int[] numbers);
+        IEnumerable<IBankFeedAccount> GetBankFeedAccountsByAccountIds(int[] ids);
 
-        IEnumerable<IBankFeedAccount> GetBankFeedAccountsByBankFeedAccountIds(int[] numbers);
+        IEnumerable<IBankFeedAccount> GetBankFeedAccountsByBankFeedAccountIds(int[] ids);
 
         IEnumerable<IBankFeedAccount> GetBankFeedAccountsByTranslatorAccountIds(string[] texts);
 
@@ -131,9 +131,9 @@ namespace VALNEVIK.Huxley.API.BankFeeds
 
     public interface IBankFeedRuleService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IBankFeedRule> GetAllRulesWithAccounts();
 
@@ -193,9 +193,9 @@ namespace VALNEVIK.Huxley.API.BankFeeds
 
         IEnumerable<IBankFeedRecordSuggestionDismissalPair> FilterRecordDismissals(IEnumerable<IBankFeedRecordSuggestionDismissalPair> bankFeedRecordSuggestionDismissalPairs);
 
-        IEnumerable<IBankFeedCategorySuggestionDismissalPair> GetCategorySuggestionDismissals(IEnumerable<int> numbers);
+        IEnumerable<IBankFeedCategorySuggestionDismissalPair> GetCategorySuggestionDismissals(IEnumerable<int> ids);
 
-        void HideTransactions(IEnumerable<int> numbers);
+        void HideTransactions(IEnumerable<int> ids);
 
         IBankFeedAllocationResponse ReallocateBankTransaction(IBankTransactionAllocationLine bankTransactionAllocationLine, int number, bool flag);
 
@@ -203,7 +203,7 @@ namespace VALNEVIK.Huxley.API.BankFeeds
 
         void UnapproveTransaction(IEnumerable<IBankFeedJournalLine> bankFeedJournalLines);
 
-        void UnhideTransactions(IEnumerable<int> numbers);
+        void UnhideTransactions(IEnumerable<int> ids);
 
         void UpdateBankFeedsTransactionNote(int number, string text);
     }

@@ -194,7 +194,7 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
     public interface IEmployeePayrollCategoryRegistersService
     {
-        IEnumerable<IEmployeePayrollCategoryRegisters> GetRegistersByEmployeePayrollDetailsAndYear(IEnumerable<int> numbers, int number);
+        IEnumerable<IEmployeePayrollCategoryRegisters> GetRegistersByEmployeePayrollDetailsAndYear(IEnumerable<int> ids, int number);
 
         IEnumerable<IEmployeePayrollCategoryRegisters> GetRegistersByEmployeePayrollDetailsAndYear(int number, int number2);
     }
@@ -343,13 +343,13 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
     public interface IIntDeductionPayrollCategoryService : IDeductionPayrollCategoryService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IDeductionExemptPayrollCategorySummary> GetAllAllowableExemptions();
 
@@ -361,7 +361,7 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         IDeductionPayrollCategory GetNewItem();
 
-        IDeductionPayrollCategory GetNewItem(int number);
+        IDeductionPayrollCategory GetNewItem(int id);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
@@ -375,9 +375,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IDeductionPayrollCategory UpdateItem(IDeductionPayrollCategory deductionPayrollCategory);
 
@@ -396,13 +396,13 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
     public interface IIntElectronicReportingSpecificationDataTemplateService : IElectronicReportingSpecificationDataTemplateService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IElectronicReportingSpecificationDataTemplate> GetAllItems();
 
@@ -424,9 +424,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IElectronicReportingSpecificationDataTemplate UpdateItem(IElectronicReportingSpecificationDataTemplate electronicReportingSpecificationDataTemplate);
 
@@ -445,19 +445,19 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
     public interface IIntEmployeePaymentTemplateService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IEmployeePaymentTemplate> GetAllItems();
 
-        IDictionary<int, IEnumerable<int>> GetEmployeeEntitlementIdsWithLinkedWagesPayrollCategories(int number, IEnumerable<int> numbers);
+        IDictionary<int, IEnumerable<int>> GetEmployeeEntitlementIdsWithLinkedWagesPayrollCategories(int id, IEnumerable<int> ids);
 
-        IEnumerable<int> GetEmployeeEntitlementIdsWithLinkedWagesPayrollCategory(int number, int number2);
+        IEnumerable<int> GetEmployeeEntitlementIdsWithLinkedWagesPayrollCategory(int id, int id2);
 
         IEmployeePaymentTemplate GetItemById(int id);
 
@@ -477,7 +477,7 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         IEmployeePaymentTemplate GetNewItem();
 
-        IEmployeePaymentTemplate GetNewItem(IEmployeePayrollDetails employeePayrollDetails, int number, bool flag);
+        IEmployeePaymentTemplate GetNewItem(IEmployeePayrollDetails employeePayrollDetails, int id, bool flag);
 
         IEmployeePaymentTemplateLine GetNewLine();
 
@@ -503,9 +503,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEnumerable<IJournalTransaction> PreviewEventFromTemplate(IEmployeePaymentTemplate employeePaymentTemplate);
 
@@ -526,7 +526,7 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
     public interface IIntEmployeePayrollCategoryRegistersService : IBusinessObjectService<IEmployeePayrollCategoryRegisters>, IBusinessObjectServiceBase, IDeletingService, IEmployeePayrollCategoryRegistersService, IIntBusinessObjectServiceBase, IPeriodicValueService<IEmployeePayrollCategoryRegisters, EmployeePayrollCategoryRegistersKey>, IValidator
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
         IEnumerable<IEmployeePayrollCategoryRegisters> GetAllItems();
 
@@ -536,7 +536,7 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         IEmployeePayrollCategoryRegisters GetNewItem();
 
-        IEmployeePayrollCategoryRegisters GetNewItem(IEmployeePayrollCategoryRegisters employeePayrollCategoryRegisters, int number);
+        IEmployeePayrollCategoryRegisters GetNewItem(IEmployeePayrollCategoryRegisters employeePayrollCategoryRegisters, int id);
 
         bool HasRegisters();
     }
@@ -553,9 +553,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEnumerable<IJournalTransaction> PreviewEvent(IPayLiabilityEvent payLiabilityEvent);
 
@@ -568,7 +568,7 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
     public interface IIntPayRunService : IBusinessObjectService<IPayRun>, IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase, IPayRunService, IValidator
     {
-        IEnumerable<IEmployeePaymentEvent> ExecutePayRunFromTemplates(int number, IEnumerable<int> numbers);
+        IEnumerable<IEmployeePaymentEvent> ExecutePayRunFromTemplates(int number, IEnumerable<int> ids);
 
         Dictionary<IEmployeePaymentTemplate, IEnumerable<IValidationResult>> GetInsertedEmployeeTemplatesWithValidationResults(int number, IEnumerable<EmployeePayRunData> employeePayRunDatas, bool flag);
 
@@ -580,12 +580,12 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         IPayRunTimesheetSelection GetNewTimesheetSelectionLine(int number, DateTime date, bool flag);
 
-        void MarkSelectedTemplatesActive(int number, IEnumerable<int> numbers);
+        void MarkSelectedTemplatesActive(int number, IEnumerable<int> ids);
     }
 
     public interface IIntPaySuperannuationEventService : IBusinessObjectService<IPaySuperannuationEvent>, IDeletingService
     {
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
         IPaySuperannuationEventLine GetNewLine(IEmployeePaymentEvent employeePaymentEvent, IEmployeePaymentEventFinancialLine employeePaymentEventFinancialLine);
 
@@ -603,9 +603,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEnumerable<IJournalTransaction> PreviewEvent(IPaySuperannuationEvent paySuperannuationEvent);
 
@@ -618,13 +618,13 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
     public interface IIntSuperannuationDeductionAfterTaxPayrollCategoryService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ISuperannuationExemptPayrollCategorySummary> GetAllAllowableExemptions();
 
@@ -636,7 +636,7 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         ISuperannuationDeductionAfterTaxPayrollCategory GetNewItem();
 
-        ISuperannuationDeductionAfterTaxPayrollCategory GetNewItem(int number);
+        ISuperannuationDeductionAfterTaxPayrollCategory GetNewItem(int id);
 
         ISuperannuationCalculationBasisPayrollCategoryRef GetNewSuperannuationCalculationBasisPayrollCategoryRef();
 
@@ -656,9 +656,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ISuperannuationDeductionAfterTaxPayrollCategory UpdateItem(ISuperannuationDeductionAfterTaxPayrollCategory superannuationDeductionAfterTaxPayrollCategory);
 
@@ -679,18 +679,18 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
     {
         ISuperannuationDeductionBeforeTaxPayrollCategory GetNewItem();
 
-        ISuperannuationDeductionBeforeTaxPayrollCategory GetNewItem(int number);
+        ISuperannuationDeductionBeforeTaxPayrollCategory GetNewItem(int id);
     }
 
     public interface IIntSuperannuationExpensePayrollCategoryService : IBusinessObjectService<ISuperannuationExpensePayrollCategory>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ISuperannuationExemptPayrollCategorySummary> GetAllAllowableExemptions();
 
-        ISuperannuationExpensePayrollCategory GetNewItem(int number);
+        ISuperannuationExpensePayrollCategory GetNewItem(int id);
 
         ISuperannuationCalculationBasisPayrollCategoryRef GetNewSuperannuationCalculationBasisPayrollCategoryRef();
 
@@ -708,9 +708,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ISuperannuationExpensePayrollCategory UpdateItem(ISuperannuationExpensePayrollCategory superannuationExpensePayrollCategory);
 
@@ -731,13 +731,13 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
     public interface IIntTaxPayrollCategoryService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ITaxPayrollCategory> GetAllItems();
 
@@ -759,9 +759,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ITaxPayrollCategory UpdateItem(ITaxPayrollCategory taxPayrollCategory);
 
@@ -780,13 +780,13 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
     public interface IIntWagesGroupPayrollCategoryService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IWagesGroupPayrollCategory> GetAllItems();
 
@@ -812,9 +812,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IWagesGroupPayrollCategory UpdateItem(IWagesGroupPayrollCategory wagesGroupPayrollCategory);
 
@@ -833,13 +833,13 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
     public interface IIntWagesPayrollCategoryService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IWagesExemptPayrollCategorySummary> GetAllAllowableExemptions();
 
@@ -875,9 +875,9 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEnumerable<IValidationResult> PreUpdateValidation(IWagesPayrollCategory wagesPayrollCategory);
 
@@ -936,7 +936,7 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         string GetNextElectronicPaymentEventId();
 
-        string GetNextEventId(int number);
+        string GetNextEventId(int id);
 
         string GetNextReversalEventId();
     }
@@ -969,11 +969,11 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
     {
         IEnumerable<IEmployeePaymentTemplate> AddEmployeeTemplates(int number, IEnumerable<EmployeePayRunData> employeePayRunDatas, bool flag);
 
-        bool DeleteEmployeePaymentTemplates(IEnumerable<int> numbers);
+        bool DeleteEmployeePaymentTemplates(IEnumerable<int> ids);
 
         IEnumerable<IEmployeePaymentEvent> ExecutePayRun(int number, IEnumerable<EmployeePayRunData> employeePayRunDatas);
 
-        IEnumerable<IEmployeePaymentEvent> ExecutePayRunFromTemplates(int number, IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        IEnumerable<IEmployeePaymentEvent> ExecutePayRunFromTemplates(int number, IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
     }
 
     public interface IPayRunTimeAllocationData

@@ -45,13 +45,13 @@ namespace VALNEVIK.Huxley.API.Entities.ProfitSplit
 
     public interface IProfitSplitService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IProfitSplit> GetAllItems();
 
@@ -75,7 +75,7 @@ namespace VALNEVIK.Huxley.API.Entities.ProfitSplit
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IProfitSplit UpdateItem(IProfitSplit profitSplit);
 

@@ -20,13 +20,13 @@ namespace VALNEVIK.Huxley.API.Entities.TimeBilling
 
     public interface IIntTimeBillingTaskRegistersService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         void DeleteRegistersByTimeBillingTask(int number);
 
@@ -58,9 +58,9 @@ namespace VALNEVIK.Huxley.API.Entities.TimeBilling
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         void Update(IEnumerable<ITimeBillingTaskRegisters> timeBillingTaskRegisterses);
 

@@ -60,13 +60,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IAccountContainerService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        void DeleteItems(int[] numbers, out IEnumerable<IValidationResult> validationResults);
+        void DeleteItems(int[] ids, out IEnumerable<IValidationResult> validationResults);
 
-        void DeleteItems(int[] numbers, out IEnumerable<IValidationResult> validationResults, bool flag);
+        void DeleteItems(int[] ids, out IEnumerable<IValidationResult> validationResults, bool flag);
 
         IAccountContainer GetAccountContainerWithAccountInfo(int number);
 
@@ -101,7 +101,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IActionService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
         IEnumerable<IAction> GetAllItems();
 
@@ -149,15 +149,15 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IBusinessEventLifeTimeEventService : IBusinessObjectService<IBusinessEventLifeTimeEvent>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
-        IEnumerable<IBusinessEventLifeTimeEvent> GetByBusinessEventId(int number);
+        IEnumerable<IBusinessEventLifeTimeEvent> GetByBusinessEventId(int id);
 
         IBusinessEventLifeTimeEvent GetItemById(int id);
 
@@ -175,7 +175,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEnumerable<IBusinessEventLifeTimeEvent> SetSingleWithCallout(IBusinessEventLifeTimeEvent businessEventLifeTimeEvent);
 
@@ -229,9 +229,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface ICardRegisterService
     {
-        IEnumerable<ICardRegister> GetItemsByCardId(int number);
+        IEnumerable<ICardRegister> GetItemsByCardId(int id);
 
-        IEnumerable<ICardRegister> SetCardOnNewItems(int number, IEnumerable<ICardRegister> cardRegisters);
+        IEnumerable<ICardRegister> SetCardOnNewItems(int id, IEnumerable<ICardRegister> cardRegisters);
     }
 
     public interface ICashPaymentCardExtras
@@ -362,9 +362,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface ICreateCashReceiptEventFromTemplateActionService : IActionServiceBase<ICreateCashReceiptEventFromTemplateAction>, IBusinessObjectServiceBase, IDeletingService, IValidator
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICreateCashReceiptEventFromTemplateAction> GetAllItems();
 
@@ -397,7 +397,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface ICreateFromTemplateActionService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
         IEnumerable<ICreateFromTemplateAction> GetAllItems();
 
@@ -418,13 +418,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface ICreatePurchaseEventFromTemplateActionService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICreatePurchaseEventFromTemplateAction> GetAllItems();
 
@@ -448,7 +448,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ICreatePurchaseEventFromTemplateAction UpdateItem(ICreatePurchaseEventFromTemplateAction createPurchaseEventFromTemplateAction);
 
@@ -483,9 +483,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface ICreateSaleOrderFromTemplateActionService : IBusinessObjectServiceBase, IDeletingService, IValidator
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICreateSaleOrderFromTemplateAction> GetAllItems();
 
@@ -566,9 +566,9 @@ namespace VALNEVIK.Huxley.API.Entities
     {
         void Delete(int number);
 
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
         int Finalise(int number);
 
@@ -576,7 +576,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IDraftSaleEvent SaveAsDraft(IDraftSaleEvent draftSaleEvent);
 
@@ -621,13 +621,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntAccountRegisterService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IAccountRegister> GetAllItems();
 
@@ -653,11 +653,11 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
-        IEnumerable<IAccountRegister> SetAccountOnNewItems(int number, IEnumerable<IAccountRegister> accountRegisters);
+        IEnumerable<IAccountRegister> SetAccountOnNewItems(int id, IEnumerable<IAccountRegister> accountRegisters);
 
         IAccountRegister Update(IAccountRegister accountRegister);
 
@@ -684,13 +684,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
         void DeleteCurrencyGainLossAccount(int number);
 
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> valResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> valResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IAccount GetAccountByIdentifier(string identifier);
 
@@ -813,9 +813,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntCashPaymentEventService : IBusinessObjectServiceBase, ICashPaymentService, ICashPaymentServiceLocalTax, IDeletingService, IEventService<ICashPaymentEvent>, IIntBusinessObjectServiceBase, ITaxLocalOnlyService<ICashPaymentEvent>, IValidator
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICashPaymentEvent> GetAllItems();
 
@@ -846,13 +846,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntCategoryBalanceService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICategoryBalance> GetAllItems();
 
@@ -878,9 +878,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ICategoryBalance Update(ICategoryBalance categoryBalance);
 
@@ -903,9 +903,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntCategoryRegisterService : IBusinessObjectService<ICategoryRegister>, IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase, IPeriodicValueService<ICategoryRegister, CategoryRegisterKey>, IValidator
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICategoryRegister> GetAllItems();
 
@@ -926,13 +926,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntCustomListValueService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICustomListValue> GetAllItems();
 
@@ -958,9 +958,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ICustomListValue UpdateItem(ICustomListValue customListValue);
 
@@ -983,13 +983,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntItemRegisterService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IItemRegister> GetAllItems();
 
@@ -997,7 +997,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IItemRegister GetItemByKey(ItemRegisterKey itemRegisterKey);
 
-        IEnumerable<IItemRegister> GetItemRegisterByItemId(int number);
+        IEnumerable<IItemRegister> GetItemRegisterByItemId(int id);
 
         IEnumerable<IItemRegister> GetItems(IEnumerable<ItemRegisterKey> itemRegisterKeys);
 
@@ -1017,11 +1017,11 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
-        void SetItemOnNewItemRegister(int number, IItemRegister itemRegister);
+        void SetItemOnNewItemRegister(int id, IItemRegister itemRegister);
 
         void Update(IEnumerable<IItemRegister> itemRegisters);
 
@@ -1046,30 +1046,30 @@ namespace VALNEVIK.Huxley.API.Entities
     {
         IInventoriedItem GetInventoriedItem();
 
-        IEnumerable<IItem> GetItemByTaxCodeId(int number);
+        IEnumerable<IItem> GetItemByTaxCodeId(int id);
 
-        string GetItemNumberByItemId(int number);
+        string GetItemNumberByItemId(int id);
 
         IPurchasedItem GetPurchasedItem();
 
         ISoldItem GetSoldItem();
 
-        bool IsItemExistIsInventoriedItem(int number);
+        bool IsItemExistIsInventoriedItem(int id);
     }
 
     public interface IIntJobBalanceService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IJobBalance> GetAllItems();
 
-        IEnumerable<IJobBalance> GetAllJobBalancesByJobId(int number);
+        IEnumerable<IJobBalance> GetAllJobBalancesByJobId(int id);
 
         IJobBalance GetItemById(int id);
 
@@ -1077,9 +1077,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IJobBalance> GetItems(IEnumerable<JobBalanceKey> jobBalanceKeys);
 
-        IEnumerable<IJobBalance> GetItemsByAccountId(int number);
+        IEnumerable<IJobBalance> GetItemsByAccountId(int id);
 
-        IEnumerable<IJobBalance> GetItemsByJobId(int number);
+        IEnumerable<IJobBalance> GetItemsByJobId(int id);
 
         IEnumerable<IJobBalance> GetMultipleItemsById(IEnumerable<int> ids);
 
@@ -1097,9 +1097,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         void SetOpeningBalanceAndUpdateChanges(IJob job, int number, decimal amount);
 
@@ -1124,13 +1124,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntJobBudgetService : IBusinessObjectServiceBase, IJobBudgetService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IJobBudget> GetAllItems();
 
@@ -1150,7 +1150,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IJobBudget> InsertItems(IEnumerable<IJobBudget> jobBudgets, out IEnumerable<IValidationResult> validationResults);
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
         IJobBudget UpdateItem(IJobBudget jobBudget);
 
@@ -1173,9 +1173,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntNZEmployeePaymentEventService : IDeletingService, IEventService<IEmployeePaymentEvent>, IIntBusinessObjectServiceBase, INZEmployeePaymentEventService, IValidator
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IEmployeePaymentEvent> GetAllItems();
 
@@ -1195,7 +1195,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEmployeePaymentEvent UpdateItem(IEmployeePaymentEvent employeePaymentEvent);
 
@@ -1212,15 +1212,15 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntPayBillEventService : IBusinessObjectService<IPayBillEvent>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
         IPayBillToPurchaseEventLine GetNewEventLine();
 
         IPayBillToPurchaseOrderLine GetNewOrderLine();
 
-        string GetNextEventId(int number);
+        string GetNextEventId(int id);
 
         string GetNextReversalEventId();
 
@@ -1240,17 +1240,17 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEnumerable<IJournalTransaction> PreviewEvent(IPayBillEvent payBillEvent);
 
         IEnumerable<IJournalTransaction> PreviewEventMulticurrency(IPayBillEvent payBillEvent, IDictionary<int, IEnumerable<IJournalTransaction>> dictionary);
 
-        void UpdateChequeAlreadyPrinted(IEnumerable<int> numbers, IEnumerable<string> texts);
+        void UpdateChequeAlreadyPrinted(IEnumerable<int> ids, IEnumerable<string> texts);
 
-        void UpdateDocumentAction(IEnumerable<int> numbers, DocumentAction documentAction);
+        void UpdateDocumentAction(IEnumerable<int> ids, DocumentAction documentAction);
 
         IPayBillEvent UpdateItem(IPayBillEvent payBillEvent);
 
@@ -1269,13 +1269,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntPaymentMethodService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPaymentMethod> GetAllItems();
 
@@ -1301,9 +1301,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IPaymentMethod UpdateItem(IPaymentMethod paymentMethod);
 
@@ -1322,17 +1322,17 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntPeriodicScheduleService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPeriodicSchedule> GetAllItems();
 
-        int GetDueRecurringTransactionsCount(DateTime date, int number, IList<int> numbers);
+        int GetDueRecurringTransactionsCount(DateTime date, int number, IList<int> ids);
 
         IPeriodicSchedule GetItemById(int id);
 
@@ -1354,9 +1354,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEventCreatedFromTemplate PerformScheduleAction(int number, DateTime date);
 
@@ -1366,7 +1366,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IList<IEventCreatedFromTemplate> PerformScheduleActions(DateTime date, out int number, out int number2, int number3);
 
-        IList<IEventCreatedFromTemplate> PerformScheduleActions(DateTime date, out int number, out int number2, int number3, int number4, IList<int> numbers);
+        IList<IEventCreatedFromTemplate> PerformScheduleActions(DateTime date, out int number, out int number2, int number3, int number4, IList<int> ids);
 
         void Reschedule(IPeriodicSchedule periodicSchedule);
 
@@ -1389,11 +1389,11 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntPriceLevelService : IBusinessObjectService<IPriceLevel>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IPriceLevel GetNewPriceLevel(int number);
 
@@ -1411,9 +1411,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IPriceLevel UpdateItem(IPriceLevel priceLevel);
 
@@ -1432,7 +1432,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntPurchaseEventService : IBusinessObjectService<IPurchaseEvent>, IBusinessObjectServiceBase, IDeletingService, IEventService<IPurchaseEvent>, IIntBusinessObjectServiceBase, IPurchaseEventService, ITaxLocalOnlyService<IPurchaseEvent>, IValidator
     {
-        Dictionary<int, int> GetPurchaseEventIdListBySourcePurchaseOrderIdList(List<int> numbers);
+        Dictionary<int, int> GetPurchaseEventIdListBySourcePurchaseOrderIdList(List<int> ids);
 
         IEnumerable<int> GetPurchasesIdByEventId(string text);
 
@@ -1473,7 +1473,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IPurchaseQuote SetTaxLocally(IPurchaseQuote purchaseQuote, int number, ITaxCode taxCode, decimal amount, IDictionary<int, ITaxCode> dictionary);
 
-        void UpdateDocumentAction(IEnumerable<int> numbers, DocumentAction documentAction);
+        void UpdateDocumentAction(IEnumerable<int> ids, DocumentAction documentAction);
     }
 
     public interface IIntPurchaseQuoteTemplateService
@@ -1484,13 +1484,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IPurchaseQuoteTemplate CreateTemplateFromEvent(IPurchaseQuote purchaseQuote);
 
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPurchaseQuoteTemplate> GetAllItems();
 
@@ -1530,9 +1530,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IPurchaseQuoteTemplate UpdateItem(IPurchaseQuoteTemplate purchaseQuoteTemplate);
 
@@ -1551,23 +1551,23 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntReceiveItemEventService : IBusinessObjectService<IReceiveItemEvent>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
         IReceiveItemEvent GetDuplicateReceiveItemEvent(IReceiveItemEvent receiveItemEvent);
 
-        IReceiveItemEvent GetItemByOrderId(int number);
+        IReceiveItemEvent GetItemByOrderId(int id);
 
         IReceiveItemEventLine GetNewLine();
 
         IReceiveItemEvent GetNewReceiveItemFromPurchaseOrder(IPurchaseOrder purchaseOrder);
 
-        int GetReceiveItemIdByOrderId(int number);
+        int GetReceiveItemIdByOrderId(int id);
 
         IReceiveItemEvent GetReversal(IReceiveItemEvent receiveItemEvent);
 
-        int? GetReversalReceiveItemIdByReceiveItemId(int number);
+        int? GetReversalReceiveItemIdByReceiveItemId(int id);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
@@ -1579,33 +1579,33 @@ namespace VALNEVIK.Huxley.API.Entities
 
         bool IsFinanciallyEditable(IReceiveItemEvent receiveItemEvent);
 
-        bool IsReceiveItemHasReversalByOrderId(IDataSession dataSession, int number);
+        bool IsReceiveItemHasReversalByOrderId(IDataSession dataSession, int id);
 
-        bool IsReceiveItemHasReversalByOrderId(int number);
+        bool IsReceiveItemHasReversalByOrderId(int id);
 
-        bool IsReceiveItemHasReversalByReceiveItemId(IDataSession dataSession, int number);
+        bool IsReceiveItemHasReversalByReceiveItemId(IDataSession dataSession, int id);
 
-        bool IsReceiveItemHasReversalByReceiveItemId(int number);
+        bool IsReceiveItemHasReversalByReceiveItemId(int id);
 
-        bool IsReceiveItemReversalByOrderId(IDataSession dataSession, int number);
+        bool IsReceiveItemReversalByOrderId(IDataSession dataSession, int id);
 
-        bool IsReceiveItemReversalByOrderId(int number);
+        bool IsReceiveItemReversalByOrderId(int id);
 
-        bool IsReceiveItemReversalByReceiveItemId(IDataSession dataSession, int number);
+        bool IsReceiveItemReversalByReceiveItemId(IDataSession dataSession, int id);
 
-        bool IsReceiveItemReversalByReceiveItemId(int number);
+        bool IsReceiveItemReversalByReceiveItemId(int id);
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEnumerable<IJournalTransaction> PreviewEvent(IReceiveItemEvent receiveItemEvent);
 
         IEnumerable<IJournalTransaction> PreviewEventWithPO(IReceiveItemEvent receiveItemEvent, IPurchaseOrderFreightLine purchaseOrderFreightLine);
 
-        void UnlinkReceiveItemEventLineToPurchaseOrderItemLine(int number);
+        void UnlinkReceiveItemEventLineToPurchaseOrderItemLine(int id);
 
         IReceiveItemEvent UpdateItem(IReceiveItemEvent receiveItemEvent);
 
@@ -1624,9 +1624,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntReceivePaymentEventService : IBusinessObjectService<IReceivePaymentEvent>, IBusinessObjectServiceBase, IDeletingService, IEventService<IReceivePaymentEvent>, IIntBusinessObjectServiceBase, IReceivePaymentEventService, IValidator
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IReceivePaymentEvent> GetAllItems();
 
@@ -1647,9 +1647,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntReceiveRefundEventService : IBusinessObjectService<IReceiveRefundEvent>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
         IReceiveRefundForPurchaseEventLine GetNewEventLine();
 
@@ -1669,9 +1669,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEnumerable<IJournalTransaction> PreviewEvent(IReceiveRefundEvent receiveRefundEvent);
 
@@ -1692,13 +1692,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntSaleEventService : ISaleEventService, ITaxLocalOnlyService<ISaleEvent>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ISaleEvent> GetAllItems();
 
@@ -1734,7 +1734,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         ISaleEvent GetSaleEvent(ISaleQuote saleQuote);
 
-        Dictionary<int, int> GetSaleEventIdListBySourceSaleOrderIdList(List<int> numbers);
+        Dictionary<int, int> GetSaleEventIdListBySourceSaleOrderIdList(List<int> ids);
 
         IEnumerable<ISaleEvent> GetSaleEvents(int? number, DateTime date, DateTime date2, InvoiceStatus invoiceStatus);
 
@@ -1762,9 +1762,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEnumerable<IJournalTransaction> PreviewEvent(ISaleEvent saleEvent);
 
@@ -1789,9 +1789,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntSaleEventTemplateService : IBusinessObjectService<ISaleEventTemplate>, IEventTemplateService<ISaleEventTemplate, ISaleEvent>, ISaleEventTemplateService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
@@ -1799,9 +1799,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ISaleEventTemplate UpdateItem(ISaleEventTemplate saleEventTemplate);
 
@@ -1832,13 +1832,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntSuperannuationFundService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ISuperannuationFund> GetAllItems();
 
@@ -1862,9 +1862,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ISuperannuationFund UpdateItem(ISuperannuationFund superannuationFund);
 
@@ -1883,13 +1883,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntTagService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ITag> GetAllItems();
 
@@ -1915,9 +1915,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ITag UpdateItem(ITag tag);
 
@@ -1936,13 +1936,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntTaxCodeService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ITaxCode> GetAllItems();
 
@@ -1974,9 +1974,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ITaxCode UpdateItem(ITaxCode taxCode);
 
@@ -2066,36 +2066,36 @@ namespace VALNEVIK.Huxley.API.Entities
 
         ICompositeObject<IItemRegisterContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IItemRegisterContainer> GetItemRegisterList(IEnumerable<IObjectSetVersion> objectSetVersions, DateTime date, DateTime date2, DateTime date3, int? number);
+        ICompositeObject<IItemRegisterContainer> GetItemRegisterList(IEnumerable<IObjectSetVersion> objectSetVersions, DateTime date, DateTime date2, DateTime date3, int? id);
     }
 
     public interface IItemService
     {
-        bool AreAnyInventoriedItem(int[] numbers);
+        bool AreAnyInventoriedItem(int[] ids);
 
         string GetCustomFieldValueForItem(IItem item, ICustomField customField);
 
         decimal GetDefaultPriceForItem(ISoldItem soldItem);
 
-        IItemAutoBuild GetItemAutoBuild(int number);
+        IItemAutoBuild GetItemAutoBuild(int id);
 
-        IItemAutoBuildLine GetItemAutoBuildLine(int number, int number2);
+        IItemAutoBuildLine GetItemAutoBuildLine(int id, int id2);
 
-        decimal GetItemBeginningBalance(int number, DateTime date, bool flag);
+        decimal GetItemBeginningBalance(int id, DateTime date, bool flag);
 
         IEnumerable<IItem> GetItemByIds(IDataSession dataSession, int[] ids);
 
-        IInventoriedItem GetItemByInventoriedId(int number);
+        IInventoriedItem GetItemByInventoriedId(int id);
 
         IItem GetItemByNumber(string text);
 
         IEnumerable<IItem> GetItemByNumbers(IEnumerable<string> texts);
 
-        IEnumerable<IItemHistoryLine> GetItemHistoryLineByItem(int number);
+        IEnumerable<IItemHistoryLine> GetItemHistoryLineByItem(int id);
 
-        IEnumerable<IItemHistoryLine> GetItemHistoryLinesByYearPeriod(int number, int number2, int number3);
+        IEnumerable<IItemHistoryLine> GetItemHistoryLinesByYearPeriod(int id, int id2, int id3);
 
-        IItemImage GetItemImage(int number);
+        IItemImage GetItemImage(int id);
 
         IItemAutoBuild GetNewItemAutoBuild();
 
@@ -2105,7 +2105,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IItemHistoryLine GetNewItemHistoryLine();
 
-        IItemImage GetNewItemImage(int number);
+        IItemImage GetNewItemImage(int id);
 
         ISoldItemPriceMatrixLine GetNewSoldItemPriceMatrixLineForSoldItem();
 
@@ -2121,15 +2121,15 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IItem MakeSold(IItem item, bool flag);
 
-        void RemoveItemAutoBuild(int number);
+        void RemoveItemAutoBuild(int id);
 
-        void RemoveItemAutoBuildLine(int number, int number2);
+        void RemoveItemAutoBuildLine(int id, int id2);
 
         void RemoveItemImage(IItemImage itemImage);
 
         void SetItemAutoBuild(IItemAutoBuild itemAutoBuild);
 
-        void SetItemAutoBuildLine(int number, IItemAutoBuildLine itemAutoBuildLine);
+        void SetItemAutoBuildLine(int id, IItemAutoBuildLine itemAutoBuildLine);
 
         void SetItemImage(IItemImage itemImage);
     }
@@ -2148,9 +2148,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IJobBudgetService
     {
-        IJobBudget GetJobBudgetByJobAndAccountId(int number, int number2);
+        IJobBudget GetJobBudgetByJobAndAccountId(int id, int id2);
 
-        IEnumerable<IJobBudget> GetJobBudgetsByJobId(int number);
+        IEnumerable<IJobBudget> GetJobBudgetsByJobId(int id);
 
         IJobBudget GetNewJobBudget(int number, int number2);
     }
@@ -2274,13 +2274,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IPromptUserToCreateCashPaymentEventFromTemplateActionService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPromptUserToCreateCashPaymentEventFromTemplateAction> GetAllItems();
 
@@ -2304,7 +2304,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IPromptUserToCreateCashPaymentEventFromTemplateAction UpdateItem(IPromptUserToCreateCashPaymentEventFromTemplateAction promptUserToCreateCashPaymentEventFromTemplateAction);
 
@@ -2327,9 +2327,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IPromptUserToCreateCashReceiptEventFromTemplateActionService : IBusinessObjectService<IPromptUserToCreateCashReceiptEventFromTemplateAction>, IBusinessObjectServiceBase, IDeletingService, IValidator
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPromptUserToCreateCashReceiptEventFromTemplateAction> GetAllItems();
 
@@ -2370,13 +2370,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IPromptUserToCreatePurchaseEventFromTemplateActionService : IActionServiceBase<IPromptUserToCreatePurchaseEventFromTemplateAction>, IBusinessObjectService<IPromptUserToCreatePurchaseEventFromTemplateAction>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
@@ -2390,7 +2390,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IPromptUserToCreatePurchaseEventFromTemplateAction UpdateItem(IPromptUserToCreatePurchaseEventFromTemplateAction promptUserToCreatePurchaseEventFromTemplateAction);
 
@@ -2425,13 +2425,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IPromptUserToCreateSaleOrderFromTemplateActionService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPromptUserToCreateSaleOrderFromTemplateAction> GetAllItems();
 
@@ -2455,7 +2455,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IPromptUserToCreateSaleOrderFromTemplateAction UpdateItem(IPromptUserToCreateSaleOrderFromTemplateAction promptUserToCreateSaleOrderFromTemplateAction);
 
@@ -2478,13 +2478,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IPromptUserToCreateSaleQuoteFromTemplateActionService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPromptUserToCreateSaleQuoteFromTemplateAction> GetAllItems();
 
@@ -2508,7 +2508,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IPromptUserToCreateSaleQuoteFromTemplateAction UpdateItem(IPromptUserToCreateSaleQuoteFromTemplateAction promptUserToCreateSaleQuoteFromTemplateAction);
 
@@ -2531,9 +2531,9 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IPromptUserToCreateTransferMoneyFromTemplateActionService : IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>, IBusinessObjectServiceBase, IDeletingService, IValidator
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> GetAllItems();
 
@@ -2627,7 +2627,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         void UnReimburseExpenses(int number, int number2);
 
-        void UpdateDocumentAction(IEnumerable<int> numbers, DocumentAction documentAction);
+        void UpdateDocumentAction(IEnumerable<int> ids, DocumentAction documentAction);
     }
 
     public interface IPurchaseEventSubTotalLineTemplate
@@ -2761,7 +2761,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IReceivePaymentEventService
     {
-        IEnumerable<ICashPaymentEvent> GetCashPaymentEventsByPaymentIds(IEnumerable<int> numbers);
+        IEnumerable<ICashPaymentEvent> GetCashPaymentEventsByPaymentIds(IEnumerable<int> ids);
 
         IPaymentDetails GetNewPaymentDetails();
 
@@ -2771,15 +2771,15 @@ namespace VALNEVIK.Huxley.API.Entities
 
         string GetNextEventId();
 
-        IEnumerable<IReceivePaymentEvent> GetPaymentsBySaleEventId(int number);
+        IEnumerable<IReceivePaymentEvent> GetPaymentsBySaleEventId(int id);
 
         bool IsLinkedToConvertedDeposit(IReceivePaymentEvent receivePaymentEvent);
 
         IEnumerable<IJournalTransaction> PreviewEventMulticurrency(IReceivePaymentEvent receivePaymentEvent, IDictionary<int, IEnumerable<IJournalTransaction>> dictionary);
 
-        void UpdateDocumentAction(IEnumerable<int> numbers, DocumentAction documentAction);
+        void UpdateDocumentAction(IEnumerable<int> ids, DocumentAction documentAction);
 
-        void UpdateReceiptAlreadyPrinted(IEnumerable<int> numbers, IEnumerable<string> texts);
+        void UpdateReceiptAlreadyPrinted(IEnumerable<int> ids, IEnumerable<string> texts);
     }
 
     public interface IReceiveRefundEvent
@@ -2901,7 +2901,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         ISaleEvent SetTaxBasePrice(ISaleEvent saleEvent, int number, ITaxCode taxCode, decimal amount);
 
-        void UpdateDocumentAction(IEnumerable<int> numbers, DocumentAction documentAction);
+        void UpdateDocumentAction(IEnumerable<int> ids, DocumentAction documentAction);
 
         int UpdateOnlinePaymentMethod(DateTime date, int number);
     }
@@ -3141,7 +3141,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         ICompositeObject<ITransferMoneyEventContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
-        ICompositeObject<ITransferMoneyEventContainer> GetCompositeObjectFromByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ITransferMoneyEventContainer> GetCompositeObjectFromByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ITransferMoneyEventContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
@@ -3162,13 +3162,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface ITransferMoneyEventService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ITransferMoneyEvent> GetAllItems();
 
@@ -3198,7 +3198,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEnumerable<IJournalTransaction> PreviewEvent(ITransferMoneyEvent transferMoneyEvent);
 
@@ -3223,13 +3223,13 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IUnitOfMeasureService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IUnitOfMeasure> GetAllItems();
 
@@ -3251,7 +3251,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IUnitOfMeasure UpdateItem(IUnitOfMeasure unitOfMeasure);
 
@@ -3354,11 +3354,11 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IUser CreateNewUser(string text, string text2);
 
-        IUser CreateNewUser(string text, string text2, IEnumerable<int> numbers);
+        IUser CreateNewUser(string text, string text2, IEnumerable<int> ids);
 
         IUser CreateNewUser(string text, string text2, string text3, string text4, bool flag, bool flag2, bool flag3, IEnumerable<SystemRoleId> systemRoleIds);
 
-        IUser CreateNewUser(string text, string text2, string text3, string text4, bool flag, bool flag2, bool flag3, IEnumerable<int> numbers);
+        IUser CreateNewUser(string text, string text2, string text3, string text4, bool flag, bool flag2, bool flag3, IEnumerable<int> ids);
 
         IUser CreateNewUserForMydot(string text, string text2, string text3);
 

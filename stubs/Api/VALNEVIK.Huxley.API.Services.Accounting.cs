@@ -58,7 +58,7 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
         IGeneralAccountingEvent SetTax(IGeneralAccountingEvent generalAccountingEvent, int number, ITaxCode taxCode, bool flag, decimal amount);
 
-        IGeneralAccountingEvent SetTax(IGeneralAccountingEvent generalAccountingEvent, int[] numbers, bool[] flags, decimal[] amounts, bool flag);
+        IGeneralAccountingEvent SetTax(IGeneralAccountingEvent generalAccountingEvent, int[] ids, bool[] flags, decimal[] amounts, bool flag);
     }
 
     public interface IGeneralAccountingServiceLocalTax
@@ -74,13 +74,13 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
     public interface IIntCashReceiptEventService : IBusinessObjectServiceBase, ICashReceiptServiceLocalTax, IEventService<ICashReceiptEvent>, IIntBusinessObjectServiceBase, IValidator
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICashReceiptEvent> GetAllItems();
 
@@ -142,7 +142,7 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
         ICashReceiptEvent SetTaxLocally(ICashReceiptEvent cashReceiptEvent, int number, ITaxCode taxCode, decimal amount, IDictionary<int, ITaxCode> dictionary);
 
-        void UpdateDocumentAction(IEnumerable<int> numbers, DocumentAction documentAction);
+        void UpdateDocumentAction(IEnumerable<int> ids, DocumentAction documentAction);
 
         ICashReceiptEvent UpdateItem(ICashReceiptEvent cashReceiptEvent);
 
@@ -152,18 +152,18 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
         IEnumerable<ICashReceiptEvent> UpdateItems(IEnumerable<ICashReceiptEvent> cashReceiptEvents, out IEnumerable<IValidationResult> validationResults);
 
-        void UpdateReceiptAlreadyPrinted(IEnumerable<int> numbers, IEnumerable<string> texts);
+        void UpdateReceiptAlreadyPrinted(IEnumerable<int> ids, IEnumerable<string> texts);
     }
 
     public interface IIntGeneralAccountingEventService : IGeneralAccountingService, IGeneralAccountingServiceLocalTax
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IGeneralAccountingEvent> GetAllItems();
 
@@ -191,9 +191,9 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEnumerable<IJournalTransaction> PreviewEvent(IGeneralAccountingEvent generalAccountingEvent);
 
@@ -238,7 +238,7 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
         IBusinessEventBase GetBusinessEvent(IJournalTransaction journalTransaction);
 
-        IEnumerable<IJournalTransaction> GetJournalTransactionsByJobId(int number);
+        IEnumerable<IJournalTransaction> GetJournalTransactionsByJobId(int id);
 
         IJournalLine GetNewJournalLine();
 
@@ -262,7 +262,7 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         void Reconcile(IEnumerable<IJournalTransactionLineSummary> journalTransactionLineSummarys, DateTime date);
 
@@ -272,9 +272,9 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
         void UpdateJournalLinesClearStatus(IEnumerable<IJournalTransaction> journalTransactions);
 
-        void UpdateJournalLinesClearStatus(int[] numbers, bool flag);
+        void UpdateJournalLinesClearStatus(int[] ids, bool flag);
 
-        void UpdateJournalLinesWithSettlementId(int[] numbers, string text);
+        void UpdateJournalLinesWithSettlementId(int[] ids, string text);
 
         IEnumerable<IValidationResult> Validate(object value);
 
@@ -287,17 +287,17 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
     public interface IIntPayRefundEventService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPayRefundEvent> GetAllItems();
 
-        IEnumerable<ICashPaymentEvent> GetCashPaymentEventsByRefundIds(IEnumerable<int> numbers);
+        IEnumerable<ICashPaymentEvent> GetCashPaymentEventsByRefundIds(IEnumerable<int> ids);
 
         IPayRefundEvent GetItemById(int id);
 
@@ -307,11 +307,11 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
         IPayRefundForSaleEventLine GetNewLine();
 
-        string GetNextEventId(int number);
+        string GetNextEventId(int id);
 
         string GetNextReversalEventId();
 
-        IEnumerable<IPayRefundEvent> GetRefundsBySaleEventId(int number);
+        IEnumerable<IPayRefundEvent> GetRefundsBySaleEventId(int id);
 
         IPayRefundEvent GetReversal(IPayRefundEvent payRefundEvent);
 
@@ -331,15 +331,15 @@ namespace VALNEVIK.Huxley.API.Services.Accounting
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEnumerable<IJournalTransaction> PreviewEvent(IPayRefundEvent payRefundEvent);
 
-        void UpdateChequeAlreadyPrinted(IEnumerable<int> numbers, IEnumerable<string> texts);
+        void UpdateChequeAlreadyPrinted(IEnumerable<int> ids, IEnumerable<string> texts);
 
-        void UpdateDocumentAction(IEnumerable<int> numbers, DocumentAction documentAction);
+        void UpdateDocumentAction(IEnumerable<int> ids, DocumentAction documentAction);
 
         IPayRefundEvent UpdateItem(IPayRefundEvent payRefundEvent);
 

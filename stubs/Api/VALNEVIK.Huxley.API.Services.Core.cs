@@ -31,9 +31,9 @@ namespace VALNEVIK.Huxley.API.Services.Core
 
     public interface IBusinessObjectService<T>
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<T> GetAllItems();
 
@@ -64,7 +64,7 @@ namespace VALNEVIK.Huxley.API.Services.Core
     {
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
     }
 
     public interface ICashPaymentService
@@ -85,7 +85,7 @@ namespace VALNEVIK.Huxley.API.Services.Core
 
         string GetNextElectronicPaymentEventId();
 
-        string GetNextEventId(int number);
+        string GetNextEventId(int id);
 
         string GetNextReversalEventId();
 
@@ -99,9 +99,9 @@ namespace VALNEVIK.Huxley.API.Services.Core
 
         void UnReimburseExpenses(int number, int number2);
 
-        void UpdateChequeAlreadyPrinted(IEnumerable<int> numbers, IEnumerable<string> texts);
+        void UpdateChequeAlreadyPrinted(IEnumerable<int> ids, IEnumerable<string> texts);
 
-        void UpdateDocumentAction(IEnumerable<int> numbers, DocumentAction documentAction);
+        void UpdateDocumentAction(IEnumerable<int> ids, DocumentAction documentAction);
     }
 
     public interface ICompanyFileService
@@ -157,14 +157,14 @@ namespace VALNEVIK.Huxley.API.Services.Core
 
     public interface IDeletingService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
     }
 
     public interface IElectronicReportingSpecificationFileService
     {
-        string AddErsFileContent(IPaymentSummarySession paymentSummarySession, string text, List<int> numbers);
+        string AddErsFileContent(IPaymentSummarySession paymentSummarySession, string text, List<int> ids);
     }
 
     public interface IEventCreatedFromTemplate
@@ -193,7 +193,7 @@ namespace VALNEVIK.Huxley.API.Services.Core
 
     public interface IIntBusinessObjectServiceBase
     {
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
     }
 
     public interface IIntPurchaseEventTemplateService : IPurchaseEventTemplateService
@@ -204,13 +204,13 @@ namespace VALNEVIK.Huxley.API.Services.Core
 
         IPurchaseEventTemplate CreateTemplateFromEvent(IPurchaseEvent purchaseEvent);
 
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPurchaseEventTemplate> GetAllItems();
 
@@ -242,9 +242,9 @@ namespace VALNEVIK.Huxley.API.Services.Core
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IPurchaseEventTemplate UpdateItem(IPurchaseEventTemplate purchaseEventTemplate);
 

@@ -40,9 +40,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IAccountBalanceService : IBusinessObjectService<IAccountBalance>, IBusinessObjectServiceBase, IDeletingService, IValidator
     {
-        IAccountBalance GetItemByAccountId(int number);
+        IAccountBalance GetItemByAccountId(int id);
 
-        IEnumerable<IAccountBalance> GetItemsByAccountIds(IEnumerable<int> numbers);
+        IEnumerable<IAccountBalance> GetItemsByAccountIds(IEnumerable<int> ids);
     }
 
     public interface IActionServiceBase<T>
@@ -129,7 +129,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         ICustomForm GetCustomFormByNameAndType(string text, int? number);
 
-        IEnumerable<ICustomForm> GetCustomFormsByCategory(IEnumerable<int?> numbers);
+        IEnumerable<ICustomForm> GetCustomFormsByCategory(IEnumerable<int?> ids);
 
         IEnumerable<ICustomForm> GetCustomFormsByCategory(int? number);
 
@@ -161,13 +161,13 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IInTrayService : IValidator
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IDocument> GetAllItems();
 
@@ -187,7 +187,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IDocument UpdateItem(IDocument document);
 
@@ -200,13 +200,13 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IIntAccountBudgetService : IBusinessObjectService<IAccountBudget>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        IEnumerable<IAccountBudget> GetAllBalanceSheetItemsByDateRange(int number, int number2, int number3, int number4);
+        IEnumerable<IAccountBudget> GetAllBalanceSheetItemsByDateRange(int id, int id2, int id3, int id4);
 
-        IEnumerable<IAccountBudget> GetAllProfitAndLossItemsByDateRange(int number, int number2, int number3, int number4);
+        IEnumerable<IAccountBudget> GetAllProfitAndLossItemsByDateRange(int id, int id2, int id3, int id4);
 
         IAccountBudget GetItemByKey(AccountBudgetKey accountBudgetKey);
 
@@ -218,9 +218,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IAccountBudget Update(IAccountBudget accountBudget);
 
@@ -247,24 +247,24 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IIntCardService : IBusinessObjectService<ICard>, IBusinessObjectServiceBase, ICardService, IDeletingService, IIntBusinessObjectServiceBase, IValidator
     {
-        IEnumerable<IIntCard> GetCardByTaxCodeId(int number);
+        IEnumerable<IIntCard> GetCardByTaxCodeId(int id);
 
         IEnumerable<IIntCard> GetCardsByName(string text, string text2);
 
         IEnumerable<IIntCard> GetCardsByNameAndType(string text, string text2, CardType cardType);
 
-        void SetAllTransactionAsTaxablePaymentsReporting(int[] numbers);
+        void SetAllTransactionAsTaxablePaymentsReporting(int[] ids);
     }
 
     public interface IIntCommentService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IComment> GetAllItems();
 
@@ -286,9 +286,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IComment UpdateItem(IComment comment);
 
@@ -316,9 +316,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IIntCustomListService : IBusinessObjectService<ICustomList>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICustomList> GetAllCustomLists();
 
@@ -332,9 +332,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEnumerable<ICustomList> UpdateItems(IEnumerable<ICustomList> customLists);
 
@@ -353,7 +353,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IIntInventoryPoolService : IBusinessObjectService<IInventoryPool>, IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase, IInventoryPoolService, IValidator
     {
-        int GetLocationIdByInventoryPoolId(int number);
+        int GetLocationIdByInventoryPoolId(int id);
     }
 
     public interface IIntInventoryTransactionService : IBusinessObjectService<IInventoryTransaction>, IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase, IInventoryTransactionService, IValidator
@@ -366,13 +366,13 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IIntJobService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IJob> GetAllItems();
 
@@ -406,9 +406,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IJob UpdateItem(IJob job);
 
@@ -427,9 +427,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IIntLocationService : IBusinessObjectService<ILocation>, IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase, ILocationService, IValidator
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ILocation> GetAllItems();
 
@@ -452,13 +452,13 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IIntPurchaseOrderService : ITaxLocalOnlyService<IPurchaseOrder>, IPurchaseOrderService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPurchaseOrder> GetAllItems();
 
@@ -492,7 +492,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         string GetNextMiscEventId();
 
-        IPurchaseOrder GetPurchaseOrder(IEnumerable<int> numbers);
+        IPurchaseOrder GetPurchaseOrder(IEnumerable<int> ids);
 
         IPurchaseOrder GetPurchaseOrder(IPurchaseQuote purchaseQuote);
 
@@ -516,9 +516,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IPurchaseOrder SetTax(IPurchaseOrder purchaseOrder, int number, ITaxCode taxCode);
 
@@ -541,13 +541,13 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IIntSaleOrderService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ISaleOrder> GetAllItems();
 
@@ -583,7 +583,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         IEnumerable<ISaleOrder> GetSaleOrders(int? number, DateTime date, DateTime date2);
 
-        ISaleOrder GetSaleOrdersByBackOrderSaleEventId(int number);
+        ISaleOrder GetSaleOrdersByBackOrderSaleEventId(int id);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
@@ -601,9 +601,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ISaleOrder SetTax(ISaleOrder saleOrder, int number, ITaxCode taxCode);
 
@@ -615,7 +615,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         ISaleOrder SetTaxLocally(ISaleOrder saleOrder, int number, ITaxCode taxCode, decimal amount, IDictionary<int, ITaxCode> dictionary);
 
-        void UpdateDocumentAction(IEnumerable<int> numbers, DocumentAction documentAction);
+        void UpdateDocumentAction(IEnumerable<int> ids, DocumentAction documentAction);
 
         ISaleOrder UpdateItem(ISaleOrder saleOrder);
 
@@ -640,13 +640,13 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         ISaleOrderTemplate CreateTemplateFromEvent(ISaleOrder saleOrder);
 
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ISaleOrderTemplate> GetAllItems();
 
@@ -688,9 +688,9 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ISaleOrderTemplate UpdateItem(ISaleOrderTemplate saleOrderTemplate);
 
@@ -733,35 +733,35 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         int CreateNegativeInventoryPool(double amount, int number, decimal amount2, int number2);
 
-        int CreateReceiveItemsPool(double amount, int number, decimal amount2);
+        int CreateReceiveItemsPool(double amount, int id, decimal amount2);
 
-        int CreateReceiveItemsPool(double amount, int number, decimal amount2, int number2);
+        int CreateReceiveItemsPool(double amount, int id, decimal amount2, int id2);
 
-        decimal GetAverageOrLastKnownCostForItem(int number);
+        decimal GetAverageOrLastKnownCostForItem(int id);
 
-        decimal GetCurrentValueOnHandForItem(int number);
+        decimal GetCurrentValueOnHandForItem(int id);
 
         decimal GetCurrentValueOnHandForNegativeSales(int number);
 
         decimal GetCurrentValueOnHandForPurchasesAndAdjustments(int number);
 
-        decimal GetCurrentValueOnHandForReceiveItems(int number);
+        decimal GetCurrentValueOnHandForReceiveItems(int id);
 
-        decimal GetOnHandAverageCostForInventoriedItemId(int number);
+        decimal GetOnHandAverageCostForInventoriedItemId(int id);
 
         IList<IInventoryPool> GetOpenNegativePool();
 
         IList<IInventoryPool> GetOpenNormalPool();
 
-        IList<IInventoryPool> GetOpenPoolsForItemId(int number);
+        IList<IInventoryPool> GetOpenPoolsForItemId(int id);
 
         IInventoryPool GetPoolById(int id);
 
-        double GetQuantityOnHandByItem(int number);
+        double GetQuantityOnHandByItem(int id);
 
-        decimal GetQuantityOnHandByItemAndLocation(int number, int number2);
+        decimal GetQuantityOnHandByItemAndLocation(int id, int id2);
 
-        double GetQuantityOnHandByItemIdAndLocationId(int number, int number2);
+        double GetQuantityOnHandByItemIdAndLocationId(int id, int id2);
 
         double GetQuantityOnHandForNegativeSales(int number);
 
@@ -769,7 +769,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         decimal GetQuantityOnHandForPurchasesAndAdjustmentsByLocation(int number, int number2);
 
-        double GetQuantityOnHandForReceiveItems(int number);
+        double GetQuantityOnHandForReceiveItems(int id);
 
         bool HasNegativeInventory();
 
@@ -778,14 +778,14 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IInventoryTransactionService
     {
-        void CreateMoveItemTransaction(IEnumerable<IMoveItemTrack> moveItemTracks, DateTime date, int number, double amount, decimal amount2, int? number2, int? number3, int number4, int number5);
+        void CreateMoveItemTransaction(IEnumerable<IMoveItemTrack> moveItemTracks, DateTime date, int id, double amount, decimal amount2, int? id2, int? id3, int id4, int id5);
 
-        IEnumerable<IInventoryTransaction> GetTransactionsByEventId(int number);
+        IEnumerable<IInventoryTransaction> GetTransactionsByEventId(int id);
     }
 
     public interface IItemActivityService
     {
-        IItemActivity GetItemActivityByYearIndexAndItemId(int number, short number2);
+        IItemActivity GetItemActivityByYearIndexAndItemId(int id, short id2);
     }
 
     public interface ILocationService
@@ -799,7 +799,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IRecurringTransactionsListService
     {
-        void DeleteByScheduleId(int number, ScheduleType scheduleType, TemplateType templateType);
+        void DeleteByScheduleId(int id, ScheduleType scheduleType, TemplateType templateType);
     }
 
     public interface ISaleQuoteService
@@ -838,7 +838,7 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         ISaleQuote SetTaxBasePrice(ISaleQuote saleQuote, int number, ITaxCode taxCode, decimal amount);
 
-        void UpdateDocumentAction(IEnumerable<int> numbers, DocumentAction documentAction);
+        void UpdateDocumentAction(IEnumerable<int> ids, DocumentAction documentAction);
     }
 
     public interface ISaleQuoteServiceLocalTax

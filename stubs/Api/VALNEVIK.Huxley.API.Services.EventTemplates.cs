@@ -31,13 +31,13 @@ namespace VALNEVIK.Huxley.API.Services.EventTemplates
 
         ICashReceiptEventTemplate CreateTemplateFromEvent(ICashReceiptEvent cashReceiptEvent);
 
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICashReceiptEventTemplate> GetAllItems();
 
@@ -65,7 +65,7 @@ namespace VALNEVIK.Huxley.API.Services.EventTemplates
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ICashReceiptEventTemplate UpdateItem(ICashReceiptEventTemplate cashReceiptEventTemplate);
 
@@ -123,13 +123,13 @@ namespace VALNEVIK.Huxley.API.Services.EventTemplates
 
         ITransferMoneyEventTemplate CreateTemplateFromEvent(ITransferMoneyEvent transferMoneyEvent);
 
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ITransferMoneyEventTemplate> GetAllItems();
 

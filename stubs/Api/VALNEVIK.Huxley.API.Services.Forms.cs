@@ -75,9 +75,9 @@ namespace VALNEVIK.Huxley.API.Services.Forms
 
     public interface IFormTemplateSettingsService : IBusinessObjectService<IFormTemplateSettings>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
         IFormTemplateSettings GetDefaultTemplateSettings();
 
@@ -95,7 +95,7 @@ namespace VALNEVIK.Huxley.API.Services.Forms
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IFormTemplateSettings UpdateItem(IFormTemplateSettings formTemplateSettings);
 

@@ -7,12 +7,12 @@ namespace VALNEVIK.Huxley.API.Services.OrderQuote
 {
     public interface IPurchaseOrderService
     {
-        IPurchaseOrder GetPurchaseOrdersByBackOrderPurchaseEventId(int number);
+        IPurchaseOrder GetPurchaseOrdersByBackOrderPurchaseEventId(int id);
 
-        bool IsPurchaseOrderItemLayout(int number);
+        bool IsPurchaseOrderItemLayout(int id);
 
         void ReverseAndCreateNewReceiveItemEvent(IPurchaseOrder purchaseOrder);
 
-        void UpdateDocumentAction(IEnumerable<int> numbers, DocumentAction documentAction);
+        void UpdateDocumentAction(IEnumerable<int> ids, DocumentAction documentAction);
     }
 }

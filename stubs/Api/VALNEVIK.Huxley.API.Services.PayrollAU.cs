@@ -85,13 +85,13 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
     public interface IIntElectronicReportingSpecificationService : IElectronicReportingSpecificationService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IElectronicReportingSpecification> GetAllItems();
 
@@ -113,9 +113,9 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IElectronicReportingSpecification UpdateItem(IElectronicReportingSpecification electronicReportingSpecification);
 
@@ -140,7 +140,7 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         IPayRunTimeAllocationData GetNewPayRunTimeAllocationData(int? number, int? number2, decimal amount);
 
-        string GetNextEventId(int number);
+        string GetNextEventId(int id);
 
         string GetNextReversalEventId();
 
@@ -148,20 +148,20 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         void ReimburseExpenses(int number, int number2, int number3);
 
-        void SetChequeAlreadyPrinted(IEnumerable<int> numbers, IEnumerable<string> texts);
+        void SetChequeAlreadyPrinted(IEnumerable<int> ids, IEnumerable<string> texts);
 
         void UnReimburseExpenses(int number, int number2, int number3);
 
-        void UpdateDocumentActionPerformed(IEnumerable<int> numbers, DocumentAction documentAction);
+        void UpdateDocumentActionPerformed(IEnumerable<int> ids, DocumentAction documentAction);
     }
 
     public interface IIntEmployeePayrollDetailsService : IBusinessObjectService<IEmployeePayrollDetails>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IEmployeePayrollCategoryRegisters> GetCalculatedPayHistory(int number, int number2);
 
@@ -233,11 +233,11 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
-        void UpdateEmployeesWithPayrollDetailLine(IBasicPayrollCategoryRef basicPayrollCategoryRef, IEnumerable<int> numbers, IEnumerable<int> numbers2);
+        void UpdateEmployeesWithPayrollDetailLine(IBasicPayrollCategoryRef basicPayrollCategoryRef, IEnumerable<int> ids, IEnumerable<int> ids2);
 
         IEmployeePayrollDetails UpdateItem(IEmployeePayrollDetails employeePayrollDetails);
 
@@ -256,13 +256,13 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
     public interface IIntEmployeePayrollHistoryService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IEmployeePayrollHistory> GetAllItems();
 
@@ -274,7 +274,7 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         IEmployeePayrollHistory GetNewItem();
 
-        IEmployeePayrollHistory GetNewItem(int number, int number2, int number3);
+        IEmployeePayrollHistory GetNewItem(int id, int id2, int id3);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
@@ -288,9 +288,9 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEmployeePayrollHistory UpdateItem(IEmployeePayrollHistory employeePayrollHistory);
 
@@ -309,13 +309,13 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
     public interface IIntEmploymentClassificationService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IEmploymentClassification> GetAllItems();
 
@@ -337,9 +337,9 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEmploymentClassification UpdateItem(IEmploymentClassification employmentClassification);
 
@@ -358,13 +358,13 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
     public interface IIntEntitlementPayrollCategoryService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IEntitlementExemptPayrollCategorySummary> GetAllAllowableExemptions();
 
@@ -380,7 +380,7 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         IEntitlementPayrollCategory GetNewItem();
 
-        IEntitlementPayrollCategory GetNewItem(int number);
+        IEntitlementPayrollCategory GetNewItem(int id);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
@@ -394,9 +394,9 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEntitlementPayrollCategory UpdateItem(IEntitlementPayrollCategory entitlementPayrollCategory);
 
@@ -415,9 +415,9 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
     public interface IIntExpensePayrollCategoryService : IBusinessObjectServiceBase, IDeletingService
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IExpenseExemptPayrollCategorySummary> GetAllAllowableExemptions();
 
@@ -435,7 +435,7 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         IExpensePayrollCategory GetNewItem();
 
-        IExpensePayrollCategory GetNewItem(int number);
+        IExpensePayrollCategory GetNewItem(int id);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
@@ -447,7 +447,7 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         IEnumerable<IExpensePayrollCategory> InsertItems(IEnumerable<IExpensePayrollCategory> expensePayrollCategorys, out IEnumerable<IValidationResult> validationResults);
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
         IExpensePayrollCategory UpdateItem(IExpensePayrollCategory expensePayrollCategory);
 
@@ -466,17 +466,17 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
     public interface IIntHourlyGroupPayrollCategoryService : IBusinessObjectService<IHourlyGroupPayrollCategory>, IHourlyGroupPayrollCategoryService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IHourlyGroupPayrollCategory UpdateItem(IHourlyGroupPayrollCategory hourlyGroupPayrollCategory, out IEnumerable<IValidationResult> validationResults);
 
@@ -493,13 +493,13 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
     public interface IIntPayrollSettingsService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPayrollSettings> GetAllItems();
 
@@ -527,9 +527,9 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         bool PayrollLinkedAccountsExist();
 
@@ -550,11 +550,11 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
     public interface IIntStatePayrollTaxService : IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase
     {
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IStatePayrollTaxPayrollCategorySummary> GetAllAllowableTaxablePayrollCategories();
 

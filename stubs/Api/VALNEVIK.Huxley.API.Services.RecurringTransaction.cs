@@ -12,9 +12,9 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 {
     public interface ICreateCashPaymentEventFromTemplateActionService : IBusinessObjectServiceBase, IDeletingService, IValidator
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICreateCashPaymentEventFromTemplateAction> GetAllItems();
 
@@ -45,13 +45,13 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
     public interface ICreatePurchaseOrderFromTemplateActionService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICreatePurchaseOrderFromTemplateAction> GetAllItems();
 
@@ -75,7 +75,7 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ICreatePurchaseOrderFromTemplateAction UpdateItem(ICreatePurchaseOrderFromTemplateAction createPurchaseOrderFromTemplateAction);
 
@@ -94,13 +94,13 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
     public interface ICreatePurchaseQuoteFromTemplateActionService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICreatePurchaseQuoteFromTemplateAction> GetAllItems();
 
@@ -124,7 +124,7 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ICreatePurchaseQuoteFromTemplateAction UpdateItem(ICreatePurchaseQuoteFromTemplateAction createPurchaseQuoteFromTemplateAction);
 
@@ -143,9 +143,9 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
     public interface ICreateSaleEventFromTemplateActionService : IDeletingService
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICreateSaleEventFromTemplateAction> GetAllItems();
 
@@ -169,7 +169,7 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ICreateSaleEventFromTemplateAction UpdateItem(ICreateSaleEventFromTemplateAction createSaleEventFromTemplateAction);
 
@@ -192,9 +192,9 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
     public interface IIntSingleEventScheduleService : IBusinessObjectService<ISingleEventSchedule>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
         ISingleEventSchedule GetNewItem(ISingleEventSchedule singleEventSchedule);
 
@@ -202,9 +202,9 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IEventCreatedFromTemplate PerformScheduleAction(int number, DateTime date);
 
@@ -229,11 +229,11 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
     public interface IIntSubPeriodicScheduleService : IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase
     {
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ISubPeriodicSchedule> GetAllItems();
 
@@ -284,7 +284,7 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
     {
         IEnumerable<IPeriodicSchedule> GetDueRecurringTransactions(DateTime date);
 
-        IEnumerable<IPeriodicSchedule> GetDueRecurringTransactions(DateTime date, IList<int> numbers);
+        IEnumerable<IPeriodicSchedule> GetDueRecurringTransactions(DateTime date, IList<int> ids);
 
         IPeriodicSchedule GetNewItem(IPeriodicSchedule periodicSchedule);
 
@@ -296,7 +296,7 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         IEventCreatedFromTemplate PerformScheduleAction(int number, DateTime date, out IEnumerable<IValidationResult> validationResults);
 
-        IEnumerable<IRecurringTransactionDescription> PerformScheduleActions(DateTime date, IList<int> numbers, int? number, CancellationToken? cancellationToken);
+        IEnumerable<IRecurringTransactionDescription> PerformScheduleActions(DateTime date, IList<int> ids, int? number, CancellationToken? cancellationToken);
 
         IEnumerable<IEventCreatedFromTemplate> PerformScheduleActions(DateTime date, WarningsConfirmationDelegate warningsConfirmationDelegate, int number);
 
@@ -311,13 +311,13 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
     public interface IPromptUserToCreatePurchaseOrderFromTemplateActionService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPromptUserToCreatePurchaseOrderFromTemplateAction> GetAllItems();
 
@@ -341,7 +341,7 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IPromptUserToCreatePurchaseOrderFromTemplateAction UpdateItem(IPromptUserToCreatePurchaseOrderFromTemplateAction promptUserToCreatePurchaseOrderFromTemplateAction);
 
@@ -360,13 +360,13 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
     public interface IPromptUserToCreatePurchaseQuoteFromTemplateActionService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPromptUserToCreatePurchaseQuoteFromTemplateAction> GetAllItems();
 
@@ -390,7 +390,7 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IPromptUserToCreatePurchaseQuoteFromTemplateAction UpdateItem(IPromptUserToCreatePurchaseQuoteFromTemplateAction promptUserToCreatePurchaseQuoteFromTemplateAction);
 
@@ -409,13 +409,13 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
     public interface IPromptUserToCreateSaleEventFromTemplateActionService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IPromptUserToCreateSaleEventFromTemplateAction> GetAllItems();
 
@@ -439,7 +439,7 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IPromptUserToCreateSaleEventFromTemplateAction UpdateItem(IPromptUserToCreateSaleEventFromTemplateAction promptUserToCreateSaleEventFromTemplateAction);
 

@@ -11,13 +11,13 @@ namespace VALNEVIK.Huxley.API.Services.TimeBilling
 {
     public interface IIntActivitySlipTransactionService : IValidator
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IActivitySlipTransaction> GetAllItems();
 
@@ -41,9 +41,9 @@ namespace VALNEVIK.Huxley.API.Services.TimeBilling
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IActivitySlipTransaction UpdateItem(IActivitySlipTransaction activitySlipTransaction);
 
@@ -56,13 +56,13 @@ namespace VALNEVIK.Huxley.API.Services.TimeBilling
 
     public interface IIntActivityTransactionService : IValidator
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IActivityTransaction> GetAllItems();
 
@@ -88,9 +88,9 @@ namespace VALNEVIK.Huxley.API.Services.TimeBilling
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IActivityTransaction UpdateItem(IActivityTransaction activityTransaction);
 

@@ -10,13 +10,13 @@ namespace VALNEVIK.Huxley.API.Services
 {
     public interface IIntContactLogService : IBusinessObjectService<IContactLog>
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
-        IContactLog GetNewItem(int number);
+        IContactLog GetNewItem(int id);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
@@ -30,9 +30,9 @@ namespace VALNEVIK.Huxley.API.Services
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IContactLog UpdateItem(IContactLog contactLog);
 

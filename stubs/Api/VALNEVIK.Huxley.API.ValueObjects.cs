@@ -73,9 +73,9 @@ namespace VALNEVIK.Huxley.API.ValueObjects
 
         IEnumerable<IReportableEmployerPaymentSummary> CalculateReportableEmployerSuper(int number);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IEmployeePaymentSummary> GetAllItems();
 

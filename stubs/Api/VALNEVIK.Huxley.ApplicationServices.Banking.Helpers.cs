@@ -90,9 +90,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Banking.Helpers
 
         IBankFeedsMatchTransactionContainer GetNewContainer();
 
-        IEnumerable<IBankFeedMatchProposedLine> GetProposedTransactionsBasedOnRules(int number, int[] numbers);
+        IEnumerable<IBankFeedMatchProposedLine> GetProposedTransactionsBasedOnRules(int number, int[] ids);
 
-        void HideTransactions(IEnumerable<int> numbers);
+        void HideTransactions(IEnumerable<int> ids);
 
         ICompositeObject<IBankFeedsMatchTransactionContainer> MatchAndApproveTransactions(IEnumerable<IObjectSetVersion> objectSetVersions, IBankFeedsMatchTransactionFilter bankFeedsMatchTransactionFilter);
 
@@ -108,7 +108,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Banking.Helpers
 
         void UnapproveTransaction(IEnumerable<IBankFeedJournalLine> bankFeedJournalLines);
 
-        void UnhideTransactions(IEnumerable<int> numbers);
+        void UnhideTransactions(IEnumerable<int> ids);
     }
 
     public interface IBankFeedsRuleContainer

@@ -139,7 +139,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IAdjustInventoryContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IAdjustInventoryContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions, IEnumerable<int> numbers);
+        ICompositeObject<IAdjustInventoryContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions, IEnumerable<int> ids);
 
         IAdjustInventoryContainer GetContainerObjectById(int id);
 
@@ -239,7 +239,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
     {
         ICompositeObject<IAutoBuildItemContainer> GetAutoBuildItemCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IAutoBuildItemContainer> GetAutoBuildItemCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions, IList<int> numbers);
+        ICompositeObject<IAutoBuildItemContainer> GetAutoBuildItemCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions, IList<int> ids);
 
         ICompositeObject<IAutoBuildItemContainer> GetCompositeObject();
 
@@ -333,7 +333,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IBankDepositAdjustmentsContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IBankDepositAdjustmentsContainer> GetCompositeObjectNewContainerByAccountId(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IBankDepositAdjustmentsContainer> GetCompositeObjectNewContainerByAccountId(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         IBankDepositAdjustmentsContainer GetContainerObjectById(int id);
 
@@ -403,7 +403,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
     {
         ICompositeObject<IBuildItemsContainer> GetAutoBuildItemCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions, IList<IAutoBuildItemSummary> autoBuildItemSummarys);
 
-        IBuildItemLineContainer GetItemRequiredInfo(int number);
+        IBuildItemLineContainer GetItemRequiredInfo(int id);
     }
 
     public interface ICacheRefresh
@@ -436,11 +436,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface ICardBalanceAndHistoryService : IValidator
     {
-        void CreateItem(int number);
+        void CreateItem(int id);
 
         IEnumerable<ICardBalanceAndHistory> GetAllItems();
 
-        ICardBalanceAndHistory GetItemByCardId(int number);
+        ICardBalanceAndHistory GetItemByCardId(int id);
     }
 
     public interface ICardBalanceForeign
@@ -449,9 +449,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface ICardBalanceForeignService : IValidator
     {
-        IEnumerable<ICardBalanceForeign> GetItemsByCardId(int number);
+        IEnumerable<ICardBalanceForeign> GetItemsByCardId(int id);
 
-        ICardBalanceForeign GetOrCreateItemByCardIdAndCurrencyId(int number, int number2);
+        ICardBalanceForeign GetOrCreateItemByCardIdAndCurrencyId(int id, int id2);
     }
 
     public interface ICardContainer
@@ -668,14 +668,14 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
     {
         ICompanySendEmailProfile GetCompanyDefaultSendEmailProfile();
 
-        ICompanySendEmailProfile GetCompanySendEmailProfileByDefaultEmailSenderId(int number);
+        ICompanySendEmailProfile GetCompanySendEmailProfileByDefaultEmailSenderId(int id);
 
         IEnumerable<ICompanySendEmailProfile> GetCompanySendEmailProfiles();
     }
 
     public interface ICompanySendEmailProfileService
     {
-        ICompanySendEmailProfile GetCompanySendEmailProfileByDefaultEmailSenderId(int number);
+        ICompanySendEmailProfile GetCompanySendEmailProfileByDefaultEmailSenderId(int id);
     }
 
     public interface ICompanyService : IBusinessObjectService<ICompany>, IBusinessObjectServiceBase, IDeletingService, IValidator
@@ -970,13 +970,13 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface ICustomReportService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICustomReport> GetAllItems();
 
@@ -1002,7 +1002,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ICustomReport UpdateItem(ICustomReport customReport);
 
@@ -1337,25 +1337,25 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IIntActivitySlipService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
-        IEnumerable<IActivitySlip> GetActivitySlipByCardId(int number);
+        IEnumerable<IActivitySlip> GetActivitySlipByCardId(int id);
 
         IEnumerable<IActivitySlip> GetActivitySlipByFilterParam(int number, int number2, int number3, bool flag);
 
         IActivitySlip GetActivitySlipByIdentifier(string text);
 
-        IEnumerable<IActivitySlip> GetActivitySlipsByActivityId(int number);
+        IEnumerable<IActivitySlip> GetActivitySlipsByActivityId(int id);
 
         IEnumerable<IActivitySlip> GetAllItems();
 
-        decimal GetCostPerHourByCardId(int number);
+        decimal GetCostPerHourByCardId(int id);
 
         IActivitySlip GetItemById(int id);
 
@@ -1379,9 +1379,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IActivitySlip UpdateItem(IActivitySlip activitySlip);
 
@@ -1400,13 +1400,13 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IIntCalendarDayService : IBusinessObjectServiceBase, ICalendarDayService, IIntBusinessObjectServiceBase, IValidator
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICalendarDay> GetAllItems();
 
@@ -1428,7 +1428,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IEnumerable<ICalendarDay> InsertItems(IEnumerable<ICalendarDay> calendarDays, out IEnumerable<IValidationResult> validationResults);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ICalendarDay UpdateItem(ICalendarDay calendarDay);
 
@@ -1441,9 +1441,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IIntCategoryCacheService : IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase, IValidator
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ICategoryCache> GetAllItems();
 
@@ -1484,13 +1484,13 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IIntIBoxSuperannuationFundService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IIBoxSuperannuationFund> GetAllItems();
 
@@ -1512,9 +1512,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IIBoxSuperannuationFund UpdateItem(IIBoxSuperannuationFund iBoxSuperannuationFund);
 
@@ -1533,13 +1533,13 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IIntJobCacheService : IBusinessObjectService<IJobCache>, IBusinessObjectServiceBase, IJobCacheService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
         IEnumerable<IValidationResult> Validate(object value);
 
@@ -1550,13 +1550,13 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IIntReferralSourceService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IReferralSource> GetAllItems();
 
@@ -1578,9 +1578,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IReferralSource UpdateItem(IReferralSource referralSource);
 
@@ -1599,13 +1599,13 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IIntTimesheetEntryService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ITimesheetEntry> GetAllItems();
 
@@ -1629,9 +1629,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         ITimesheetEntry UpdateItem(ITimesheetEntry timesheetEntry);
 
@@ -1650,9 +1650,9 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IIntTimesheetEntryTransactionService : IBusinessObjectService<ITimeSheetEntryTransaction>, IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase, IValidator
     {
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<ITimeSheetEntryTransaction> GetAllItems();
 
@@ -1734,7 +1734,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IJobCacheService
     {
-        IJobCache GetItemByJobId(int number);
+        IJobCache GetItemByJobId(int id);
     }
 
     public interface IJobDetailContainer
@@ -1907,7 +1907,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IEnumerable<IBankFeedMatchProposedLine> GetProposedMatchingTransactions(int number, IEnumerable<IBankFeedTransactionLine> bankFeedTransactionLines);
 
-        IEnumerable<IBankFeedMatchProposedLine> GetProposedTransactionsBasedOnRules(int number, int[] numbers);
+        IEnumerable<IBankFeedMatchProposedLine> GetProposedTransactionsBasedOnRules(int number, int[] ids);
     }
 
     public interface IMultipleActivitySlipContainer
@@ -2073,7 +2073,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IPayLiabilitiesContainer> GetReversalCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
-        int IsLinesToEventDeleted(IList<int> numbers);
+        int IsLinesToEventDeleted(IList<int> ids);
 
         void ProcessContainer(IPayLiabilitiesContainer payLiabilitiesContainer);
 
@@ -2090,7 +2090,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IPayRunContainerService : IObjectContainerBusinessService<IPayRunContainer>, IObjectContainerProcessService<IPayRunContainer>, IObjectContainerService<IPayRunContainer>
     {
-        void AddPayrollCategories(int number, int[] numbers);
+        void AddPayrollCategories(int number, int[] ids);
 
         IEnumerable<IValidationResult> DeclareStpPayRun(IDeclareStpPayRunContainer declareStpPayRunContainer);
 
@@ -2314,7 +2314,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         bool ProcessContainer(IPrepareBankDepositContainer prepareBankDepositContainer, out IEnumerable<IValidationResult> validationResults);
 
-        void SavedSelectedItemIds(IList<int> numbers);
+        void SavedSelectedItemIds(IList<int> ids);
     }
 
     public interface IPrepareElectronicPaymentsContainer
@@ -2537,11 +2537,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IProcessPayrollContainerService
     {
-        void DeleteEmployeePaymentTemplates(IEnumerable<int> numbers);
+        void DeleteEmployeePaymentTemplates(IEnumerable<int> ids);
 
         void DeletePayRun(int number);
 
-        IEnumerable<IEmployeePaymentEvent> ExecutePayRunFromTemplates(int number, IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults, bool flag);
+        IEnumerable<IEmployeePaymentEvent> ExecutePayRunFromTemplates(int number, IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults, bool flag);
 
         ICompositeObject<IProcessPayrollContainer> GetCompositeObject();
 
@@ -2559,7 +2559,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IProcessPayrollContainer GetNewContainer();
 
-        void MarkSelectedTemplatesActive(int number, IEnumerable<int> numbers);
+        void MarkSelectedTemplatesActive(int number, IEnumerable<int> ids);
 
         void ProcessContainer(IProcessPayrollContainer processPayrollContainer);
 
@@ -2569,7 +2569,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         void ProcessContainer(IProcessPayrollContainer processPayrollContainer, out IPayRun payRun, out IProcessPayrollResultContainer processPayrollResultContainer);
 
-        void ValidateHourlyWagesLinesForEntitlements(IEnumerable<int> numbers, out ICard card, out IWagesPayrollCategory wagesPayrollCategory, out int number);
+        void ValidateHourlyWagesLinesForEntitlements(IEnumerable<int> ids, out ICard card, out IWagesPayrollCategory wagesPayrollCategory, out int number);
     }
 
     public interface IProcessPayrollResultContainer
@@ -2712,7 +2712,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IReceiveMoneyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
-        ICompositeObject<IReceiveMoneyContainer> GetCompositeObjectFromByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IReceiveMoneyContainer> GetCompositeObjectFromByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IReceiveMoneyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
@@ -2821,11 +2821,11 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IRecordJournalContainerService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        void DeleteItems(int[] numbers, out IEnumerable<IValidationResult> validationResults);
+        void DeleteItems(int[] ids, out IEnumerable<IValidationResult> validationResults);
 
         ICompositeObject<IRecordJournalContainer> GetCompositeObject();
 
@@ -2833,7 +2833,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IRecordJournalContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
-        ICompositeObject<IRecordJournalContainer> GetCompositeObjectFromByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<IRecordJournalContainer> GetCompositeObjectFromByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<IRecordJournalContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
@@ -2969,19 +2969,19 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         void DeleteCustomRole(int number);
 
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IRole> GetAllItems();
 
         IEnumerable<IEntitlement> GetEntitlementsForRole(int number);
 
-        IEnumerable<IEntitlement> GetEntitlementsForRoles(IEnumerable<int> numbers);
+        IEnumerable<IEntitlement> GetEntitlementsForRoles(IEnumerable<int> ids);
 
         IRole GetItemById(int id);
 
@@ -3003,7 +3003,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         int ItemCount();
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         void ResetRoleEntitlementsToDefault(SystemRoleId systemRoleId);
 
@@ -3121,7 +3121,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ISaleEventContainer> GetSaleEventContainerById(IEnumerable<IObjectSetVersion> objectSetVersions, int id, bool flag);
 
-        ICompositeObject<ISaleEventContainer> GetSaleEventContainerFromTemplateByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int number);
+        ICompositeObject<ISaleEventContainer> GetSaleEventContainerFromTemplateByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
         ICompositeObject<ISaleOrderContainer> GetSaleOrderContainerById(IEnumerable<IObjectSetVersion> objectSetVersions, int id, bool flag, int id2);
 
@@ -3245,7 +3245,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IList<int> GetSelectedItemIdByKey(string text);
 
-        bool InsertSelectedItemId(string text, IList<int> numbers);
+        bool InsertSelectedItemId(string text, IList<int> ids);
     }
 
     public interface ISendAllPayEventsContainer
@@ -3331,7 +3331,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ISpendMoneyContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
 
-        ICompositeObject<ISpendMoneyContainer> GetCompositeObjectFromByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int number, int? number2);
+        ICompositeObject<ISpendMoneyContainer> GetCompositeObjectFromByActionId(IEnumerable<IObjectSetVersion> objectSetVersions, int id, int? id2);
 
         ICompositeObject<ISpendMoneyContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
 
@@ -3503,7 +3503,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface ITimesheetEntryContainerService
     {
-        void DeleteTimesheets(IEnumerable<int> numbers, IEnumerable<int> numbers2);
+        void DeleteTimesheets(IEnumerable<int> ids, IEnumerable<int> ids2);
 
         ICompositeObject<ITimesheetEntryContainer> GetCompositeObject();
 
@@ -3530,17 +3530,17 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IToDoListContainerService : IObjectContainerBusinessService<IToDoListContainer>, IObjectContainerProcessService<IToDoListContainer>, IObjectContainerService<IToDoListContainer>
     {
-        void ProcessRecurringSales(IToDoListContainer toDoListContainer, out IEnumerable<int> numbers, out IEnumerable<IEventCreatedFromTemplate> eventCreatedFromTemplates, out IDictionary<string, ICustomEmailContent> dictionary);
+        void ProcessRecurringSales(IToDoListContainer toDoListContainer, out IEnumerable<int> ids, out IEnumerable<IEventCreatedFromTemplate> eventCreatedFromTemplates, out IDictionary<string, ICustomEmailContent> dictionary);
 
-        bool ProcessRecurringSales(IToDoListContainer toDoListContainer, out IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults, out IEnumerable<IEventCreatedFromTemplate> eventCreatedFromTemplates, out IDictionary<string, ICustomEmailContent> dictionary);
+        bool ProcessRecurringSales(IToDoListContainer toDoListContainer, out IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults, out IEnumerable<IEventCreatedFromTemplate> eventCreatedFromTemplates, out IDictionary<string, ICustomEmailContent> dictionary);
 
-        void ProcessRecurringTransactions(IToDoListContainer toDoListContainer, out IEnumerable<int> numbers);
+        void ProcessRecurringTransactions(IToDoListContainer toDoListContainer, out IEnumerable<int> ids);
 
-        bool ProcessRecurringTransactions(IToDoListContainer toDoListContainer, out IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool ProcessRecurringTransactions(IToDoListContainer toDoListContainer, out IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
-        void RemoveContactAlerts(IToDoListContainer toDoListContainer, out IEnumerable<int> numbers);
+        void RemoveContactAlerts(IToDoListContainer toDoListContainer, out IEnumerable<int> ids);
 
-        bool RemoveContactAlerts(IToDoListContainer toDoListContainer, out IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool RemoveContactAlerts(IToDoListContainer toDoListContainer, out IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
     }
 
     public interface ITransactionJournalContainer

@@ -29,7 +29,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.EasyAdd
 
     public interface IEasyAddCustomListValueService
     {
-        ICustomListValue GetNewItem(int number, string text);
+        ICustomListValue GetNewItem(int id, string text);
 
         ICustomListValue Insert(ICustomListValue customListValue);
     }

@@ -11,13 +11,13 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting
 {
     public interface IIntReportBatchService
     {
-        void DeleteItem(int number);
+        void DeleteItem(int id);
 
-        bool DeleteItem(int number, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> numbers);
+        bool DeleteItems(IEnumerable<int> ids);
 
-        bool DeleteItems(IEnumerable<int> numbers, out IEnumerable<IValidationResult> validationResults);
+        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IReportBatch> GetAllItems();
 
@@ -43,9 +43,9 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting
 
         int ItemCount();
 
-        bool ItemExists(IDataSession dataSession, int number);
+        bool ItemExists(IDataSession dataSession, int id);
 
-        bool ItemExists(int number);
+        bool ItemExists(int id);
 
         IReportBatch UpdateItem(IReportBatch reportBatch);
 
@@ -66,15 +66,15 @@ namespace VALNEVIK.Huxley.Presentation.API.Reporting
     {
         IEnumerable<IRptGSTAdjustment> GetGstAdjustment(DateTime date, DateTime date2, Period13Options period13Options, bool flag);
 
-        IEnumerable<IRptGSTDetail> GetGstDetailAccrual(DateTime date, DateTime date2, Period13Options period13Options, IEnumerable<int> numbers);
+        IEnumerable<IRptGSTDetail> GetGstDetailAccrual(DateTime date, DateTime date2, Period13Options period13Options, IEnumerable<int> ids);
 
-        IEnumerable<IRptGSTDetail> GetGstDetailCash(DateTime date, DateTime date2, Period13Options period13Options, IEnumerable<int> numbers);
+        IEnumerable<IRptGSTDetail> GetGstDetailCash(DateTime date, DateTime date2, Period13Options period13Options, IEnumerable<int> ids);
 
         IEnumerable<IRptGstDetailDebitNotesAndCreditNotes> GetGstDetailDebitNotesAndCreditNotes(DateTime date, DateTime date2, Period13Options period13Options);
 
-        IEnumerable<IRptGSTSummary> GetGstSummaryAccrual(DateTime date, DateTime date2, Period13Options period13Options, IEnumerable<int> numbers);
+        IEnumerable<IRptGSTSummary> GetGstSummaryAccrual(DateTime date, DateTime date2, Period13Options period13Options, IEnumerable<int> ids);
 
-        IEnumerable<IRptGSTSummary> GetGstSummaryCash(DateTime date, DateTime date2, Period13Options period13Options, IEnumerable<int> numbers);
+        IEnumerable<IRptGSTSummary> GetGstSummaryCash(DateTime date, DateTime date2, Period13Options period13Options, IEnumerable<int> ids);
     }
 
     public interface IReportBatch

@@ -56,7 +56,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
     public interface IPresentationAccountRegisterService
     {
-        IList<IAccountRegisterMonthlySummary> GetMonthlySummaryForOneYear(IEnumerable<int> numbers, int number, int number2);
+        IList<IAccountRegisterMonthlySummary> GetMonthlySummaryForOneYear(IEnumerable<int> ids, int number, int number2);
 
         decimal GetTotalValueBetweenConversionDateAndDate(int number, int number2, int number3);
 
@@ -155,7 +155,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<IRptMPowerBankAccount> GetMPowerBankAccount();
 
-        IEnumerable<IRptReconciliation> GetReconciliation(IEnumerable<int> numbers, DateTime date, bool flag);
+        IEnumerable<IRptReconciliation> GetReconciliation(IEnumerable<int> ids, DateTime date, bool flag);
 
         IEnumerable<IRptStatementOfCashFlow> GetStatementOfCashFlow(DateTime date, DateTime date2, Period13Options period13Options);
 
@@ -250,7 +250,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         decimal GetTotalAccountBalanceByType(AccountType accountType);
 
-        Dictionary<int, int> GetUnallocatedTransactionCounts(DateTime date, DateTime date2, IEnumerable<int> numbers);
+        Dictionary<int, int> GetUnallocatedTransactionCounts(DateTime date, DateTime date2, IEnumerable<int> ids);
 
         IEnumerable<IBusinessInsightsCashFlowWorksheetSummary> GetWorksheet(int number, int? number2, DateTime date);
     }
@@ -287,7 +287,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         ICustomerSellingDetailsSummary GetCustomerSellingDetailsSummary(int number);
 
-        IEnumerable<IPersonalisedLettersCardMergeSummary> GetPersonalisedLettersCardMergeSummary(int[] numbers);
+        IEnumerable<IPersonalisedLettersCardMergeSummary> GetPersonalisedLettersCardMergeSummary(int[] ids);
 
         IEnumerable<IPersonalisedLettersCardSummary> GetPersonalisedLettersCardSummary(short number, string text, string text2, DateTime? date, DateTime? date2, string text3, int? number2, int? number3, int? number4);
 
@@ -312,17 +312,17 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<IRptCardIdentifier> GetCardIdentifiersRpt();
 
-        IEnumerable<IRptCardDetail> GetCardListDetail(CardType? cardType, IEnumerable<int> numbers);
+        IEnumerable<IRptCardDetail> GetCardListDetail(CardType? cardType, IEnumerable<int> ids);
 
-        IEnumerable<IRptCardSummary> GetCardListSummary(IEnumerable<int> numbers, DateTime? date, DateTime? date2);
+        IEnumerable<IRptCardSummary> GetCardListSummary(IEnumerable<int> ids, DateTime? date, DateTime? date2);
 
-        IRptCardSummaryComposite GetCardListSummary(IEnumerable<int> numbers, DateTime? date, DateTime? date2, CardType cardType);
+        IRptCardSummaryComposite GetCardListSummary(IEnumerable<int> ids, DateTime? date, DateTime? date2, CardType cardType);
 
-        IEnumerable<IRptCardSummary> GetCardListSummaryByType(IEnumerable<int> numbers, DateTime? date, DateTime? date2, CardType cardType);
+        IEnumerable<IRptCardSummary> GetCardListSummaryByType(IEnumerable<int> ids, DateTime? date, DateTime? date2, CardType cardType);
 
         IEnumerable<IRptCardTransactions> GetCardTransactions(DateTime date, DateTime date2, int? number);
 
-        IEnumerable<IRptGISCard> GetGISCardList(IEnumerable<int> numbers);
+        IEnumerable<IRptGISCard> GetGISCardList(IEnumerable<int> ids);
 
         IEnumerable<IRptCardSummary> GetReportCardFilters(string text, string text2, string text3, DateTime? date, DateTime? date2);
 
@@ -333,17 +333,17 @@ namespace VALNEVIK.Huxley.Presentation.API
 
     public interface IPresentationCategoriesReportsService
     {
-        IEnumerable<IRptCategoriesActivityDetail> GetCategoriesActivityDetail(DateTime date, DateTime date2, Period13Options period13Options, IEnumerable<int> numbers);
+        IEnumerable<IRptCategoriesActivityDetail> GetCategoriesActivityDetail(DateTime date, DateTime date2, Period13Options period13Options, IEnumerable<int> ids);
 
-        IEnumerable<IRptCategoriesBalanceSheet> GetCategoriesBalanceSheet(DateTime date, int number, IEnumerable<int> numbers, bool flag, Period13Options period13Options);
+        IEnumerable<IRptCategoriesBalanceSheet> GetCategoriesBalanceSheet(DateTime date, int number, IEnumerable<int> ids, bool flag, Period13Options period13Options);
 
-        IEnumerable<IRptCategoriesGeneralLedgerSummary> GetCategoriesGeneralLedgerSummary(DateTime date, DateTime date2, Period13Options period13Options, int? number, IEnumerable<int> numbers, IEnumerable<int> numbers2, IEnumerable<int> numbers3, int? number2, decimal? amount, decimal? amount2, string text, string text2, string text3, DateTime? date3, DateTime? date4, IEnumerable<int> numbers4);
+        IEnumerable<IRptCategoriesGeneralLedgerSummary> GetCategoriesGeneralLedgerSummary(DateTime date, DateTime date2, Period13Options period13Options, int? number, IEnumerable<int> ids, IEnumerable<int> ids2, IEnumerable<int> ids3, int? number2, decimal? amount, decimal? amount2, string text, string text2, string text3, DateTime? date3, DateTime? date4, IEnumerable<int> ids4);
 
-        IEnumerable<IRptCategoriesProfitAndLoss> GetCategoriesProfitAndLoss(DateTime date, DateTime date2, int number, IEnumerable<int> numbers, bool flag, Period13Options period13Options);
+        IEnumerable<IRptCategoriesProfitAndLoss> GetCategoriesProfitAndLoss(DateTime date, DateTime date2, int number, IEnumerable<int> ids, bool flag, Period13Options period13Options);
 
         IEnumerable<IRptCategorySummary> GetCategoryList();
 
-        IEnumerable<IRptCategoryTransactions> GetCategoryTransactions(DateTime date, DateTime date2, Period13Options period13Options, int? number, bool flag, IEnumerable<int> numbers);
+        IEnumerable<IRptCategoryTransactions> GetCategoryTransactions(DateTime date, DateTime date2, Period13Options period13Options, int? number, bool flag, IEnumerable<int> ids);
     }
 
     public interface IPresentationCommonReportsService
@@ -439,15 +439,15 @@ namespace VALNEVIK.Huxley.Presentation.API
 
     public interface IPresentationInventoryService
     {
-        IList<int> CheckNewAccount(IList<int> numbers);
+        IList<int> CheckNewAccount(IList<int> ids);
 
-        IList<int> CheckNewItem(IList<int> numbers);
+        IList<int> CheckNewItem(IList<int> ids);
 
         IEnumerable<IAutoBuildItemComponent> GetAutoBuildItemComponent(IEnumerable<IAutoBuildItemSummary> autoBuildItemSummarys);
 
         IEnumerable<IAutoBuildItemSummary> GetAutoBuildItemSummary();
 
-        IEnumerable<IAutoBuildItemSummary> GetAutoBuildItemSummary(IList<int> numbers);
+        IEnumerable<IAutoBuildItemSummary> GetAutoBuildItemSummary(IList<int> ids);
 
         decimal GetCommittedQuantity(int number);
 
@@ -457,15 +457,15 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         decimal GetCurrentValueOfLastSelectedDate(DateTime date, int number);
 
-        decimal GetItemBeginningBalance(int number, DateTime date, bool flag);
+        decimal GetItemBeginningBalance(int id, DateTime date, bool flag);
 
         IEnumerable<IItemSummary> GetItemList(ItemType itemType, string text, string text2, string text3);
 
-        IEnumerable<IItemLocationSummary> GetItemLocationSummary(int number);
+        IEnumerable<IItemLocationSummary> GetItemLocationSummary(int id);
 
-        IEnumerable<IItemRegisterSummary> GetItemRegisterItemList(DateTime date, DateTime date2, int? number);
+        IEnumerable<IItemRegisterSummary> GetItemRegisterItemList(DateTime date, DateTime date2, int? id);
 
-        IEnumerable<IItemCopyFromSummary> GetItemToCopyFromList(int number);
+        IEnumerable<IItemCopyFromSummary> GetItemToCopyFromList(int id);
 
         IEnumerable<IMoveItemSummary> GetMoveItemList();
 
@@ -477,20 +477,20 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<ISetItemPriceSummary> GetSetItemPricesList();
 
-        bool HasInventoryTransactionsByItem(int number);
+        bool HasInventoryTransactionsByItem(int id);
 
-        bool HasPurchaseTransactionsByItem(int number);
+        bool HasPurchaseTransactionsByItem(int id);
 
-        bool HasSaleTransactionsByItem(int number);
+        bool HasSaleTransactionsByItem(int id);
     }
 
     public interface IPresentationJobsReportsService
     {
-        IEnumerable<IRptJobActivityDetail> GetJobActivityDetail(DateTime date, DateTime date2, Period13Options period13Options, bool flag, IEnumerable<int> numbers, IEnumerable<int> numbers2, int number, decimal? amount, decimal? amount2, string text, string text2, string text3, DateTime? date3, DateTime? date4, IEnumerable<int> numbers3, IEnumerable<int> numbers4, IEnumerable<int> numbers5, IEnumerable<int> numbers6, IEnumerable<int> numbers7);
+        IEnumerable<IRptJobActivityDetail> GetJobActivityDetail(DateTime date, DateTime date2, Period13Options period13Options, bool flag, IEnumerable<int> ids, IEnumerable<int> ids2, int number, decimal? amount, decimal? amount2, string text, string text2, string text3, DateTime? date3, DateTime? date4, IEnumerable<int> ids3, IEnumerable<int> ids4, IEnumerable<int> ids5, IEnumerable<int> ids6, IEnumerable<int> ids7);
 
-        IEnumerable<IRptJobActivitySummary> GetJobActivitySummary(DateTime date, DateTime date2, Period13Options period13Options, bool flag, IEnumerable<int> numbers, IEnumerable<int> numbers2, int number, decimal? amount, decimal? amount2, string text, string text2, string text3, DateTime? date3, DateTime? date4, IEnumerable<int> numbers3, IEnumerable<int> numbers4, IEnumerable<int> numbers5, IEnumerable<int> numbers6, IEnumerable<int> numbers7);
+        IEnumerable<IRptJobActivitySummary> GetJobActivitySummary(DateTime date, DateTime date2, Period13Options period13Options, bool flag, IEnumerable<int> ids, IEnumerable<int> ids2, int number, decimal? amount, decimal? amount2, string text, string text2, string text3, DateTime? date3, DateTime? date4, IEnumerable<int> ids3, IEnumerable<int> ids4, IEnumerable<int> ids5, IEnumerable<int> ids6, IEnumerable<int> ids7);
 
-        IEnumerable<IRptJobBudgetAnalysis> GetJobBudgetAnalysis(IEnumerable<int> numbers, bool flag);
+        IEnumerable<IRptJobBudgetAnalysis> GetJobBudgetAnalysis(IEnumerable<int> ids, bool flag);
 
         IEnumerable<IRptJobExceptionsCash> GetJobExceptionsCashList(DateTime date, DateTime date2, int number, Period13Options period13Options);
 
@@ -498,7 +498,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<IRptJob> GetJobList();
 
-        IEnumerable<IRptJobProfitAndLoss> GetJobProfitAndLoss(DateTime date, DateTime date2, int number, IEnumerable<int> numbers, bool flag, Period13Options period13Options);
+        IEnumerable<IRptJobProfitAndLoss> GetJobProfitAndLoss(DateTime date, DateTime date2, int number, IEnumerable<int> ids, bool flag, Period13Options period13Options);
 
         IEnumerable<IRptJobReimbursableExpenses> GetJobReimbursableExpenses();
 
@@ -600,7 +600,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         ICurrencyLookup GetCurrencyLookupById(int id);
 
-        int GetCustomListId(CustomListType customListType, int number);
+        int GetCustomListId(CustomListType customListType, int id);
 
         ICustomListValueLookup GetCustomListValueLookupById(int id);
 
@@ -638,9 +638,9 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IList<IInventoriedItemLookup> GetInventoriedItemLookups();
 
-        IInvoiceLookup GetInvoiceBySaleEventId(int number);
+        IInvoiceLookup GetInvoiceBySaleEventId(int id);
 
-        IInvoiceLookup GetInvoiceBySaleOrderId(int number);
+        IInvoiceLookup GetInvoiceBySaleOrderId(int id);
 
         IList<IItemActivityLookup> GetItemActivityLookups();
 
@@ -707,7 +707,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<IDeductionPayrollCategorySummary> GetDeductionPayrollCategorySummary();
 
-        IList<int> GetEmployeeIdsByPaymentFrequency(EmployeePaymentFrequency employeePaymentFrequency, PayrollEmploymentType payrollEmploymentType, PayrollEmploymentStatus payrollEmploymentStatus, IEnumerable<int> numbers, IEnumerable<int> numbers2, IEnumerable<int> numbers3, IEnumerable<int> numbers4, string text, bool flag);
+        IList<int> GetEmployeeIdsByPaymentFrequency(EmployeePaymentFrequency employeePaymentFrequency, PayrollEmploymentType payrollEmploymentType, PayrollEmploymentStatus payrollEmploymentStatus, IEnumerable<int> ids, IEnumerable<int> ids2, IEnumerable<int> ids3, IEnumerable<int> ids4, string text, bool flag);
 
         IEnumerable<IEmployeePaymentEventSummary> GetEmployeePaySlipsToBeEmailed(int? number, string text, string text2, int? number2, int? number3, int? number4, DateTime? date, DateTime? date2, string text3, bool flag);
 
@@ -787,7 +787,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<IRptEntitlementBalance> GetRptEntitlementBalanceSummaries(DateTime date, DateTime date2);
 
-        IEnumerable<IRptEmployeePaymentSummary> GetRptPaymentSummaryVerification(int number, int number2, IEnumerable<int> numbers);
+        IEnumerable<IRptEmployeePaymentSummary> GetRptPaymentSummaryVerification(int number, int number2, IEnumerable<int> ids);
 
         IEnumerable<IRptPayrollCategoryTransactions> GetRptPayrollCategoryTransactions(DateTime date, DateTime date2);
 
@@ -799,7 +799,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<ITaxesPayrollCategorySummary> GetTaxesPayrollCategorySummary();
 
-        IEnumerable<IPayrollTimesheetSummary> GetTimesheetForPayroll(IList<int> numbers, DateTime date, DateTime date2, DayOfWeek dayOfWeek);
+        IEnumerable<IPayrollTimesheetSummary> GetTimesheetForPayroll(IList<int> ids, DateTime date, DateTime date2, DayOfWeek dayOfWeek);
 
         IEnumerable<IWagesPayrollCategorySummary> GetWagesPayrollCategorySummary();
     }
@@ -853,7 +853,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<IRptPurchaseBillTransactions> GetPurchaseBillList();
 
-        IEnumerable<IRptPurchaseBillTransactions> GetPurchaseBillTransactions(DateTime date, DateTime date2, int number, IEnumerable<int> numbers);
+        IEnumerable<IRptPurchaseBillTransactions> GetPurchaseBillTransactions(DateTime date, DateTime date2, int number, IEnumerable<int> ids);
 
         IRptPurchaseRegisterDetailComposite GetPurchaseRegisterDetail(DateTime date, DateTime date2);
 
@@ -869,7 +869,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IRptSupplierPurchasesDetailComposite GetSupplierPurchaseDetail(DateTime date, DateTime date2, PurchaseReportStatus purchaseReportStatus);
 
-        IEnumerable<IRptSupplierPurchasesSummary> GetSupplierPurchaseSummary(DateTime date, DateTime date2, PurchaseReportStatus purchaseReportStatus, IEnumerable<int> numbers);
+        IEnumerable<IRptSupplierPurchasesSummary> GetSupplierPurchaseSummary(DateTime date, DateTime date2, PurchaseReportStatus purchaseReportStatus, IEnumerable<int> ids);
 
         IEnumerable<IRptToDoListExpiringDiscounts> GetToDoListExpiringDiscounts(DateTime date);
 
@@ -906,9 +906,9 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<IPurchaseDiscountSummary> GetPurchaseClosedDiscount(int number, int? number2);
 
-        decimal? GetPurchaseEventDiscountAmount(IEnumerable<int> numbers);
+        decimal? GetPurchaseEventDiscountAmount(IEnumerable<int> ids);
 
-        decimal? GetPurchaseEventDiscountAmountForeign(IEnumerable<int> numbers);
+        decimal? GetPurchaseEventDiscountAmountForeign(IEnumerable<int> ids);
 
         IPurchaseDiscountSummary GetPurchaseEventDiscountById(int id);
 
@@ -924,9 +924,9 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<IPurchaseRegisterSummary> GetPurchaseOrderAndQuoteSummary(int? number, DateTime? date, DateTime? date2);
 
-        decimal? GetPurchaseOrderDiscountAmount(IEnumerable<int> numbers);
+        decimal? GetPurchaseOrderDiscountAmount(IEnumerable<int> ids);
 
-        decimal? GetPurchaseOrderDiscountAmountForeign(IEnumerable<int> numbers);
+        decimal? GetPurchaseOrderDiscountAmountForeign(IEnumerable<int> ids);
 
         IPurchaseDiscountSummary GetPurchaseOrderDiscountById(int id);
 
@@ -967,11 +967,11 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<IRptActivityAnalyseSalesMultiPeriod> GetActivityAnalyseSalesMultiPeriod(DateTime date, DateTime date2);
 
-        IEnumerable<IRptActivitySaleDetail> GetActivitySaleDetail(DateTime date, DateTime date2, SaleReportStatus saleReportStatus, IEnumerable<int> numbers, IEnumerable<int> numbers2, IEnumerable<int> numbers3, IEnumerable<int> numbers4, IEnumerable<int> numbers5);
+        IEnumerable<IRptActivitySaleDetail> GetActivitySaleDetail(DateTime date, DateTime date2, SaleReportStatus saleReportStatus, IEnumerable<int> ids, IEnumerable<int> ids2, IEnumerable<int> ids3, IEnumerable<int> ids4, IEnumerable<int> ids5);
 
-        IEnumerable<IRptReceivablesAgeingDetail> GetAgeingDetail(DateTime date, bool flag, bool flag2, bool flag3, IEnumerable<int> numbers);
+        IEnumerable<IRptReceivablesAgeingDetail> GetAgeingDetail(DateTime date, bool flag, bool flag2, bool flag3, IEnumerable<int> ids);
 
-        IEnumerable<IRptReceivablesAgeingSummary> GetAgeingSummary(DateTime date, bool flag, bool flag2, bool flag3, IEnumerable<int> numbers);
+        IEnumerable<IRptReceivablesAgeingSummary> GetAgeingSummary(DateTime date, bool flag, bool flag2, bool flag3, IEnumerable<int> ids);
 
         IEnumerable<IRptCustomerAnalyseSales> GetCustomerAnalyseSales(DateTime date, DateTime date2);
 
@@ -991,11 +991,11 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<IRptItemAnalyseSalesFYComparison> GetItemAnalyseSalesFYComparison(DateTime date, DateTime date2, DateTime date3, DateTime date4);
 
-        IEnumerable<IRptReceivablesAgeingSummary> GetReceivableReconciliationSummary(DateTime date, bool flag, bool flag2, IEnumerable<int> numbers);
+        IEnumerable<IRptReceivablesAgeingSummary> GetReceivableReconciliationSummary(DateTime date, bool flag, bool flag2, IEnumerable<int> ids);
 
         IEnumerable<IRptReceivablesSummaryWithTax> GetReceivablesSummaryWithTax(DateTime date);
 
-        IEnumerable<IRptReferralSourceSummary> GetReferralSourceSummary(DateTime date, DateTime date2, IEnumerable<int> numbers, SaleReportStatus saleReportStatus, decimal? amount, decimal? amount2, string text, string text2, string text3, string text4, DateTime? date3, DateTime? date4, IEnumerable<int> numbers2, IEnumerable<int> numbers3, IEnumerable<int> numbers4);
+        IEnumerable<IRptReferralSourceSummary> GetReferralSourceSummary(DateTime date, DateTime date2, IEnumerable<int> ids, SaleReportStatus saleReportStatus, decimal? amount, decimal? amount2, string text, string text2, string text3, string text4, DateTime? date3, DateTime? date4, IEnumerable<int> ids2, IEnumerable<int> ids3, IEnumerable<int> ids4);
 
         IEnumerable<IRptSalesCustomerPayment> GetSalesCustomerPayment(DateTime date, DateTime date2);
 
@@ -1052,9 +1052,9 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<ISaleDiscountSummary> GetSaleClosedDiscount(int number, int? number2);
 
-        decimal? GetSaleEventDiscountAmount(IEnumerable<int> numbers);
+        decimal? GetSaleEventDiscountAmount(IEnumerable<int> ids);
 
-        decimal? GetSaleEventDiscountAmountForeign(IEnumerable<int> numbers);
+        decimal? GetSaleEventDiscountAmountForeign(IEnumerable<int> ids);
 
         ISaleDiscountSummary GetSaleEventDiscountById(int id);
 
@@ -1066,9 +1066,9 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<ISaleRegisterSummary> GetSaleOrderAndQuoteSummary(int? number, DateTime? date, DateTime? date2);
 
-        decimal? GetSaleOrderDiscountAmount(IEnumerable<int> numbers);
+        decimal? GetSaleOrderDiscountAmount(IEnumerable<int> ids);
 
-        decimal? GetSaleOrderDiscountAmountForeign(IEnumerable<int> numbers);
+        decimal? GetSaleOrderDiscountAmountForeign(IEnumerable<int> ids);
 
         ISaleDiscountSummary GetSaleOrderDiscountById(int id);
 
@@ -1115,7 +1115,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         IEnumerable<IFindTransactionChargesPayments> FindTransactionsByInvoiceNum(int? number, int? number2, SourceJournalType? sourceJournalType, string text, string text2, decimal? amount, decimal? amount2, string text3, Period13Options period13Options);
 
-        IEnumerable<IFindTransactionDebitCredit> FindTransactionsByItem(int? number, DateTime? date, DateTime? date2, SourceJournalType? sourceJournalType, string text, string text2, decimal? amount, decimal? amount2, string text3, Period13Options period13Options);
+        IEnumerable<IFindTransactionDebitCredit> FindTransactionsByItem(int? id, DateTime? date, DateTime? date2, SourceJournalType? sourceJournalType, string text, string text2, decimal? amount, decimal? amount2, string text3, Period13Options period13Options);
 
         IEnumerable<IFindTransactionDebitCredit> FindTransactionsByJob(int? number, DateTime? date, DateTime? date2, SourceJournalType? sourceJournalType, string text, string text2, decimal? amount, decimal? amount2, string text3, Period13Options period13Options);
 
@@ -1209,17 +1209,17 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         int? GetSaleQuoteIdByUid(Guid guid);
 
-        IEnumerable<int> GetSchedulesByEventTemplateId(int number);
+        IEnumerable<int> GetSchedulesByEventTemplateId(int id);
 
-        IEnumerable<int> GetSchedulesByPurchaseOrderTemplateId(int number);
+        IEnumerable<int> GetSchedulesByPurchaseOrderTemplateId(int id);
 
-        IEnumerable<int> GetSchedulesByPurchaseQuoteTemplateId(int number);
+        IEnumerable<int> GetSchedulesByPurchaseQuoteTemplateId(int id);
 
-        IEnumerable<int> GetSchedulesBySaleOrderTemplateId(int number);
+        IEnumerable<int> GetSchedulesBySaleOrderTemplateId(int id);
 
-        IEnumerable<int> GetSchedulesBySaleQuoteTemplateId(int number);
+        IEnumerable<int> GetSchedulesBySaleQuoteTemplateId(int id);
 
-        IEnumerable<int> GetSchedulesByTransferMoneyTemplateId(int number);
+        IEnumerable<int> GetSchedulesByTransferMoneyTemplateId(int id);
 
         IEnumerable<IShippingMethodSummary> GetShippingMethodSummary();
 
@@ -1231,7 +1231,7 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         decimal GetTotalRecurringCashReceipt(DateTime date, DateTime date2);
 
-        int[] GetUnPurgeTransactionIdForCard(int number);
+        int[] GetUnPurgeTransactionIdForCard(int id);
 
         IEnumerable<IBankFeedsFindTransactionJournalLineSummary> GetUnreconciledJournalTransactions(IBankFeedsFindTransactionFilter bankFeedsFindTransactionFilter);
 
@@ -1247,28 +1247,28 @@ namespace VALNEVIK.Huxley.Presentation.API
 
         bool IsValidTimesheetEntry(int number, bool flag);
 
-        bool JournalTransactionHasReconciledLineItemByBusinessEventId(int number);
+        bool JournalTransactionHasReconciledLineItemByBusinessEventId(int id);
     }
 
     public interface IPresentationTimeBillingReportsService
     {
         IEnumerable<IRptActivitySummary> GetActivityList();
 
-        IEnumerable<IRptTimeBillingSummary> GetActivityLogDetails(DateTime date, DateTime date2, IEnumerable<int> numbers, IEnumerable<int> numbers2, IEnumerable<int> numbers3, ActivityType activityType, decimal amount, decimal amount2, ActivityStatus activityStatus, string text);
+        IEnumerable<IRptTimeBillingSummary> GetActivityLogDetails(DateTime date, DateTime date2, IEnumerable<int> ids, IEnumerable<int> ids2, IEnumerable<int> ids3, ActivityType activityType, decimal amount, decimal amount2, ActivityStatus activityStatus, string text);
 
         IEnumerable<IRptTimeBillingSummary> GetActivitySummary(IRptTimeBillingFilters rptTimeBillingFilters);
 
         IEnumerable<IRptTimeBillingSummary> GetCustomerDetails(DateTime date, DateTime date2, decimal amount, decimal amount2, SlipStatus slipStatus, ActivityType activityType);
 
-        IEnumerable<IRptTimeBillingSummary> GetCustomerSummary(DateTime date, DateTime date2, string text, string text2, decimal amount, decimal amount2, IEnumerable<int> numbers, IEnumerable<int> numbers2, IEnumerable<int> numbers3, SlipStatus slipStatus, ActivityType activityType, SubtotalBy subtotalBy, string text3, string text4, string text5, string text6);
+        IEnumerable<IRptTimeBillingSummary> GetCustomerSummary(DateTime date, DateTime date2, string text, string text2, decimal amount, decimal amount2, IEnumerable<int> ids, IEnumerable<int> ids2, IEnumerable<int> ids3, SlipStatus slipStatus, ActivityType activityType, SubtotalBy subtotalBy, string text3, string text4, string text5, string text6);
 
-        IEnumerable<IRptTimeBillingSummary> GetEmployeeDetails(DateTime date, DateTime date2, IEnumerable<int> numbers, IEnumerable<int> numbers2, IEnumerable<int> numbers3, ActivityType activityType, decimal amount, decimal amount2, SlipStatus slipStatus, string text);
+        IEnumerable<IRptTimeBillingSummary> GetEmployeeDetails(DateTime date, DateTime date2, IEnumerable<int> ids, IEnumerable<int> ids2, IEnumerable<int> ids3, ActivityType activityType, decimal amount, decimal amount2, SlipStatus slipStatus, string text);
 
-        IEnumerable<IRptTimeBillingSummary> GetEmployeeSummary(DateTime date, DateTime date2, IEnumerable<int> numbers, IEnumerable<int> numbers2, IEnumerable<int> numbers3, ActivityType activityType, decimal amount, decimal amount2, SlipStatus slipStatus, string text, string text2, string text3, SubtotalBy subtotalBy);
+        IEnumerable<IRptTimeBillingSummary> GetEmployeeSummary(DateTime date, DateTime date2, IEnumerable<int> ids, IEnumerable<int> ids2, IEnumerable<int> ids3, ActivityType activityType, decimal amount, decimal amount2, SlipStatus slipStatus, string text, string text2, string text3, SubtotalBy subtotalBy);
 
-        IEnumerable<IRptTimeBillingSummary> GetJobDetail(DateTime date, DateTime date2, IEnumerable<int> numbers, SlipStatus slipStatus, ActivityType activityType);
+        IEnumerable<IRptTimeBillingSummary> GetJobDetail(DateTime date, DateTime date2, IEnumerable<int> ids, SlipStatus slipStatus, ActivityType activityType);
 
-        IEnumerable<IRptTimeBillingSummary> GetJobSummary(DateTime date, DateTime date2, IEnumerable<int> numbers, SlipStatus slipStatus, ActivityType activityType, SubtotalBy subtotalBy);
+        IEnumerable<IRptTimeBillingSummary> GetJobSummary(DateTime date, DateTime date2, IEnumerable<int> ids, SlipStatus slipStatus, ActivityType activityType, SubtotalBy subtotalBy);
 
         IEnumerable<IRptTimeBillingSummary> GetOtherTimeBillingReportsActivitiesList(ActivityType activityType);
 

@@ -35,7 +35,7 @@ namespace VALNEVIK.Huxley.Report.API.Services
 
     public interface ICategoriesReportsService
     {
-        IEnumerable<IRptCategoriesGeneralLedgerDetail> GetCategoriesGeneralLedgerDetail(DateTime date, DateTime date2, Period13Options period13Options, IEnumerable<int> numbers, DateTime? date3);
+        IEnumerable<IRptCategoriesGeneralLedgerDetail> GetCategoriesGeneralLedgerDetail(DateTime date, DateTime date2, Period13Options period13Options, IEnumerable<int> ids, DateTime? date3);
     }
 
     public interface IInventoryReportsService
@@ -67,7 +67,7 @@ namespace VALNEVIK.Huxley.Report.API.Services
     {
         IEnumerable<IRptJob> GetJobList();
 
-        IEnumerable<IRptJobProfitAndLoss> GetJobProfitAndLoss(DateTime date, DateTime date2, int number, IEnumerable<int> numbers, bool flag, Period13Options period13Options);
+        IEnumerable<IRptJobProfitAndLoss> GetJobProfitAndLoss(DateTime date, DateTime date2, int number, IEnumerable<int> ids, bool flag, Period13Options period13Options);
 
         IEnumerable<IRptJobTransaction> GetJobTransaction(DateTime date, DateTime date2, Period13Options period13Options, bool flag);
     }
@@ -105,7 +105,7 @@ namespace VALNEVIK.Huxley.Report.API.Services
 
         IEnumerable<IRptCustomerLedger> GetCustomerLedger(DateTime date, DateTime date2);
 
-        IEnumerable<IRptCustomerSaleDetail> GetCustomerSaleDetail(DateTime date, DateTime date2, SaleReportStatus saleReportStatus, IEnumerable<int> numbers, IEnumerable<int> numbers2);
+        IEnumerable<IRptCustomerSaleDetail> GetCustomerSaleDetail(DateTime date, DateTime date2, SaleReportStatus saleReportStatus, IEnumerable<int> ids, IEnumerable<int> ids2);
 
         IRptItemAnalyseSalesComposite GetItemAnalyseSales(DateTime date, DateTime date2, RfItemAnalyseSalesFilterProperties rfItemAnalyseSalesFilterProperties);
 
@@ -115,6 +115,6 @@ namespace VALNEVIK.Huxley.Report.API.Services
 
         IRptItemSaleSummaryComposite GetItemSaleSummary(DateTime date, DateTime date2, SaleReportStatus saleReportStatus, RfItemSaleSummaryFilterProperties rfItemSaleSummaryFilterProperties);
 
-        IEnumerable<IRptReceivableReconciliationSummary> GetReceivableReconciliationSummary(DateTime date, bool flag, bool flag2, IEnumerable<int> numbers);
+        IEnumerable<IRptReceivableReconciliationSummary> GetReceivableReconciliationSummary(DateTime date, bool flag, bool flag2, IEnumerable<int> ids);
     }
 }
