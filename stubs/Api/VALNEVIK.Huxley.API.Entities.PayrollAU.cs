@@ -526,16 +526,6 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
     public interface IIntEmployeePayrollCategoryRegistersService : IBusinessObjectService<IEmployeePayrollCategoryRegisters>, IBusinessObjectServiceBase, IDeletingService, IEmployeePayrollCategoryRegistersService, IIntBusinessObjectServiceBase, IPeriodicValueService<IEmployeePayrollCategoryRegisters, EmployeePayrollCategoryRegistersKey>, IValidator
     {
-        bool DeleteItems(IEnumerable<int> ids);
-
-        IEnumerable<IEmployeePayrollCategoryRegisters> GetAllItems();
-
-        IEmployeePayrollCategoryRegisters GetItemById(int id);
-
-        IEnumerable<IEmployeePayrollCategoryRegisters> GetMultipleItemsById(IEnumerable<int> ids);
-
-        IEmployeePayrollCategoryRegisters GetNewItem();
-
         IEmployeePayrollCategoryRegisters GetNewItem(IEmployeePayrollCategoryRegisters employeePayrollCategoryRegisters, int id);
 
         bool HasRegisters();
@@ -585,8 +575,6 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
     public interface IIntPaySuperannuationEventService : IBusinessObjectService<IPaySuperannuationEvent>, IDeletingService
     {
-        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
-
         IPaySuperannuationEventLine GetNewLine(IEmployeePaymentEvent employeePaymentEvent, IEmployeePaymentEventFinancialLine employeePaymentEventFinancialLine);
 
         string GetNextPaySuperannuationEventId();
@@ -677,8 +665,6 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
     public interface IIntSuperannuationDeductionBeforeTaxPayrollCategoryService : IBusinessObjectService<ISuperannuationDeductionBeforeTaxPayrollCategory>, IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase, ISuperannuationPayrollCategoryService<ISuperannuationDeductionBeforeTaxPayrollCategory>, IValidator
     {
-        ISuperannuationDeductionBeforeTaxPayrollCategory GetNewItem();
-
         ISuperannuationDeductionBeforeTaxPayrollCategory GetNewItem(int id);
     }
 
@@ -702,23 +688,11 @@ namespace VALNEVIK.Huxley.API.Entities.PayrollAU
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
-        IEnumerable<ISuperannuationExpensePayrollCategory> InsertItems(IEnumerable<ISuperannuationExpensePayrollCategory> superannuationExpensePayrollCategorys);
-
-        IEnumerable<ISuperannuationExpensePayrollCategory> InsertItems(IEnumerable<ISuperannuationExpensePayrollCategory> superannuationExpensePayrollCategorys, out IEnumerable<IValidationResult> validationResults);
-
         int ItemCount();
 
         bool ItemExists(IDataSession dataSession, int id);
 
         bool ItemExists(int id);
-
-        ISuperannuationExpensePayrollCategory UpdateItem(ISuperannuationExpensePayrollCategory superannuationExpensePayrollCategory);
-
-        ISuperannuationExpensePayrollCategory UpdateItem(ISuperannuationExpensePayrollCategory superannuationExpensePayrollCategory, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<ISuperannuationExpensePayrollCategory> UpdateItems(IEnumerable<ISuperannuationExpensePayrollCategory> superannuationExpensePayrollCategorys);
-
-        IEnumerable<ISuperannuationExpensePayrollCategory> UpdateItems(IEnumerable<ISuperannuationExpensePayrollCategory> superannuationExpensePayrollCategorys, out IEnumerable<IValidationResult> validationResults);
 
         void UpdateSuperRatesForPayrollCategories(IDictionary<int, decimal> dictionary);
 

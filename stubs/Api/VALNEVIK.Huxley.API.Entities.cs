@@ -153,39 +153,15 @@ namespace VALNEVIK.Huxley.API.Entities
 
         bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> ids);
-
-        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
-
         IEnumerable<IBusinessEventLifeTimeEvent> GetByBusinessEventId(int id);
 
-        IBusinessEventLifeTimeEvent GetItemById(int id);
-
-        IEnumerable<IBusinessEventLifeTimeEvent> GetMultipleItemsById(IEnumerable<int> ids);
-
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
-
-        IBusinessEventLifeTimeEvent InsertItem(IBusinessEventLifeTimeEvent businessEventLifeTimeEvent);
-
-        IBusinessEventLifeTimeEvent InsertItem(IBusinessEventLifeTimeEvent businessEventLifeTimeEvent, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IBusinessEventLifeTimeEvent> InsertItems(IEnumerable<IBusinessEventLifeTimeEvent> businessEventLifeTimeEvents);
-
-        IEnumerable<IBusinessEventLifeTimeEvent> InsertItems(IEnumerable<IBusinessEventLifeTimeEvent> businessEventLifeTimeEvents, out IEnumerable<IValidationResult> validationResults);
 
         int ItemCount();
 
         bool ItemExists(int id);
 
         IEnumerable<IBusinessEventLifeTimeEvent> SetSingleWithCallout(IBusinessEventLifeTimeEvent businessEventLifeTimeEvent);
-
-        IBusinessEventLifeTimeEvent UpdateItem(IBusinessEventLifeTimeEvent businessEventLifeTimeEvent);
-
-        IBusinessEventLifeTimeEvent UpdateItem(IBusinessEventLifeTimeEvent businessEventLifeTimeEvent, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IBusinessEventLifeTimeEvent> UpdateItems(IEnumerable<IBusinessEventLifeTimeEvent> businessEventLifeTimeEvents);
-
-        IEnumerable<IBusinessEventLifeTimeEvent> UpdateItems(IEnumerable<IBusinessEventLifeTimeEvent> businessEventLifeTimeEvents, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IValidationResult> Validate(object value);
 
@@ -903,21 +879,6 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntCategoryRegisterService : IBusinessObjectService<ICategoryRegister>, IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase, IPeriodicValueService<ICategoryRegister, CategoryRegisterKey>, IValidator
     {
-        bool DeleteItems(IEnumerable<int> ids);
-
-        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<ICategoryRegister> GetAllItems();
-
-        ICategoryRegister GetItemById(int id);
-
-        IEnumerable<ICategoryRegister> GetMultipleItemsById(IEnumerable<int> ids);
-
-        ICategoryRegister GetNewItem();
-
-        ICategoryRegister InsertItem(ICategoryRegister categoryRegister);
-
-        ICategoryRegister InsertItem(ICategoryRegister categoryRegister, out IEnumerable<IValidationResult> validationResults);
     }
 
     public interface IIntCategoryService : IBusinessObjectService<ICategory>, IBusinessObjectServiceBase, ICategoryService, IDeletingService, IIntBusinessObjectServiceBase, IValidator
@@ -1204,10 +1165,6 @@ namespace VALNEVIK.Huxley.API.Entities
         IEnumerable<IEmployeePaymentEvent> UpdateItems(IEnumerable<IEmployeePaymentEvent> employeePaymentEvents);
 
         IEnumerable<IEmployeePaymentEvent> UpdateItems(IEnumerable<IEmployeePaymentEvent> employeePaymentEvents, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IValidationResult> Validate(object value);
-
-        IEnumerable<IValidationResult> Validate(object value, string text);
     }
 
     public interface IIntPayBillEventService : IBusinessObjectService<IPayBillEvent>
@@ -1227,8 +1184,6 @@ namespace VALNEVIK.Huxley.API.Entities
         IPayBillEvent GetReversal(IPayBillEvent payBillEvent);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
-
-        IEnumerable<IPayBillEvent> InsertItems(IEnumerable<IPayBillEvent> payBillEvents, out IEnumerable<IValidationResult> validationResults);
 
         bool IsDuplicateChequeExists(IBaseTransferEvent baseTransferEvent);
 
@@ -1251,14 +1206,6 @@ namespace VALNEVIK.Huxley.API.Entities
         void UpdateChequeAlreadyPrinted(IEnumerable<int> ids, IEnumerable<string> texts);
 
         void UpdateDocumentAction(IEnumerable<int> ids, DocumentAction documentAction);
-
-        IPayBillEvent UpdateItem(IPayBillEvent payBillEvent);
-
-        IPayBillEvent UpdateItem(IPayBillEvent payBillEvent, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IPayBillEvent> UpdateItems(IEnumerable<IPayBillEvent> payBillEvents);
-
-        IEnumerable<IPayBillEvent> UpdateItems(IEnumerable<IPayBillEvent> payBillEvents, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IValidationResult> Validate(object value);
 
@@ -1393,35 +1340,17 @@ namespace VALNEVIK.Huxley.API.Entities
 
         bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
-
         IPriceLevel GetNewPriceLevel(int number);
 
         IPriceLevel GetPriceLevelByIndex(int number);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
-        IPriceLevel InsertItem(IPriceLevel priceLevel);
-
-        IPriceLevel InsertItem(IPriceLevel priceLevel, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IPriceLevel> InsertItems(IEnumerable<IPriceLevel> priceLevels);
-
-        IEnumerable<IPriceLevel> InsertItems(IEnumerable<IPriceLevel> priceLevels, out IEnumerable<IValidationResult> validationResults);
-
         int ItemCount();
 
         bool ItemExists(IDataSession dataSession, int id);
 
         bool ItemExists(int id);
-
-        IPriceLevel UpdateItem(IPriceLevel priceLevel);
-
-        IPriceLevel UpdateItem(IPriceLevel priceLevel, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IPriceLevel> UpdateItems(IEnumerable<IPriceLevel> priceLevels);
-
-        IEnumerable<IPriceLevel> UpdateItems(IEnumerable<IPriceLevel> priceLevels, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IValidationResult> Validate(object value);
 
@@ -1571,10 +1500,6 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
-        IEnumerable<IReceiveItemEvent> InsertItems(IEnumerable<IReceiveItemEvent> receiveItemEvents);
-
-        IEnumerable<IReceiveItemEvent> InsertItems(IEnumerable<IReceiveItemEvent> receiveItemEvents, out IEnumerable<IValidationResult> validationResults);
-
         bool IsFinanciallyDeletable(IReceiveItemEvent receiveItemEvent);
 
         bool IsFinanciallyEditable(IReceiveItemEvent receiveItemEvent);
@@ -1607,14 +1532,6 @@ namespace VALNEVIK.Huxley.API.Entities
 
         void UnlinkReceiveItemEventLineToPurchaseOrderItemLine(int id);
 
-        IReceiveItemEvent UpdateItem(IReceiveItemEvent receiveItemEvent);
-
-        IReceiveItemEvent UpdateItem(IReceiveItemEvent receiveItemEvent, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IReceiveItemEvent> UpdateItems(IEnumerable<IReceiveItemEvent> receiveItemEvents);
-
-        IEnumerable<IReceiveItemEvent> UpdateItems(IEnumerable<IReceiveItemEvent> receiveItemEvents, out IEnumerable<IValidationResult> validationResults);
-
         IEnumerable<IValidationResult> Validate(object value);
 
         IEnumerable<IValidationResult> Validate(object value, IEnumerable<string> texts);
@@ -1624,25 +1541,6 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IIntReceivePaymentEventService : IBusinessObjectService<IReceivePaymentEvent>, IBusinessObjectServiceBase, IDeletingService, IEventService<IReceivePaymentEvent>, IIntBusinessObjectServiceBase, IReceivePaymentEventService, IValidator
     {
-        bool DeleteItems(IEnumerable<int> ids);
-
-        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IReceivePaymentEvent> GetAllItems();
-
-        IReceivePaymentEvent GetItemById(int id);
-
-        IEnumerable<IReceivePaymentEvent> GetMultipleItemsById(IEnumerable<int> ids);
-
-        IReceivePaymentEvent GetNewItem();
-
-        IReceivePaymentEvent InsertItem(IReceivePaymentEvent receivePaymentEvent);
-
-        IReceivePaymentEvent InsertItem(IReceivePaymentEvent receivePaymentEvent, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IReceivePaymentEvent> InsertItems(IEnumerable<IReceivePaymentEvent> receivePaymentEvents);
-
-        IEnumerable<IReceivePaymentEvent> InsertItems(IEnumerable<IReceivePaymentEvent> receivePaymentEvents, out IEnumerable<IValidationResult> validationResults);
     }
 
     public interface IIntReceiveRefundEventService : IBusinessObjectService<IReceiveRefundEvent>
@@ -1661,8 +1559,6 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
-        IEnumerable<IReceiveRefundEvent> InsertItems(IEnumerable<IReceiveRefundEvent> receiveRefundEvents, out IEnumerable<IValidationResult> validationResults);
-
         bool IsFinanciallyDeletable(IReceiveRefundEvent receiveRefundEvent);
 
         bool IsFinanciallyEditable(IReceiveRefundEvent receiveRefundEvent);
@@ -1674,14 +1570,6 @@ namespace VALNEVIK.Huxley.API.Entities
         bool ItemExists(int id);
 
         IEnumerable<IJournalTransaction> PreviewEvent(IReceiveRefundEvent receiveRefundEvent);
-
-        IReceiveRefundEvent UpdateItem(IReceiveRefundEvent receiveRefundEvent);
-
-        IReceiveRefundEvent UpdateItem(IReceiveRefundEvent receiveRefundEvent, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IReceiveRefundEvent> UpdateItems(IEnumerable<IReceiveRefundEvent> receiveRefundEvents);
-
-        IEnumerable<IReceiveRefundEvent> UpdateItems(IEnumerable<IReceiveRefundEvent> receiveRefundEvents, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IValidationResult> Validate(object value);
 
@@ -1795,21 +1683,11 @@ namespace VALNEVIK.Huxley.API.Entities
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
-        IEnumerable<ISaleEventTemplate> InsertItems(IEnumerable<ISaleEventTemplate> saleEventTemplates, out IEnumerable<IValidationResult> validationResults);
-
         int ItemCount();
 
         bool ItemExists(IDataSession dataSession, int id);
 
         bool ItemExists(int id);
-
-        ISaleEventTemplate UpdateItem(ISaleEventTemplate saleEventTemplate);
-
-        ISaleEventTemplate UpdateItem(ISaleEventTemplate saleEventTemplate, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<ISaleEventTemplate> UpdateItems(IEnumerable<ISaleEventTemplate> saleEventTemplates);
-
-        IEnumerable<ISaleEventTemplate> UpdateItems(IEnumerable<ISaleEventTemplate> saleEventTemplates, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IValidationResult> Validate(object value);
 
@@ -2327,33 +2205,7 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IPromptUserToCreateCashReceiptEventFromTemplateActionService : IBusinessObjectService<IPromptUserToCreateCashReceiptEventFromTemplateAction>, IBusinessObjectServiceBase, IDeletingService, IValidator
     {
-        bool DeleteItems(IEnumerable<int> ids);
-
-        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IPromptUserToCreateCashReceiptEventFromTemplateAction> GetAllItems();
-
-        IPromptUserToCreateCashReceiptEventFromTemplateAction GetItemById(int id);
-
-        IEnumerable<IPromptUserToCreateCashReceiptEventFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
-
-        IPromptUserToCreateCashReceiptEventFromTemplateAction GetNewItem();
-
         IPromptUserToCreateCashReceiptEventFromTemplateAction GetNewItem(IPromptUserToCreateCashReceiptEventFromTemplateAction promptUserToCreateCashReceiptEventFromTemplateAction);
-
-        IPromptUserToCreateCashReceiptEventFromTemplateAction InsertItem(IPromptUserToCreateCashReceiptEventFromTemplateAction promptUserToCreateCashReceiptEventFromTemplateAction);
-
-        IPromptUserToCreateCashReceiptEventFromTemplateAction InsertItem(IPromptUserToCreateCashReceiptEventFromTemplateAction promptUserToCreateCashReceiptEventFromTemplateAction, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IPromptUserToCreateCashReceiptEventFromTemplateAction> InsertItems(IEnumerable<IPromptUserToCreateCashReceiptEventFromTemplateAction> promptUserToCreateCashReceiptEventFromTemplateActions);
-
-        IEnumerable<IPromptUserToCreateCashReceiptEventFromTemplateAction> InsertItems(IEnumerable<IPromptUserToCreateCashReceiptEventFromTemplateAction> promptUserToCreateCashReceiptEventFromTemplateActions, out IEnumerable<IValidationResult> validationResults);
-
-        IPromptUserToCreateCashReceiptEventFromTemplateAction UpdateItem(IPromptUserToCreateCashReceiptEventFromTemplateAction promptUserToCreateCashReceiptEventFromTemplateAction);
-
-        IPromptUserToCreateCashReceiptEventFromTemplateAction UpdateItem(IPromptUserToCreateCashReceiptEventFromTemplateAction promptUserToCreateCashReceiptEventFromTemplateAction, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IPromptUserToCreateCashReceiptEventFromTemplateAction> UpdateItems(IEnumerable<IPromptUserToCreateCashReceiptEventFromTemplateAction> promptUserToCreateCashReceiptEventFromTemplateActions, out IEnumerable<IValidationResult> validationResults);
     }
 
     public interface IPromptUserToCreateGeneralAccountingEventFromTemplateAction
@@ -2374,31 +2226,11 @@ namespace VALNEVIK.Huxley.API.Entities
 
         bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> ids);
-
-        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
-
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
-
-        IPromptUserToCreatePurchaseEventFromTemplateAction InsertItem(IPromptUserToCreatePurchaseEventFromTemplateAction promptUserToCreatePurchaseEventFromTemplateAction);
-
-        IPromptUserToCreatePurchaseEventFromTemplateAction InsertItem(IPromptUserToCreatePurchaseEventFromTemplateAction promptUserToCreatePurchaseEventFromTemplateAction, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IPromptUserToCreatePurchaseEventFromTemplateAction> InsertItems(IEnumerable<IPromptUserToCreatePurchaseEventFromTemplateAction> promptUserToCreatePurchaseEventFromTemplateActions);
-
-        IEnumerable<IPromptUserToCreatePurchaseEventFromTemplateAction> InsertItems(IEnumerable<IPromptUserToCreatePurchaseEventFromTemplateAction> promptUserToCreatePurchaseEventFromTemplateActions, out IEnumerable<IValidationResult> validationResults);
 
         int ItemCount();
 
         bool ItemExists(int id);
-
-        IPromptUserToCreatePurchaseEventFromTemplateAction UpdateItem(IPromptUserToCreatePurchaseEventFromTemplateAction promptUserToCreatePurchaseEventFromTemplateAction);
-
-        IPromptUserToCreatePurchaseEventFromTemplateAction UpdateItem(IPromptUserToCreatePurchaseEventFromTemplateAction promptUserToCreatePurchaseEventFromTemplateAction, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IPromptUserToCreatePurchaseEventFromTemplateAction> UpdateItems(IEnumerable<IPromptUserToCreatePurchaseEventFromTemplateAction> promptUserToCreatePurchaseEventFromTemplateActions);
-
-        IEnumerable<IPromptUserToCreatePurchaseEventFromTemplateAction> UpdateItems(IEnumerable<IPromptUserToCreatePurchaseEventFromTemplateAction> promptUserToCreatePurchaseEventFromTemplateActions, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IValidationResult> Validate(object value);
 
@@ -2531,18 +2363,6 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface IPromptUserToCreateTransferMoneyFromTemplateActionService : IBusinessObjectService<IPromptUserToCreateTransferMoneyFromTemplateAction>, IBusinessObjectServiceBase, IDeletingService, IValidator
     {
-        bool DeleteItems(IEnumerable<int> ids);
-
-        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> GetAllItems();
-
-        IPromptUserToCreateTransferMoneyFromTemplateAction GetItemById(int id);
-
-        IEnumerable<IPromptUserToCreateTransferMoneyFromTemplateAction> GetMultipleItemsById(IEnumerable<int> ids);
-
-        IPromptUserToCreateTransferMoneyFromTemplateAction GetNewItem();
-
         IPromptUserToCreateTransferMoneyFromTemplateAction GetNewItem(IPromptUserToCreateTransferMoneyFromTemplateAction promptUserToCreateTransferMoneyFromTemplateAction);
     }
 
@@ -2848,8 +2668,6 @@ namespace VALNEVIK.Huxley.API.Entities
 
     public interface ISaleEventContainerService : IObjectContainerBusinessService<ISaleEventContainer>, IObjectContainerProcessService<ISaleEventContainer>, IObjectContainerService<ISaleEventContainer>
     {
-        ICompositeObject<ISaleEventContainer> GetCompositeObject();
-
         string GetOnlineInvoicePrivateUrl(Guid guid);
     }
 

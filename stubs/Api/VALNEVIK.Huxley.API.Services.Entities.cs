@@ -226,14 +226,6 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         void Update(IEnumerable<IAccountBudget> accountBudgets);
 
-        IAccountBudget UpdateItem(IAccountBudget accountBudget);
-
-        IAccountBudget UpdateItem(IAccountBudget accountBudget, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IAccountBudget> UpdateItems(IEnumerable<IAccountBudget> accountBudgets);
-
-        IEnumerable<IAccountBudget> UpdateItems(IEnumerable<IAccountBudget> accountBudgets, out IEnumerable<IValidationResult> validationResults);
-
         IEnumerable<IValidationResult> Validate(object value);
 
         IEnumerable<IValidationResult> Validate(object value, IEnumerable<string> texts);
@@ -336,10 +328,6 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
         bool ItemExists(int id);
 
-        IEnumerable<ICustomList> UpdateItems(IEnumerable<ICustomList> customLists);
-
-        IEnumerable<ICustomList> UpdateItems(IEnumerable<ICustomList> customLists, out IEnumerable<IValidationResult> validationResults);
-
         IEnumerable<IValidationResult> Validate(object value);
 
         IEnumerable<IValidationResult> Validate(object value, IEnumerable<string> texts);
@@ -427,27 +415,6 @@ namespace VALNEVIK.Huxley.API.Services.Entities
 
     public interface IIntLocationService : IBusinessObjectService<ILocation>, IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase, ILocationService, IValidator
     {
-        bool DeleteItems(IEnumerable<int> ids);
-
-        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<ILocation> GetAllItems();
-
-        ILocation GetItemById(int id);
-
-        IEnumerable<ILocation> GetMultipleItemsById(IEnumerable<int> ids);
-
-        ILocation GetNewItem();
-
-        ILocation InsertItem(ILocation location);
-
-        ILocation InsertItem(ILocation location, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<ILocation> InsertItems(IEnumerable<ILocation> locations);
-
-        IEnumerable<ILocation> InsertItems(IEnumerable<ILocation> locations, out IEnumerable<IValidationResult> validationResults);
-
-        ILocation UpdateItem(ILocation location);
     }
 
     public interface IIntPurchaseOrderService : ITaxLocalOnlyService<IPurchaseOrder>, IPurchaseOrderService

@@ -87,23 +87,9 @@ namespace VALNEVIK.Huxley.API.Services.Forms
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
-        IFormTemplateSettings InsertItem(IFormTemplateSettings formTemplateSettings, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IFormTemplateSettings> InsertItems(IEnumerable<IFormTemplateSettings> formTemplateSettingses);
-
-        IEnumerable<IFormTemplateSettings> InsertItems(IEnumerable<IFormTemplateSettings> formTemplateSettingses, out IEnumerable<IValidationResult> validationResults);
-
         int ItemCount();
 
         bool ItemExists(int id);
-
-        IFormTemplateSettings UpdateItem(IFormTemplateSettings formTemplateSettings);
-
-        IFormTemplateSettings UpdateItem(IFormTemplateSettings formTemplateSettings, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IFormTemplateSettings> UpdateItems(IEnumerable<IFormTemplateSettings> formTemplateSettingses);
-
-        IEnumerable<IFormTemplateSettings> UpdateItems(IEnumerable<IFormTemplateSettings> formTemplateSettingses, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IValidationResult> Validate(object value);
 

@@ -161,8 +161,6 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
-
         IEnumerable<IEmployeePayrollCategoryRegisters> GetCalculatedPayHistory(int number, int number2);
 
         IEmployeePayrollDetails GetEmployeePayrollDetailsByEmployee(int number);
@@ -223,14 +221,6 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
 
-        IEmployeePayrollDetails InsertItem(IEmployeePayrollDetails employeePayrollDetails);
-
-        IEmployeePayrollDetails InsertItem(IEmployeePayrollDetails employeePayrollDetails, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IEmployeePayrollDetails> InsertItems(IEnumerable<IEmployeePayrollDetails> employeePayrollDetailses);
-
-        IEnumerable<IEmployeePayrollDetails> InsertItems(IEnumerable<IEmployeePayrollDetails> employeePayrollDetailses, out IEnumerable<IValidationResult> validationResults);
-
         int ItemCount();
 
         bool ItemExists(IDataSession dataSession, int id);
@@ -238,14 +228,6 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
         bool ItemExists(int id);
 
         void UpdateEmployeesWithPayrollDetailLine(IBasicPayrollCategoryRef basicPayrollCategoryRef, IEnumerable<int> ids, IEnumerable<int> ids2);
-
-        IEmployeePayrollDetails UpdateItem(IEmployeePayrollDetails employeePayrollDetails);
-
-        IEmployeePayrollDetails UpdateItem(IEmployeePayrollDetails employeePayrollDetails, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IEmployeePayrollDetails> UpdateItems(IEnumerable<IEmployeePayrollDetails> employeePayrollDetailses);
-
-        IEnumerable<IEmployeePayrollDetails> UpdateItems(IEnumerable<IEmployeePayrollDetails> employeePayrollDetailses, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IValidationResult> Validate(object value);
 
@@ -478,12 +460,6 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
         bool ItemExists(int id);
 
-        IHourlyGroupPayrollCategory UpdateItem(IHourlyGroupPayrollCategory hourlyGroupPayrollCategory, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IHourlyGroupPayrollCategory> UpdateItems(IEnumerable<IHourlyGroupPayrollCategory> hourlyGroupPayrollCategorys);
-
-        IEnumerable<IHourlyGroupPayrollCategory> UpdateItems(IEnumerable<IHourlyGroupPayrollCategory> hourlyGroupPayrollCategorys, out IEnumerable<IValidationResult> validationResults);
-
         IEnumerable<IValidationResult> Validate(object value);
 
         IEnumerable<IValidationResult> Validate(object value, IEnumerable<string> texts);
@@ -550,8 +526,6 @@ namespace VALNEVIK.Huxley.API.Services.PayrollAU
 
     public interface IIntStatePayrollTaxService : IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase
     {
-        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
-
         bool DeleteItems(IEnumerable<int> ids);
 
         bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);

@@ -212,14 +212,6 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
         IEnumerable<IEventCreatedFromTemplate> PerformScheduleActions(DateTime date, WarningsConfirmationDelegate warningsConfirmationDelegate, int number);
 
-        ISingleEventSchedule UpdateItem(ISingleEventSchedule singleEventSchedule);
-
-        ISingleEventSchedule UpdateItem(ISingleEventSchedule singleEventSchedule, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<ISingleEventSchedule> UpdateItems(IEnumerable<ISingleEventSchedule> singleEventSchedules);
-
-        IEnumerable<ISingleEventSchedule> UpdateItems(IEnumerable<ISingleEventSchedule> singleEventSchedules, out IEnumerable<IValidationResult> validationResults);
-
         IEnumerable<IValidationResult> Validate(object value);
 
         IEnumerable<IValidationResult> Validate(object value, IEnumerable<string> texts);
@@ -229,8 +221,6 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
 
     public interface IIntSubPeriodicScheduleService : IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase
     {
-        bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
-
         bool DeleteItems(IEnumerable<int> ids);
 
         bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
@@ -289,8 +279,6 @@ namespace VALNEVIK.Huxley.API.Services.RecurringTransaction
         IPeriodicSchedule GetNewItem(IPeriodicSchedule periodicSchedule);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
-
-        int ItemCount();
 
         IEventCreatedFromTemplate PerformScheduleAction(int number, DateTime date);
 

@@ -1,5 +1,4 @@
 // Declarations of the product API in VALNEVIK.Huxley.API.Services.TimeBilling that the gateway calls: only the members it uses, in the forms it calls them.
-using System;
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Core.Validation;
@@ -74,8 +73,6 @@ namespace VALNEVIK.Huxley.API.Services.TimeBilling
 
         IActivityTransactionLine GetNewLine(int number, decimal amount, decimal amount2, decimal amount3);
 
-        IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
-
         IActivityTransaction InsertItem(IActivityTransaction activityTransaction);
 
         IActivityTransaction InsertItem(IActivityTransaction activityTransaction, out IEnumerable<IValidationResult> validationResults);
@@ -99,7 +96,5 @@ namespace VALNEVIK.Huxley.API.Services.TimeBilling
         IEnumerable<IActivityTransaction> UpdateItems(IEnumerable<IActivityTransaction> activityTransactions);
 
         IEnumerable<IActivityTransaction> UpdateItems(IEnumerable<IActivityTransaction> activityTransactions, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IValidationResult> Validate(object value, IEnumerable<string> texts);
     }
 }

@@ -14,33 +14,15 @@ namespace VALNEVIK.Huxley.API.Services
 
         bool DeleteItem(int id, out IEnumerable<IValidationResult> validationResults);
 
-        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
-
         IContactLog GetNewItem(int id);
 
         IEnumerable<IBusinessRuleDescriptor> GetValidationRules(Type type);
-
-        IContactLog InsertItem(IContactLog contactLog);
-
-        IContactLog InsertItem(IContactLog contactLog, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IContactLog> InsertItems(IEnumerable<IContactLog> contactLogs);
-
-        IEnumerable<IContactLog> InsertItems(IEnumerable<IContactLog> contactLogs, out IEnumerable<IValidationResult> validationResults);
 
         int ItemCount();
 
         bool ItemExists(IDataSession dataSession, int id);
 
         bool ItemExists(int id);
-
-        IContactLog UpdateItem(IContactLog contactLog);
-
-        IContactLog UpdateItem(IContactLog contactLog, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<IContactLog> UpdateItems(IEnumerable<IContactLog> contactLogs);
-
-        IEnumerable<IContactLog> UpdateItems(IEnumerable<IContactLog> contactLogs, out IEnumerable<IValidationResult> validationResults);
 
         IEnumerable<IValidationResult> Validate(object value);
 

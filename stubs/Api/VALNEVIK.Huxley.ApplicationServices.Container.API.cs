@@ -114,12 +114,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IActivitySlipContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IActivitySlipContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
-
-        IActivitySlipContainer GetContainerObjectById(int id);
-
-        IActivitySlipContainer GetNewContainer();
-
         void ProcessContainer(IActivitySlipContainer activitySlipContainer);
 
         bool ProcessContainer(IActivitySlipContainer activitySlipContainer, out IEnumerable<IValidationResult> validationResults);
@@ -488,7 +482,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface ICashPaymentTemplateContainerService : IObjectContainerBusinessService<ICashPaymentTemplateContainer>, IObjectContainerProcessService<ICashPaymentTemplateContainer>, IObjectContainerService<ICashPaymentTemplateContainer>
     {
-        ICompositeObject<ICashPaymentTemplateContainer> GetCompositeObject();
     }
 
     public interface ICashReceiptTemplateContainer
@@ -1428,8 +1421,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         IEnumerable<ICalendarDay> InsertItems(IEnumerable<ICalendarDay> calendarDays, out IEnumerable<IValidationResult> validationResults);
 
-        bool ItemExists(int id);
-
         ICalendarDay UpdateItem(ICalendarDay calendarDay);
 
         ICalendarDay UpdateItem(ICalendarDay calendarDay, out IEnumerable<IValidationResult> validationResults);
@@ -1650,27 +1641,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface IIntTimesheetEntryTransactionService : IBusinessObjectService<ITimeSheetEntryTransaction>, IBusinessObjectServiceBase, IDeletingService, IIntBusinessObjectServiceBase, IValidator
     {
-        bool DeleteItems(IEnumerable<int> ids);
-
-        bool DeleteItems(IEnumerable<int> ids, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<ITimeSheetEntryTransaction> GetAllItems();
-
-        ITimeSheetEntryTransaction GetItemById(int id);
-
-        IEnumerable<ITimeSheetEntryTransaction> GetMultipleItemsById(IEnumerable<int> ids);
-
-        ITimeSheetEntryTransaction GetNewItem();
-
-        ITimeSheetEntryTransaction InsertItem(ITimeSheetEntryTransaction timeSheetEntryTransaction);
-
-        ITimeSheetEntryTransaction InsertItem(ITimeSheetEntryTransaction timeSheetEntryTransaction, out IEnumerable<IValidationResult> validationResults);
-
-        IEnumerable<ITimeSheetEntryTransaction> InsertItems(IEnumerable<ITimeSheetEntryTransaction> timeSheetEntryTransactions);
-
-        IEnumerable<ITimeSheetEntryTransaction> InsertItems(IEnumerable<ITimeSheetEntryTransaction> timeSheetEntryTransactions, out IEnumerable<IValidationResult> validationResults);
-
-        ITimeSheetEntryTransaction UpdateItem(ITimeSheetEntryTransaction timeSheetEntryTransaction);
     }
 
     public interface IItemContainer
@@ -1692,13 +1662,7 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<IItemListContainer> GetCompositeObject(IEnumerable<IObjectSetVersion> objectSetVersions);
 
-        ICompositeObject<IItemListContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
-
-        IItemListContainer GetContainerObjectById(int id);
-
         ICompositeObject<IItemListContainer> GetItemListContainer(ItemType itemType, string text, string text2, string text3);
-
-        IItemListContainer GetNewContainer();
 
         void ProcessContainer(IItemListContainer itemListContainer);
 
@@ -3203,11 +3167,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
     public interface ISaleQuoteContainerService : IObjectContainerBusinessService<ISaleQuoteContainer>, IObjectContainerProcessService<ISaleQuoteContainer>, IObjectContainerService<ISaleQuoteContainer>
     {
-        ICompositeObject<ISaleQuoteContainer> GetCompositeObjectById(IEnumerable<IObjectSetVersion> objectSetVersions, int id);
-
-        ICompositeObject<ISaleQuoteContainer> GetCompositeObjectNewContainer(IEnumerable<IObjectSetVersion> objectSetVersions);
-
-        ISaleQuoteContainer GetContainerObjectById(int id);
     }
 
     public interface ISalesRegisterContainer
@@ -3482,8 +3441,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
 
         ICompositeObject<ITimeBillingInvoiceContainer> GetFilteredList(IEnumerable<IObjectSetVersion> objectSetVersions, int number, int? number2, int? number3, bool flag, bool flag2);
 
-        void ProcessContainer(ITimeBillingInvoiceContainer timeBillingInvoiceContainer);
-
         void ProcessContainer(ITimeBillingInvoiceContainer timeBillingInvoiceContainer, out IActivitySlipTransaction activitySlipTransaction);
 
         bool ProcessContainer(ITimeBillingInvoiceContainer timeBillingInvoiceContainer, out IEnumerable<IValidationResult> validationResults, out IActivitySlipTransaction activitySlipTransaction);
@@ -3550,8 +3507,6 @@ namespace VALNEVIK.Huxley.ApplicationServices.Container.API
     public interface ITransactionJournalContainerService : IObjectContainerBusinessService<ITransactionJournalContainer>, IObjectContainerProcessService<ITransactionJournalContainer>, IObjectContainerService<ITransactionJournalContainer>
     {
         IDictionary<string, int> GetAttachmentCount(string text, IEnumerable<string> texts);
-
-        ICompositeObject<ITransactionJournalContainer> GetCompositeObject();
 
         ICompositeObject<ITransactionJournalContainer> GetTransactionsByAccount(IEnumerable<IObjectSetVersion> objectSetVersions, int? number, DateTime? date, DateTime? date2, SourceJournalType? sourceJournalType, string text, string text2, decimal? amount, decimal? amount2, string text3, Period13Options period13Options);
     }

@@ -11,7 +11,7 @@ namespace VALNEVIK.RedisLogger.Batched
 
         public JsonLineBatchLogger(TextWriter writer)
         {
-            _writer = writer ?? throw new ArgumentNullException(nameof(writer));
+            _writer = writer;
         }
 
         public bool IsEnabled

@@ -22,11 +22,6 @@ namespace VALNEVIK.Huxley.StandInHost
         public RecordingServiceProxy(Type serviceType, IList<ServiceCall> calls)
             : base(serviceType)
         {
-            if (!serviceType.IsInterface)
-            {
-                throw new ArgumentException(serviceType + " is not an interface; only service interfaces have a stand-in.", nameof(serviceType));
-            }
-
             _serviceType = serviceType;
             _calls = calls;
         }

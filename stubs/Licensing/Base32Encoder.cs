@@ -13,11 +13,6 @@ namespace VALNEVIK.Huxley.Utilities.Codecs
         /// </summary>
         public static string Encode(byte[] data)
         {
-            if (data == null)
-            {
-                throw new ArgumentNullException(nameof(data));
-            }
-
             var result = new StringBuilder((data.Length * 8 + 4) / 5);
             int buffer = 0;
             int bits = 0;
@@ -46,11 +41,6 @@ namespace VALNEVIK.Huxley.Utilities.Codecs
         /// </summary>
         public static byte[] Decode(string text)
         {
-            if (text == null)
-            {
-                throw new ArgumentNullException(nameof(text));
-            }
-
             var result = new byte[text.Length * 5 / 8];
             int buffer = 0;
             int bits = 0;
@@ -87,11 +77,6 @@ namespace VALNEVIK.Huxley.Utilities.Codecs
         /// </summary>
         public static byte[] DecodeCharToBytes(string text)
         {
-            if (text == null)
-            {
-                throw new ArgumentNullException(nameof(text));
-            }
-
             var result = new byte[text.Length];
             for (int i = 0; i < text.Length; i++)
             {

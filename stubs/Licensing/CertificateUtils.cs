@@ -16,11 +16,6 @@ namespace VALNEVIK.Huxley.Utilities.Cryptography
         /// </summary>
         public static bool VerifySignature(string xml, X509Certificate2 certificate)
         {
-            if (certificate == null)
-            {
-                throw new ArgumentNullException(nameof(certificate));
-            }
-
             var document = new XmlDocument { PreserveWhitespace = true, XmlResolver = null };
             var settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
             using (var reader = XmlReader.Create(new StringReader(xml), settings))

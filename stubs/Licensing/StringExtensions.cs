@@ -1,5 +1,4 @@
 // Working replacement of the product's StringExtensions.
-using System;
 
 namespace VALNEVIK.Huxley.Utilities
 {
@@ -10,11 +9,6 @@ namespace VALNEVIK.Huxley.Utilities
         /// </summary>
         public static string RemoveSpaces(this string value)
         {
-            if (value == null)
-            {
-                throw new ArgumentNullException(nameof(value));
-            }
-
             return value.Replace(" ", string.Empty);
         }
     }
