@@ -1,4 +1,3 @@
-using static VALNEVIK.Huxley.Service.Gateway.API.Messages.GatewayMessages;
 namespace VALNEVIK.Huxley.Service.Gateway.Service
 {
 	using System;
@@ -8,7 +7,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 	using VALNEVIK.Huxley.API.Core.Validation;
 	using VALNEVIK.Huxley.API.Services.Core;
 	using VALNEVIK.Huxley.Service.Gateway.API;
-	using VALNEVIK.Huxley.Service.Gateway.API.Messages;
 	using VALNEVIK.Huxley.VersionIndependent.Utilities;
 	using VALNEVIK.Huxley.Utilities;
 	using System.ServiceModel;

@@ -53,6 +53,10 @@ namespace VALNEVIK.Huxley.API.Core
     {
     }
 
+    public interface IFrmServiceInvoiceHeader
+    {
+    }
+
     public interface IIntPaymentSummarySessionService
     {
         void DeleteItem(int id);

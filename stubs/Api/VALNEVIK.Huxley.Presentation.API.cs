@@ -46,7 +46,6 @@ using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.Taxes.TaxCurrentLiabili
 using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.TimeBilling;
 using VALNEVIK.Huxley.Presentation.API.Reporting.Reports.TransactionJournals;
 using VALNEVIK.Huxley.Presentation.API.Users;
-using VALNEVIK.Huxley.Service.Gateway.API;
 
 namespace VALNEVIK.Huxley.Presentation.API
 {

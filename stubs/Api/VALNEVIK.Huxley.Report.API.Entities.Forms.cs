@@ -1,7 +1,6 @@
 // Declarations of the product API in VALNEVIK.Huxley.Report.API.Entities.Forms that the gateway calls: only the members it uses, in the forms it calls them.
 using System.Collections.Generic;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.Service.Gateway.API;
 
 namespace VALNEVIK.Huxley.Report.API.Entities.Forms
 {

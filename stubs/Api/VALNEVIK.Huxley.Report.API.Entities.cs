@@ -14,6 +14,10 @@ namespace VALNEVIK.Huxley.Report.API.Entities
     {
     }
 
+    public interface IRptCustomerSaleDetail
+    {
+    }
+
     public interface IRptGeneralLedgerDetail
     {
     }

@@ -18,7 +18,6 @@ using VALNEVIK.Huxley.Report.API.FilterProperties;
 using VALNEVIK.Huxley.Report.API.FilterProperties.Inventory;
 using VALNEVIK.Huxley.Report.API.FilterProperties.Purchases;
 using VALNEVIK.Huxley.Report.API.Inventory;
-using VALNEVIK.Huxley.Services.API.SalesServices.EventTemplates;
 
 namespace VALNEVIK.Huxley.Report.API.Services
 {

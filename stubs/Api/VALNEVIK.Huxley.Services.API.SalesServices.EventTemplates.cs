@@ -6,10 +6,6 @@ using VALNEVIK.Huxley.ApplicationServices.Container.API;
 
 namespace VALNEVIK.Huxley.Services.API.SalesServices.EventTemplates
 {
-    public interface IRptCustomerSaleDetail
-    {
-    }
-
     public interface ISalesAndPurchasesInfoContainer
     {
     }
