@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
@@ -9,11 +8,8 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Threading;
 using VALNEVIK.Huxley.API.Core;
-using VALNEVIK.Huxley.BusinessLayer.Core;
 using VALNEVIK.Huxley.Service.Gateway.Service;
-using VALNEVIK.Huxley.ServiceModel.Common;
 using VALNEVIK.Huxley.Services.Common;
-using VALNEVIK.Huxley.StandInHost;
 using VALNEVIK.Huxley.Utilities.ServiceContext;
 using VALNEVIK.RedisLogger.Batched;
 using Xunit;
@@ -120,8 +116,7 @@ namespace Gateway.Service.Tests
 
         private static GatewayService Gateway(EventLog log, IServiceFactoryManager factory = null)
         {
-            var application = new StandInApplication();
-            return new GatewayService(application, new CompanyFile(application, null, null), true, TierMode.SingleTier, factory, log, "instance", "deployment");
+            return new Gateway(analyticsLogger: log, factory: factory).Service;
         }
 
         [Fact]

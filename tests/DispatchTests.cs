@@ -8,7 +8,6 @@ using VALNEVIK.Huxley.API.Core.Validation;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.API.Services.EventTemplates;
 using VALNEVIK.Huxley.Service.Gateway.Service;
-using VALNEVIK.Huxley.ServiceModel.Common;
 using VALNEVIK.Huxley.Services.Common;
 using VALNEVIK.Huxley.StandInHost;
 using VALNEVIK.Huxley.Utilities.ServiceContext;
@@ -87,27 +86,25 @@ namespace Gateway.Service.Tests
         public void Without_a_logged_in_user_the_call_is_refused_before_a_service_is_created()
         {
             var factory = new CountingFactory();
-            var application = new StandInApplication();
-            var gateway = new GatewayService(application, new VALNEVIK.Huxley.BusinessLayer.Core.CompanyFile(application, null, null), false, TierMode.SingleTier, factory);
+            var gateway = new Gateway(userLoggedIn: false, factory: factory);
 
-            var exception = Assert.Throws<HuxleySecurityException>(() => gateway.Dispatch("ITransferMoneyTemplateService_GetItemById_Int32", new object[] { 7 }));
+            var exception = Assert.Throws<HuxleySecurityException>(() => gateway.Dispatch("ITransferMoneyTemplateService_GetItemById_Int32", 7));
 
             Assert.Equal(ExceptionCodes.AuthorizationBadToken_LoginSessionNotSpecified, exception.Code);
             Assert.Equal(0, factory.Created);
-            Assert.Empty(application.Calls);
+            Assert.Empty(gateway.Application.Calls);
         }
 
         [Fact]
         public void A_custom_service_factory_is_used_instead_of_the_application()
         {
             var factory = new CountingFactory();
-            var application = new StandInApplication();
-            var gateway = new GatewayService(application, new VALNEVIK.Huxley.BusinessLayer.Core.CompanyFile(application, null, null), true, TierMode.SingleTier, factory);
+            var gateway = new Gateway(factory: factory);
 
-            gateway.Dispatch("ITransferMoneyTemplateService_GetItemById_Int32", new object[] { 7 });
+            gateway.Dispatch("ITransferMoneyTemplateService_GetItemById_Int32", 7);
 
             Assert.Equal(1, factory.Created);
-            Assert.Empty(application.Calls);
+            Assert.Empty(gateway.Application.Calls);
             Assert.Equal("GetItemById(7) on ITransferMoneyTemplateService", factory.Application.Calls.Single().ToString());
         }
 
@@ -131,8 +128,7 @@ namespace Gateway.Service.Tests
                 .Select(m => m.Name)
                 .ToList();
             var factory = new CountingFactory();
-            var application = new StandInApplication();
-            var gateway = new GatewayService(application, new VALNEVIK.Huxley.BusinessLayer.Core.CompanyFile(application, null, null), false, TierMode.SingleTier, factory);
+            var gateway = new Gateway(userLoggedIn: false, factory: factory);
             var unreached = new List<string>();
 
             foreach (var name in names)

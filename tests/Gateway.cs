@@ -1,6 +1,7 @@
 using VALNEVIK.Huxley.BusinessLayer.Core;
 using VALNEVIK.Huxley.Service.Gateway.Service;
 using VALNEVIK.Huxley.ServiceModel.Common;
+using VALNEVIK.Huxley.Services.Common;
 using VALNEVIK.Huxley.StandInHost;
 using VALNEVIK.RedisLogger.Batched;
 
@@ -15,10 +16,10 @@ namespace Gateway.Service.Tests
         public readonly CompanyFile CompanyFile;
         public readonly GatewayService Service;
 
-        public Gateway(bool userLoggedIn = true, IBatchLogger analyticsLogger = null)
+        public Gateway(bool userLoggedIn = true, IBatchLogger analyticsLogger = null, IServiceFactoryManager factory = null)
         {
             CompanyFile = new CompanyFile(Application, null, null);
-            Service = new GatewayService(Application, CompanyFile, userLoggedIn, TierMode.MultiTier, analyticsLogger, "instance", "deployment");
+            Service = new GatewayService(Application, CompanyFile, userLoggedIn, TierMode.MultiTier, factory, analyticsLogger, "instance", "deployment");
         }
 
         public object Dispatch(string name, params object[] arguments)

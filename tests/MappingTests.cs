@@ -5,11 +5,7 @@ using System.Runtime.Remoting.Proxies;
 using VALNEVIK.Huxley.API.Core;
 using VALNEVIK.Huxley.API.Entities;
 using VALNEVIK.Huxley.ApplicationServices.Container.API;
-using VALNEVIK.Huxley.BusinessLayer.Core;
-using VALNEVIK.Huxley.Service.Gateway.Service;
-using VALNEVIK.Huxley.ServiceModel.Common;
 using VALNEVIK.Huxley.Services.Common;
-using VALNEVIK.Huxley.StandInHost;
 using VALNEVIK.Huxley.Utilities.ServiceContext;
 using Xunit;
 
@@ -88,8 +84,7 @@ namespace Gateway.Service.Tests
         [Fact]
         public void Ref_parameters_come_back_in_the_tuple_in_their_order()
         {
-            var application = new StandInApplication();
-            var gateway = new GatewayService(application, new CompanyFile(application, null, null), true, TierMode.SingleTier, new PurchaseContainerFactory());
+            var gateway = new Gateway(factory: new PurchaseContainerFactory());
 
             var result = (Tuple<int, int, string, Guid, Guid>)gateway.Dispatch("IPurchaseContainerService_ProcessContainer_IPurchaseContainer_Int32_Int32_String_Guid_Guid", new object[] { null });
 
