@@ -55,7 +55,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // nullable slots (Int32?, Decimal?, DateTime?) accept null, and the String and
             // IEnumerable slots accept null as reference casts. Only args[0], args[1] and args[2]
             // must be non-null.
-            return this.CreateService<VALNEVIK.Huxley.Presentation.API.IPresentationCategoriesReportsService>(companyFile).GetCategoriesGeneralLedgerSummary((DateTime)args[0], (DateTime)args[1], (VALNEVIK.Huxley.API.Enums.Period13Options)args[2], (Int32?)args[3], (IEnumerable<Int32>)args[4], (IEnumerable<Int32>)args[5], (IEnumerable<Int32>)args[6], (Int32?)args[7], (Decimal?)args[8], (Decimal?)args[9], (String)args[10], (String)args[11], (String)args[12], (DateTime?)args[13], (DateTime?)args[14], (IEnumerable<Int32>)args[C_SHORT_FORM_DATA_LENGTH]);
+            return this.CreateService<VALNEVIK.Huxley.Presentation.API.IPresentationCategoriesReportsService>(companyFile).GetCategoriesGeneralLedgerSummary((DateTime)args[0], (DateTime)args[1], (VALNEVIK.Huxley.API.Enums.Period13Options)args[2], (Int32?)args[3], (IEnumerable<Int32>)args[4], (IEnumerable<Int32>)args[5], (IEnumerable<Int32>)args[6], (Int32?)args[7], (Decimal?)args[8], (Decimal?)args[9], (String)args[10], (String)args[11], (String)args[12], (DateTime?)args[13], (DateTime?)args[14], (IEnumerable<Int32>)args[15]);
         }
 
         #endregion
