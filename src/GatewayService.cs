@@ -176,11 +176,10 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 					returnValue = function(this, _companyFile, _application, _userWasAlreadyLoggedIn, arguments);
 				}
 				// The watch is stopped only after the ServiceOperationContext is disposed, so the
-				// elapsed time includes that teardown. Analytics is sent before the debug line, so
-				// a failure inside LogAnalyticsEvent skips the success log and lands in the catch
-				// below.
+				// elapsed time includes that teardown. Analytics is sent before the debug line; a
+				// failure inside the analytics logging is recorded and does not affect the result.
 				stopWatch.Stop();
-				LogAnalyticsEvent(name, stopWatch.ElapsedMilliseconds, arguList, operationContext);
+				TryLogAnalyticsEvent(name, stopWatch.ElapsedMilliseconds, arguList, operationContext);
 				DiagnosticsLogger.Debug("Dispatch() operation {0} succeeded.", name);
 			}
 			catch (Exception exception)
@@ -189,12 +188,25 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 				// The failure path sends its own event with the exception attached and then
 				// rethrows with "throw;", so the caller sees the original exception and stack
 				// trace.
-				LogAnalyticsEvent(name, stopWatch.ElapsedMilliseconds, arguList, operationContext, exception);
+				TryLogAnalyticsEvent(name, stopWatch.ElapsedMilliseconds, arguList, operationContext, exception);
 				DiagnosticsLogger.Debug("Dispatch() operation {0} failed. Exception: {1}", name, exception);
 				throw;
 			}
 
 			return returnValue;
+		}
+
+		private void TryLogAnalyticsEvent(string operationName, long operationElapsedTime,
+			string arguments, OperationContext operationContext, Exception e = null)
+		{
+			try
+			{
+				LogAnalyticsEvent(operationName, operationElapsedTime, arguments, operationContext, e);
+			}
+			catch (Exception analyticsException)
+			{
+				DiagnosticsLogger.Debug("Dispatch() analytics for operation {0} could not be logged. Exception: {1}", operationName, analyticsException);
+			}
 		}
 
 		private void LogAnalyticsEvent(string operationName, long operationElapsedTime,

@@ -34,6 +34,22 @@ namespace Gateway.Service.Tests
         }
 
         /// <summary>
+        /// An analytics store that cannot be reached.
+        /// </summary>
+        private sealed class FailingLog : IBatchLogger
+        {
+            public bool IsEnabled
+            {
+                get { return true; }
+            }
+
+            public void Log(LogEvent e)
+            {
+                throw new TimeoutException("analytics store unreachable");
+            }
+        }
+
+        /// <summary>
         /// A service whose every call throws the given exception.
         /// </summary>
         private sealed class ThrowingFactory : IServiceFactoryManager
@@ -160,6 +176,16 @@ namespace Gateway.Service.Tests
             Assert.Equal(new[] { typeof(InvalidOperationException).FullName, typeof(ArgumentException).FullName, typeof(FormatException).FullName }, e.OperationExceptionType);
             Assert.Equal(new[] { "outer", "middle", "inner" }, e.OperationExceptionMessage);
             Assert.Equal(3, e.OperationExceptionStackTrace.Count);
+        }
+
+        [Fact]
+        public void A_failing_analytics_logger_changes_neither_the_result_nor_the_operations_own_exception()
+        {
+            const string name = "IIntReceiveItemEventService_GetReceiveItemIdByOrderId_Int32";
+            var original = new InvalidOperationException("operation");
+
+            Assert.Equal(12, new Gateway(analyticsLogger: new FailingLog()).Dispatch(name, 12));
+            Assert.Same(original, Assert.Throws<InvalidOperationException>(() => new Gateway(analyticsLogger: new FailingLog(), factory: new ThrowingFactory(original)).Dispatch(name, 12)));
         }
 
         [Fact]
