@@ -395,11 +395,6 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
 
 
-    /// <summary>
-    /// Argument 15 is read through GatewayService.C_SHORT_FORM_DATA_LENGTH rather than a literal.
-    /// It lines up with the fifteenth parameter only while that constant is 15. If the constant
-    /// changes, this call reads the wrong slot.
-    /// </summary>
     public IEnumerable<IRptJobActivitySummary> IPresentationJobsReportsService_GetJobActivitySummary_DateTime_DateTime_Period13Options_Boolean_IEnumerableOfInt32_IEnumerableOfInt32_Int32_NullableOfDecimal_NullableOfDecimal_String_String_String_NullableOfDateTime_NullableOfDateTime_IEnumerableOfInt32_IEnumerableOfInt32_IEnumerableOfInt32_IEnumerableOfInt32_IEnumerableOfInt32(
       ICompanyFile companyFile,
       bool userLoggedIn,
@@ -429,7 +424,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
           (DateTime?)args[12],
           (DateTime?)args[13],
           (IEnumerable<int>)args[14],
-          (IEnumerable<int>)args[GatewayService.C_SHORT_FORM_DATA_LENGTH],
+          (IEnumerable<int>)args[15],
           (IEnumerable<int>)args[16],
           (IEnumerable<int>)args[17],
           (IEnumerable<int>)args[18]);
@@ -438,8 +433,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
 
     /// <summary>
-    /// This has the same 19-argument layout as GetJobActivitySummary, including the constant-based
-    /// read of argument 15. Any change to one layout has to be mirrored in the other.
+    /// This has the same 19-argument layout as GetJobActivitySummary. Any change to one layout
+    /// has to be mirrored in the other.
     /// </summary>
     public IEnumerable<IRptJobActivityDetail> IPresentationJobsReportsService_GetJobActivityDetail_DateTime_DateTime_Period13Options_Boolean_IEnumerableOfInt32_IEnumerableOfInt32_Int32_NullableOfDecimal_NullableOfDecimal_String_String_String_NullableOfDateTime_NullableOfDateTime_IEnumerableOfInt32_IEnumerableOfInt32_IEnumerableOfInt32_IEnumerableOfInt32_IEnumerableOfInt32(
       ICompanyFile companyFile,
@@ -466,7 +461,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
           (DateTime?)args[12],
           (DateTime?)args[13],
           (IEnumerable<int>)args[14],
-          (IEnumerable<int>)args[GatewayService.C_SHORT_FORM_DATA_LENGTH],
+          (IEnumerable<int>)args[15],
           (IEnumerable<int>)args[16],
           (IEnumerable<int>)args[17],
           (IEnumerable<int>)args[18]);
