@@ -28,9 +28,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// argsOut1 before the second argument reads it. Swapping the two arguments or moving
 			// the read ahead of the call would fail to compile, because argsOut1 would not yet be
 			// definitely assigned.
-			Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> RtnVal = new Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).DeleteItems((System.Collections.Generic.IEnumerable<System.Int32>)args[0],out argsOut1), argsOut1);
-
-			return RtnVal;
+			return new Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).DeleteItems((System.Collections.Generic.IEnumerable<System.Int32>)args[0],out argsOut1), argsOut1);
         }
 
         /// <summary>
@@ -42,9 +40,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).InsertItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).InsertItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction)args[0]);
         }
 
         public Tuple<IActivitySlipTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> IIntActivitySlipTransactionService_InsertItem_IActivitySlipTransaction_IEnumerableOfIValidationResult(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -55,9 +51,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// The out value is read only after InsertItem returns, so the tuple holds the
 			// transaction and the messages from the same call. The same pattern is used in every
 			// method below that returns a Tuple.
-			Tuple<IActivitySlipTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> RtnVal = new Tuple<IActivitySlipTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).InsertItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction)args[0],out argsOut1), argsOut1);
-
-			return RtnVal;
+			return new Tuple<IActivitySlipTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).InsertItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction)args[0],out argsOut1), argsOut1);
         }
 
         public IEnumerable<IActivitySlipTransaction> IIntActivitySlipTransactionService_InsertItems_IEnumerableOfIActivitySlipTransaction(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -66,9 +60,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // args[0] must implement IEnumerable<IActivitySlipTransaction>. Both an array and a
             // List of that type pass the cast.
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).InsertItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).InsertItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)args[0]);
         }
 
         public Tuple<IEnumerable<IActivitySlipTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> IIntActivitySlipTransactionService_InsertItems_IEnumerableOfIActivitySlipTransaction_IEnumerableOfIValidationResult(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -76,18 +68,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
 
 			IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> argsOut1;
-			Tuple<IEnumerable<IActivitySlipTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> RtnVal = new Tuple<IEnumerable<IActivitySlipTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).InsertItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)args[0],out argsOut1), argsOut1);
-
-			return RtnVal;
+			return new Tuple<IEnumerable<IActivitySlipTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).InsertItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)args[0],out argsOut1), argsOut1);
         }
 
         public IActivitySlipTransaction IIntActivitySlipTransactionService_UpdateItem_IActivitySlipTransaction(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).UpdateItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).UpdateItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction)args[0]);
         }
 
         public Tuple<IActivitySlipTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> IIntActivitySlipTransactionService_UpdateItem_IActivitySlipTransaction_IEnumerableOfIValidationResult(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -95,9 +83,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
 
 			IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> argsOut1;
-			Tuple<IActivitySlipTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> RtnVal = new Tuple<IActivitySlipTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).UpdateItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction)args[0],out argsOut1), argsOut1);
-
-			return RtnVal;
+			return new Tuple<IActivitySlipTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).UpdateItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction)args[0],out argsOut1), argsOut1);
         }
 
         /// <summary>
@@ -109,18 +95,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
 
 			IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> argsOut1;
-			Tuple<IEnumerable<IActivitySlipTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> RtnVal = new Tuple<IEnumerable<IActivitySlipTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).UpdateItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)args[0],out argsOut1), argsOut1);
-
-			return RtnVal;
+			return new Tuple<IEnumerable<IActivitySlipTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).UpdateItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)args[0],out argsOut1), argsOut1);
         }
 
         public IEnumerable<IActivitySlipTransaction> IIntActivitySlipTransactionService_UpdateItems_IEnumerableOfIActivitySlipTransaction(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).UpdateItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).UpdateItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivitySlipTransaction>)args[0]);
         }
 
         /// <summary>
@@ -144,9 +126,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
 
 			IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> argsOut1;
-			Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> RtnVal = new Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).DeleteItem((System.Int32)args[0],out argsOut1), argsOut1);
-
-			return RtnVal;
+			return new Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).DeleteItem((System.Int32)args[0],out argsOut1), argsOut1);
         }
 
         public System.Boolean IIntActivitySlipTransactionService_ItemExists_Int32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -156,9 +136,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // (System.Int32)args[0] unboxes the value, so args[0] must be a boxed int. A boxed
             // long or short throws InvalidCastException even when the number would fit, and a null
             // throws NullReferenceException.
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).ItemExists((System.Int32)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).ItemExists((System.Int32)args[0]);
         }
 
         /// <summary>
@@ -170,9 +148,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // The count comes from the service created for this companyFile, so it covers only
             // that company file's slip transactions.
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).ItemCount();
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).ItemCount();
         }
 
         /// <summary>
@@ -186,9 +162,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // The created service is cast to IValidator on this line rather than being called
             // through its own interface. If the service does not implement IValidator, the call
             // throws InvalidCastException here instead of returning results.
-            var RtnVal = ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).Validate((System.Object)args[0]);
-
-			return RtnVal;
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).Validate((System.Object)args[0]);
         }
 
         public IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntActivitySlipTransactionService_Validate_Object_String(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -197,9 +171,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // args[1] is cast, not unboxed, so a null is passed through to Validate as a null
             // string. An object of any other type throws InvalidCastException.
-            var RtnVal = ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).Validate((System.Object)args[0], (System.String)args[1]);
-
-			return RtnVal;
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).Validate((System.Object)args[0], (System.String)args[1]);
         }
 
         public IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> IIntActivitySlipTransactionService_GetValidationRules_Type(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -208,9 +180,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // args[0] must be a System.Type instance, for example
             // typeof(IActivitySlipTransaction), rather than the name of a type.
-            var RtnVal = ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).GetValidationRules((System.Type)args[0]);
-
-			return RtnVal;
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).GetValidationRules((System.Type)args[0]);
         }
 
         public IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntActivitySlipTransactionService_Validate_Object_IEnumerableOfString(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -220,9 +190,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // args[1] must implement IEnumerable<string>. A string[] passes the cast, but a single
             // string does not, because string implements IEnumerable<char> and not
             // IEnumerable<string>.
-            var RtnVal = ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).Validate((System.Object)args[0], (System.Collections.Generic.IEnumerable<System.String>)args[1]);
-
-			return RtnVal;
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).Validate((System.Object)args[0], (System.Collections.Generic.IEnumerable<System.String>)args[1]);
         }
 
         public bool IIntActivitySlipTransactionService_ItemExists_IDataSession_Int32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -232,9 +200,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // This overload takes two positional arguments, the IDataSession at index 0 and the id
             // at index 1. Passing them the other way round fails the casts. An args array shorter
             // than two elements throws IndexOutOfRangeException.
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).ItemExists((VALNEVIK.Huxley.API.Core.IDataSession)args[0], (System.Int32)args[1]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).ItemExists((VALNEVIK.Huxley.API.Core.IDataSession)args[0], (System.Int32)args[1]);
         }
 
         public IActivitySlipTransaction IIntActivitySlipTransactionService_GetNewItem_IEnumerableOfIActivitySlipTransactionLine(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -243,9 +209,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // Builds a new slip transaction from the lines the caller supplies. args[0] must be an
             // IEnumerable of IActivitySlipTransactionLine.
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).GetNewItem((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.IActivitySlipTransactionLine>)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).GetNewItem((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.IActivitySlipTransactionLine>)args[0]);
         }
 
         public VALNEVIK.Huxley.API.Entities.IActivitySlipTransactionLine IIntActivitySlipTransactionService_GetNewLine_Int32_Decimal_Decimal(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -255,9 +219,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // Both decimal arguments are unboxed the same way, so args[1] and args[2] must be
             // boxed decimals. A boxed double such as 1.5 is rejected, while 1.5m is accepted. The
             // order of the arguments is fixed: int first, then two decimals.
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).GetNewLine((System.Int32)args[0], (System.Decimal)args[1], (System.Decimal)args[2]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile)).GetNewLine((System.Int32)args[0], (System.Decimal)args[1], (System.Decimal)args[2]);
         }
 
         #endregion IIntActivitySlipTransactionService Methods
@@ -270,9 +232,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // Ignores args. The new item is built by the activity transaction service, not the
             // slip service used by the methods above.
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).GetNewItem();
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).GetNewItem();
         }
 
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction> IIntActivityTransactionService_GetAllItems(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -281,9 +241,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // The sequence is returned exactly as the service produced it, so any deferred
             // enumeration happens after this method has returned.
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).GetAllItems();
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).GetAllItems();
 		}
 
  		public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction> IIntActivityTransactionService_GetMultipleItemsById_IEnumerableOfInt32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -292,18 +250,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // args[0] must be an IEnumerable<int> of ids. The returned sequence is whatever the
             // service returns for those ids.
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).GetMultipleItemsById((System.Collections.Generic.IEnumerable<System.Int32>)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).GetMultipleItemsById((System.Collections.Generic.IEnumerable<System.Int32>)args[0]);
         }
 
         public VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction IIntActivityTransactionService_GetItemById_Int32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).GetItemById((System.Int32)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).GetItemById((System.Int32)args[0]);
         }
 
         /// <summary>
@@ -314,9 +268,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).DeleteItems((System.Collections.Generic.IEnumerable<System.Int32>)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).DeleteItems((System.Collections.Generic.IEnumerable<System.Int32>)args[0]);
         }
 
         public Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> IIntActivityTransactionService_DeleteItems_IEnumerableOfInt32_IEnumerableOfIValidationResult(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -326,18 +278,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> argsOut1;
 			// As in the other tuple methods, DeleteItems runs and fills argsOut1 before the tuple
 			// reads it, so the flag and the messages come from the same call.
-			Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> RtnVal = new Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).DeleteItems((System.Collections.Generic.IEnumerable<System.Int32>)args[0],out argsOut1), argsOut1);
-
-			return RtnVal;
+			return new Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).DeleteItems((System.Collections.Generic.IEnumerable<System.Int32>)args[0],out argsOut1), argsOut1);
         }
 
         public VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction IIntActivityTransactionService_InsertItem_IActivityTransaction(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).InsertItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).InsertItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction)args[0]);
         }
 
         public Tuple<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> IIntActivityTransactionService_InsertItem_IActivityTransaction_IEnumerableOfIValidationResult(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -345,18 +293,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
 
 			IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> argsOut1;
-			Tuple<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> RtnVal = new Tuple<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).InsertItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction)args[0],out argsOut1), argsOut1);
-
-			return RtnVal;
+			return new Tuple<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).InsertItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction)args[0],out argsOut1), argsOut1);
         }
 
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction> IIntActivityTransactionService_InsertItems_IEnumerableOfIActivityTransaction(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).InsertItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).InsertItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)args[0]);
         }
 
         public Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> IIntActivityTransactionService_InsertItems_IEnumerableOfIActivityTransaction_IEnumerableOfIValidationResult(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -364,18 +308,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
 
 			IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> argsOut1;
-			Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> RtnVal = new Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).InsertItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)args[0],out argsOut1), argsOut1);
-
-			return RtnVal;
+			return new Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).InsertItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)args[0],out argsOut1), argsOut1);
         }
 
         public VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction IIntActivityTransactionService_UpdateItem_IActivityTransaction(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).UpdateItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).UpdateItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction)args[0]);
         }
 
         public Tuple<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> IIntActivityTransactionService_UpdateItem_IActivityTransaction_IEnumerableOfIValidationResult(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -383,9 +323,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
 
 			IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> argsOut1;
-			Tuple<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> RtnVal = new Tuple<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).UpdateItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction)args[0],out argsOut1), argsOut1);
-
-			return RtnVal;
+			return new Tuple<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).UpdateItem((VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction)args[0],out argsOut1), argsOut1);
         }
 
         public Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> IIntActivityTransactionService_UpdateItems_IEnumerableOfIActivityTransaction_IEnumerableOfIValidationResult(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -393,18 +331,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
 
 			IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> argsOut1;
-			Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> RtnVal = new Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).UpdateItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)args[0],out argsOut1), argsOut1);
-
-			return RtnVal;
+			return new Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).UpdateItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)args[0],out argsOut1), argsOut1);
         }
 
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction> IIntActivityTransactionService_UpdateItems_IEnumerableOfIActivityTransaction(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).UpdateItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).UpdateItems((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.TimeBilling.IActivityTransaction>)args[0]);
         }
 
         /// <summary>
@@ -425,27 +359,21 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
 
 			IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> argsOut1;
-			Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> RtnVal = new Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).DeleteItem((System.Int32)args[0],out argsOut1), argsOut1);
-
-			return RtnVal;
+			return new Tuple<bool, IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>>((CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).DeleteItem((System.Int32)args[0],out argsOut1), argsOut1);
         }
 
         public System.Boolean IIntActivityTransactionService_ItemExists_Int32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).ItemExists((System.Int32)args[0]);
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).ItemExists((System.Int32)args[0]);
         }
 
         public System.Int32 IIntActivityTransactionService_ItemCount(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var RtnVal = (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).ItemCount();
-
-			return RtnVal;
+            return (CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile)).ItemCount();
         }
 
         public IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntActivityTransactionService_Validate_Object(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -454,9 +382,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // The activity transaction service must implement IValidator, or this cast throws
             // InvalidCastException.
-            var RtnVal = ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile))).Validate((System.Object)args[0]);
-
-			return RtnVal;
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile))).Validate((System.Object)args[0]);
         }
 
         public IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntActivityTransactionService_Validate_Object_String(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -465,9 +391,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // args[0] and args[1] are positional: the object to validate comes first, then a
             // string. A null string is passed through as null.
-            var RtnVal = ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile))).Validate((System.Object)args[0], (System.String)args[1]);
-
-			return RtnVal;
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile))).Validate((System.Object)args[0], (System.String)args[1]);
         }
         #endregion IIntActivityTransactionService Methods
     }

@@ -96,8 +96,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // The four arguments are read by position, three strings followed by the relationship,
             // so callers must build args in exactly that order; swapping two strings would pass
             // the cast checks and give the wrong meaning.
-            var returnValue = CreateService<VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService>(companyFile).UploadDocument((string)args[0], (string)args[1], (string)args[2], (AttachmentRelationship)args[3]);
-            return returnValue;
+            return CreateService<VALNEVIK.Huxley.API.ApplicationServices.Container.IAttachmentContainerService>(companyFile).UploadDocument((string)args[0], (string)args[1], (string)args[2], (AttachmentRelationship)args[3]);
         }
         public ICompositeObject<VALNEVIK.Huxley.API.ApplicationServices.Container.IInTrayContainer> IAttachmentContainerService_Documents_IEnumerableOfIObjectSetVersion_AttachmentRelationship(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
@@ -170,8 +169,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             // This forwards to the attachment service itself rather than the attachment container
             // service above; both take the same four positional arguments in the same order.
-            var returnValue = CreateService<VALNEVIK.Huxley.ApplicationServices.Attachment.IAttachmentService>(companyFile).UploadDocument((string)args[0], (string)args[1], (string)args[2], (AttachmentRelationship)args[3]);
-            return returnValue;
+            return CreateService<VALNEVIK.Huxley.ApplicationServices.Attachment.IAttachmentService>(companyFile).UploadDocument((string)args[0], (string)args[1], (string)args[2], (AttachmentRelationship)args[3]);
         }
         public VALNEVIK.Huxley.ApplicationServices.Attachment.GetAttachmentResponse IAttachmentService_Documents_AttachmentRelationship(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
@@ -185,8 +183,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             // The two string arguments are passed in the order they appear in args, and the URI
             // string is returned as produced.
-            var returnValue = CreateService<VALNEVIK.Huxley.ApplicationServices.Attachment.IAttachmentService>(companyFile).GetUri((string)args[0], (string)args[1]);
-            return returnValue;
+            return CreateService<VALNEVIK.Huxley.ApplicationServices.Attachment.IAttachmentService>(companyFile).GetUri((string)args[0], (string)args[1]);
         }
         public string IAttachmentService_GetOriginalFileUri_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {

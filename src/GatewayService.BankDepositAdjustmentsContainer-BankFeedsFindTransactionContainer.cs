@@ -27,10 +27,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         // unauthenticated call fails before any service is built for the company file. Keep that
         // order in any new method.
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankDepositAdjustmentsContainerService>(companyFile)
                 .GetCompositeObject((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>)args[0]);
-        return retVal;
     }
 
 	public ICompositeObject<IBankDepositAdjustmentsContainer>
@@ -38,10 +37,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankDepositAdjustmentsContainerService>(companyFile)
                 .GetCompositeObject();
-        return retVal;
     }
     #endregion
 
@@ -51,10 +49,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankDepositAdjustmentsService>(companyFile)
                 .GetBankDepositAdjustments((int)args[0]);
-        return retVal;
     }
 
 	/// <summary>
@@ -79,10 +76,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankDepositAdjustmentsService>(companyFile)
                 .Process((IBankDepositAdjustments)args[0]);
-        return retVal;
     }
 
 	public IBankDepositAdjustments
@@ -90,10 +86,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankDepositAdjustmentsService>(companyFile)
                 .SetFeeTax((IBankDepositAdjustments)args[0], (ITaxCode)args[1], (decimal)args[2]);
-        return retVal;
     }
 
 	public IBankDepositAdjustments
@@ -101,10 +96,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankDepositAdjustmentsService>(companyFile)
                 .SetAdjustmentTax((IBankDepositAdjustments)args[0], (ITaxCode)args[1], (decimal)args[2]);
-        return retVal;
     }
 
 	public System.Collections.Generic.IEnumerable<IValidationResult>
@@ -112,10 +106,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankDepositAdjustmentsService>(companyFile)
                 .Validate(args[0]);
-        return retVal;
     }
 
 	public System.Collections.Generic.IEnumerable<IValidationResult>
@@ -123,10 +116,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankDepositAdjustmentsService>(companyFile)
                 .Validate(args[0], (string)args[1]);
-        return retVal;
     }
 
 	public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> 
@@ -134,10 +126,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankDepositAdjustmentsService>(companyFile)
                 .GetValidationRules((System.Type)args[0]);
-        return retVal;
     }
 
 	public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>
@@ -145,10 +136,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankDepositAdjustmentsService>(companyFile)
                 .Validate(args[0], (System.Collections.Generic.IEnumerable<string>)args[1]);
-        return retVal;
     }
     #endregion
 
@@ -158,10 +148,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedAccountService>(companyFile)
                 .AssociateBankFeedWithAccount((System.Collections.Generic.IEnumerable<IBankFeedAccount>)args[0]);
-        return retVal;
     }
 
 	/// <summary>
@@ -185,10 +174,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedAccountService>(companyFile)
                 .GetBankFeedAccounts();
-        return retVal;
     }
 
 	public System.Collections.Generic.IEnumerable<IBankFeedAccount>
@@ -196,10 +184,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedAccountService>(companyFile)
                 .GetBankFeedAccountsByAccountIds((int[])args[0]);
-        return retVal;
     }
 
 	public System.Collections.Generic.IEnumerable<IBankFeedAccount>
@@ -207,10 +194,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedAccountService>(companyFile)
                 .GetBankFeedAccountsByTranslatorAccountIds((string[])args[0]);
-        return retVal;
     }
 
 	public System.Collections.Generic.IEnumerable<IBankFeedAccount>
@@ -218,10 +204,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedAccountService>(companyFile)
                 .GetBankFeedAccountsByBankFeedAccountIds((int[])args[0]);
-        return retVal;
     }
 
 	public bool
@@ -229,10 +214,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedAccountService>(companyFile)
                 .IsBankFeedsSetup();
-        return retVal;
     }
 
 	public bool
@@ -240,10 +224,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedAccountService>(companyFile)
                 .HasUnassociatedAccountWithBankTransaction();
-        return retVal;
     }
 
 	public bool
@@ -251,10 +234,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedAccountService>(companyFile)
                 .HasBankFeedAccount((int)args[0]);
-        return retVal;
     }
 
 	/// <summary>
@@ -266,10 +248,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedAccountService>(companyFile)
                 .GetLatestClosingBalance((int)args[0]);
-        return retVal;
     }
 
 	public object 
@@ -287,10 +268,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedAccountService>(companyFile)
                 .GetExistingOrCreateNewBankFeedAccount((IBankFeedAccountCreateObject)args[0]);
-        return retVal;
     }
     #endregion
 
@@ -310,10 +290,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedImportService>(companyFile)
                 .Import((IBankFeedImportObject)args[0]);
-        return retVal;
     }
 
 	public int
@@ -321,10 +300,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedImportService>(companyFile)
                 .Import((int)args[0], (string)args[1], (IBankFeedFileImportObject)args[2], (ImportDateFormat)args[3]);
-        return retVal;
     }
 
 	public IBankFeedFileImportObject
@@ -332,10 +310,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedImportService>(companyFile)
                 .GetNewBankFeedFileImportObject();
-        return retVal;
     }
 
 	public System.Collections.Generic.IEnumerable<IBankFeedImportInformation>
@@ -343,10 +320,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedImportService>(companyFile)
                 .GetBankFeedImportInformation((int)args[0]);
-        return retVal;
     }
 
 	public System.Collections.Generic.IEnumerable<IBankFeedTransactionLine>
@@ -354,10 +330,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedImportService>(companyFile)
                 .GetBankFeedImportTransactions((int)args[0]);
-        return retVal;
     }
 
 	public object
@@ -377,10 +352,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedRuleService>(companyFile)
                 .GetAllRulesWithAccounts();
-        return retVal;
     }
 
 	public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.BankFeeds.IBankFeedRule> 
@@ -388,10 +362,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedRuleService>(companyFile)
                 .GetRuleByIdWithAccountsAllocationsConditions((int[])args[0]);
-        return retVal;
     }
 
 	public int
@@ -399,10 +372,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedRuleService>(companyFile)
                 .SaveChanges((VALNEVIK.Huxley.API.BankFeeds.IBankFeedRule)args[0]);
-        return retVal;
     }
 
 	public IBankFeedRule
@@ -410,10 +382,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedRuleService>(companyFile)
                 .GetItemByName((string)args[0]);
-        return retVal;
     }
 
 	public bool
@@ -421,10 +392,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedRuleService>(companyFile)
                 .HasReferencedToCategory((int)args[0]);
-        return retVal;
     }
 
 	public object
@@ -442,10 +412,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedRuleService>(companyFile)
                 .HasReferencedToJob((int)args[0]);
-        return retVal;
     }
 
 	public object
@@ -463,10 +432,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedRuleService>(companyFile)
                 .Validate(args[0]);
-        return retVal;
     }
 
 	public System.Collections.Generic.IEnumerable<IValidationResult>
@@ -474,10 +442,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedRuleService>(companyFile)
                 .Validate(args[0], (string)args[1]);
-        return retVal;
     }
 
 	public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor>
@@ -485,10 +452,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedRuleService>(companyFile)
                 .GetValidationRules((System.Type)args[0]);
-        return retVal;
     }
 
 	public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>
@@ -496,10 +462,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedRuleService>(companyFile)
                 .Validate(args[0], (System.Collections.Generic.IEnumerable<string>)args[1]);
-        return retVal;
     }
 
 	public object
@@ -557,10 +522,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedsFindTransactionContainerService>(companyFile)
                 .GetUnreconciledJournalTransactions((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>)args[0], (VALNEVIK.Huxley.API.BankFeeds.IBankFeedsFindTransactionFilter)args[1]);
-        return retVal;
     }
 
 	public ICompositeObject<IBankFeedsFindTransactionContainer>
@@ -568,10 +532,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedsFindTransactionContainerService>(companyFile)
                 .GetCompositeObjectById((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>)args[0], (int)args[1]);
-        return retVal;
     }
 
 	public IBankFeedsFindTransactionContainer
@@ -579,10 +542,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedsFindTransactionContainerService>(companyFile)
                 .GetContainerObjectById((int)args[0]);
-        return retVal;
     }
 
 	public ICompositeObject<IBankFeedsFindTransactionContainer>
@@ -590,10 +552,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedsFindTransactionContainerService>(companyFile)
                 .GetCompositeObjectNewContainer((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>)args[0]);
-        return retVal;
     }
 
 	public IBankFeedsFindTransactionContainer
@@ -601,10 +562,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		ICompanyFile companyFile, bool userLoggedIn, object[] args)
     {
         AssertUserIsLoggedIn(userLoggedIn);
-        var retVal =
+        return 
             CreateService<IBankFeedsFindTransactionContainerService>(companyFile)
                 .GetNewContainer();
-        return retVal;
     }
 
 	/// <summary>

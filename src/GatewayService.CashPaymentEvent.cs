@@ -24,8 +24,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // args[0] must already be an IBaseTransferEvent. A wrong type throws
             // InvalidCastException. A null element passes the cast and reaches
             // IsDuplicateChequeExists as null.
-            var result = CreateService<IIntCashPaymentEventService>(companyFile).IsDuplicateChequeExists((IBaseTransferEvent)args[0]);
-            return result;
+            return CreateService<IIntCashPaymentEventService>(companyFile).IsDuplicateChequeExists((IBaseTransferEvent)args[0]);
         }
 
 		#region Interface IIntCashPaymentEventService
@@ -35,15 +34,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			// No elements of args are read here, so an empty array is accepted.
-			var result = CreateService<IIntCashPaymentEventService>(companyFile).GetNewItem();
-			return result;
+			return CreateService<IIntCashPaymentEventService>(companyFile).GetNewItem();
 		}
 
 		public IEnumerable<ICashPaymentEvent> IIntCashPaymentEventService_GetAllItems(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = CreateService<IIntCashPaymentEventService>(companyFile).GetAllItems();
-			return result;
+			return CreateService<IIntCashPaymentEventService>(companyFile).GetAllItems();
 		}
 
 		public IEnumerable<ICashPaymentEvent> IIntCashPaymentEventService_GetMultipleItemsById_IEnumerableOfInt32(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -51,8 +48,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[0] must implement IEnumerable<int>. An int array passes this cast, but a
 			// sequence of long values does not.
-			var result = CreateService<IIntCashPaymentEventService>(companyFile).GetMultipleItemsById((IEnumerable<int>)args[0]);
-			return result;
+			return CreateService<IIntCashPaymentEventService>(companyFile).GetMultipleItemsById((IEnumerable<int>)args[0]);
 		}
 
 		public ICashPaymentEvent IIntCashPaymentEventService_GetItemById_Int32(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -61,15 +57,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// Unboxing with (int) needs args[0] to hold a boxed Int32 exactly. A boxed long or
 			// short throws InvalidCastException, and null throws NullReferenceException. All the
 			// (int), (bool) and (decimal) casts in this class follow the same rule.
-			var result = CreateService<IIntCashPaymentEventService>(companyFile).GetItemById((int)args[0]);
-			return result;
+			return CreateService<IIntCashPaymentEventService>(companyFile).GetItemById((int)args[0]);
 		}
 
 		public bool IIntCashPaymentEventService_DeleteItems_IEnumerableOfInt32(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = CreateService<IIntCashPaymentEventService>(companyFile).DeleteItems((IEnumerable<int>)args[0]);
-			return result;
+			return CreateService<IIntCashPaymentEventService>(companyFile).DeleteItems((IEnumerable<int>)args[0]);
 		}
 
 		public System.Tuple<bool, IEnumerable<IValidationResult>> IIntCashPaymentEventService_DeleteItems_IEnumerableOfInt32_IEnumerableOfIValidationResult(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -88,8 +82,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public ICashPaymentEvent IIntCashPaymentEventService_InsertItem_ICashPaymentEvent(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = CreateService<IIntCashPaymentEventService>(companyFile).InsertItem((ICashPaymentEvent)args[0]);
-			return result;
+			return CreateService<IIntCashPaymentEventService>(companyFile).InsertItem((ICashPaymentEvent)args[0]);
 		}
 
 		public System.Tuple<ICashPaymentEvent, IEnumerable<IValidationResult>> IIntCashPaymentEventService_InsertItem_ICashPaymentEvent_IEnumerableOfIValidationResult(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -104,8 +97,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<ICashPaymentEvent> IIntCashPaymentEventService_InsertItems_IEnumerableOfICashPaymentEvent(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = CreateService<IIntCashPaymentEventService>(companyFile).InsertItems((IEnumerable<ICashPaymentEvent>)args[0]);
-			return result;
+			return CreateService<IIntCashPaymentEventService>(companyFile).InsertItems((IEnumerable<ICashPaymentEvent>)args[0]);
 		}
 
 		public System.Tuple<IEnumerable<ICashPaymentEvent>, IEnumerable<IValidationResult>> IIntCashPaymentEventService_InsertItems_IEnumerableOfICashPaymentEvent_IEnumerableOfIValidationResult(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -121,8 +113,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public ICashPaymentEvent IIntCashPaymentEventService_UpdateItem_ICashPaymentEvent(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = CreateService<IIntCashPaymentEventService>(companyFile).UpdateItem((ICashPaymentEvent)args[0]);
-			return result;
+			return CreateService<IIntCashPaymentEventService>(companyFile).UpdateItem((ICashPaymentEvent)args[0]);
 		}
 
 		public System.Tuple<ICashPaymentEvent, IEnumerable<IValidationResult>> IIntCashPaymentEventService_UpdateItem_ICashPaymentEvent_IEnumerableOfIValidationResult(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -147,8 +138,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<ICashPaymentEvent> IIntCashPaymentEventService_UpdateItems_IEnumerableOfICashPaymentEvent(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = CreateService<IIntCashPaymentEventService>(companyFile).UpdateItems((IEnumerable<ICashPaymentEvent>)args[0]);
-			return result;
+			return CreateService<IIntCashPaymentEventService>(companyFile).UpdateItems((IEnumerable<ICashPaymentEvent>)args[0]);
 		}
 
 		public object IIntCashPaymentEventService_DeleteItem_Int32(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -176,15 +166,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// ItemExists and ItemCount are reached through IBusinessObjectServiceBase. Each call
 			// gets its service from CreateService, and nothing is cached in this class.
-			var result = ((IBusinessObjectServiceBase)CreateService<IIntCashPaymentEventService>(companyFile)).ItemExists((int)args[0]);
-			return result;
+			return ((IBusinessObjectServiceBase)CreateService<IIntCashPaymentEventService>(companyFile)).ItemExists((int)args[0]);
 		}
 
 		public int IIntCashPaymentEventService_ItemCount(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = ((IBusinessObjectServiceBase)CreateService<IIntCashPaymentEventService>(companyFile)).ItemCount();
-			return result;
+			return ((IBusinessObjectServiceBase)CreateService<IIntCashPaymentEventService>(companyFile)).ItemCount();
 		}
 
 		public IEnumerable<IValidationResult> IIntCashPaymentEventService_Validate_Object(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -192,8 +180,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[0] is passed on as object with no cast, so the validator receives any type the
 			// caller sent. The type check is left to Validate.
-			var result = ((API.Services.Core.IValidator)CreateService<IIntCashPaymentEventService>(companyFile)).Validate(args[0]);
-			return result;
+			return ((API.Services.Core.IValidator)CreateService<IIntCashPaymentEventService>(companyFile)).Validate(args[0]);
 		}
 
 		public IEnumerable<IValidationResult> IIntCashPaymentEventService_Validate_Object_String(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -201,24 +188,21 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[1] may be null, since a reference cast lets null through. Its meaning in that
 			// case is decided by Validate.
-			var result = ((API.Services.Core.IValidator)CreateService<IIntCashPaymentEventService>(companyFile)).Validate(args[0], (string)args[1]);
-			return result;
+			return ((API.Services.Core.IValidator)CreateService<IIntCashPaymentEventService>(companyFile)).Validate(args[0], (string)args[1]);
 		}
 
 		public IEnumerable<IBusinessRuleDescriptor> IIntCashPaymentEventService_GetValidationRules_Type(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[0] must be a System.Type instance, not an object of the payment type.
-			var result = ((API.Services.Core.IValidator)CreateService<IIntCashPaymentEventService>(companyFile)).GetValidationRules((System.Type)args[0]);
-			return result;
+			return ((API.Services.Core.IValidator)CreateService<IIntCashPaymentEventService>(companyFile)).GetValidationRules((System.Type)args[0]);
 		}
 
 		public IEnumerable<IValidationResult> IIntCashPaymentEventService_Validate_Object_IEnumerableOfString(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[1] must implement IEnumerable<string>. A string array passes this cast.
-			var result = ((API.Services.Core.IValidator)CreateService<IIntCashPaymentEventService>(companyFile)).Validate(args[0], (IEnumerable<string>)args[1]);
-			return result;
+			return ((API.Services.Core.IValidator)CreateService<IIntCashPaymentEventService>(companyFile)).Validate(args[0], (IEnumerable<string>)args[1]);
 		}
 
 		public bool IIntCashPaymentEventService_ItemExists_IDataSession_Int32(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -226,8 +210,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// The caller supplies the IDataSession at args[0], while the id moves to args[1].
 			// Swapping the two throws InvalidCastException.
-			var result = ((API.Services.Core.IIntBusinessObjectServiceBase)CreateService<IIntCashPaymentEventService>(companyFile)).ItemExists((IDataSession)args[0], (int)args[1]);
-			return result;
+			return ((API.Services.Core.IIntBusinessObjectServiceBase)CreateService<IIntCashPaymentEventService>(companyFile)).ItemExists((IDataSession)args[0], (int)args[1]);
 		}
 
 		#endregion Interface IIntCashPaymentEventService
@@ -240,29 +223,25 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// PreviewEvent, GetReversal and the two IsFinancially checks go through
 			// IEventService<ICashPaymentEvent>. The service must implement it for that exact type
 			// argument, or the cast throws.
-			var result = ((API.Services.Core.IEventService<ICashPaymentEvent>)CreateService<IIntCashPaymentEventService>(companyFile)).PreviewEvent((ICashPaymentEvent)args[0]);
-			return result;
+			return ((API.Services.Core.IEventService<ICashPaymentEvent>)CreateService<IIntCashPaymentEventService>(companyFile)).PreviewEvent((ICashPaymentEvent)args[0]);
 		}
 
 		public ICashPaymentEvent IIntCashPaymentEventService_GetReversal_ICashPaymentEvent(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = ((API.Services.Core.IEventService<ICashPaymentEvent>)CreateService<IIntCashPaymentEventService>(companyFile)).GetReversal((ICashPaymentEvent)args[0]);
-			return result;
+			return ((API.Services.Core.IEventService<ICashPaymentEvent>)CreateService<IIntCashPaymentEventService>(companyFile)).GetReversal((ICashPaymentEvent)args[0]);
 		}
 
 		public bool IIntCashPaymentEventService_IsFinanciallyEditable_ICashPaymentEvent(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = ((API.Services.Core.IEventService<ICashPaymentEvent>)CreateService<IIntCashPaymentEventService>(companyFile)).IsFinanciallyEditable((ICashPaymentEvent)args[0]);
-			return result;
+			return ((API.Services.Core.IEventService<ICashPaymentEvent>)CreateService<IIntCashPaymentEventService>(companyFile)).IsFinanciallyEditable((ICashPaymentEvent)args[0]);
 		}
 
 		public bool IIntCashPaymentEventService_IsFinanciallyDeletable_ICashPaymentEvent(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = ((API.Services.Core.IEventService<ICashPaymentEvent>)CreateService<IIntCashPaymentEventService>(companyFile)).IsFinanciallyDeletable((ICashPaymentEvent)args[0]);
-			return result;
+			return ((API.Services.Core.IEventService<ICashPaymentEvent>)CreateService<IIntCashPaymentEventService>(companyFile)).IsFinanciallyDeletable((ICashPaymentEvent)args[0]);
 		}
 
 		#endregion Interface IIntCashPaymentEventService
@@ -275,8 +254,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// Same order as the decimal overload, without the amount: payment, int, tax code, map,
 			// flag. This runs through ICashPaymentServiceLocalTax, so the service must implement
 			// that interface or the cast throws.
-			var result = ((ICashPaymentServiceLocalTax)CreateService<IIntCashPaymentEventService>(companyFile)).SetTaxLocally((ICashPaymentEvent)args[0], (int)args[1], (ITaxCode)args[2], (IDictionary<int, ITaxCode>)args[3], (bool)args[4]);
-			return result;
+			return ((ICashPaymentServiceLocalTax)CreateService<IIntCashPaymentEventService>(companyFile)).SetTaxLocally((ICashPaymentEvent)args[0], (int)args[1], (ITaxCode)args[2], (IDictionary<int, ITaxCode>)args[3], (bool)args[4]);
 		}
 
 		public ICashPaymentEvent IIntCashPaymentEventService_SetTaxLocally_ICashPaymentEvent_Int32_ITaxCode_Decimal_IDictionaryOfInt32ITaxCode_Boolean(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -286,8 +264,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// and then the flag. Element 3 must be a boxed decimal, because a boxed double fails
 			// to unbox. If the args array is shorter than six elements, IndexOutOfRangeException
 			// is thrown.
-			var result = ((ICashPaymentServiceLocalTax)CreateService<IIntCashPaymentEventService>(companyFile)).SetTaxLocally((ICashPaymentEvent)args[0], (int)args[1], (ITaxCode)args[2], (decimal)args[3], (IDictionary<int, ITaxCode>)args[4], (bool)args[5]);
-			return result;
+			return ((ICashPaymentServiceLocalTax)CreateService<IIntCashPaymentEventService>(companyFile)).SetTaxLocally((ICashPaymentEvent)args[0], (int)args[1], (ITaxCode)args[2], (decimal)args[3], (IDictionary<int, ITaxCode>)args[4], (bool)args[5]);
 		}
 
 		#endregion Interface IIntCashPaymentEventService
@@ -299,50 +276,43 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// The line factories, event-id getters, SetTax overloads and expense methods are all
 			// reached through ICashPaymentService. The same cast rule applies to each of them.
-			var result = ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewLine();
-			return result;
+			return ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewLine();
 		}
 
 		public ICashPaymentEventFinanceChargeLine IIntCashPaymentEventService_GetNewFinanceChargeLine(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewFinanceChargeLine();
-			return result;
+			return ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewFinanceChargeLine();
 		}
 
 		public ICashPaymentEventElectronicPaymentFromCashPaymentLine IIntCashPaymentEventService_GetNewElectronicPaymentFromCashPaymentLine(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewElectronicPaymentFromCashPaymentLine();
-			return result;
+			return ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewElectronicPaymentFromCashPaymentLine();
 		}
 
 		public ICashPaymentEventElectronicPaymentFromPayBillLine IIntCashPaymentEventService_GetNewElectronicPaymentFromPayBillLine(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewElectronicPaymentFromPayBillLine();
-			return result;
+			return ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewElectronicPaymentFromPayBillLine();
 		}
 
 		public ICashPaymentEventElectronicPaymentFromEmployeePaymentLine IIntCashPaymentEventService_GetNewElectronicPaymentFromEmployeePaymentLine(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewElectronicPaymentFromEmployeePaymentLine();
-			return result;
+			return ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewElectronicPaymentFromEmployeePaymentLine();
 		}
 
 		public ICashPaymentEventElectronicPaymentFromPayLiabilityLine IIntCashPaymentEventService_GetNewElectronicPaymentFromPayLiabilityLine(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewElectronicPaymentFromPayLiabilityLine();
-			return result;
+			return ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewElectronicPaymentFromPayLiabilityLine();
 		}
 
 		public ICashPaymentEventAdjustmentLine IIntCashPaymentEventService_GetNewAdjustmentLine(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewAdjustmentLine();
-			return result;
+			return ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNewAdjustmentLine();
 		}
 
 		public string IIntCashPaymentEventService_GetNextEventId_Int32(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -350,22 +320,19 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[0] must be a boxed Int32. The string that comes back is whatever GetNextEventId
 			// produces.
-			var result = ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNextEventId((int)args[0]);
-			return result;
+			return ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNextEventId((int)args[0]);
 		}
 
 		public string IIntCashPaymentEventService_GetNextElectronicPaymentEventId(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNextElectronicPaymentEventId();
-			return result;
+			return ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNextElectronicPaymentEventId();
 		}
 
 		public string IIntCashPaymentEventService_GetNextReversalEventId(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNextReversalEventId();
-			return result;
+			return ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).GetNextReversalEventId();
 		}
 
 		public ICashPaymentEvent IIntCashPaymentEventService_SetTax_ICashPaymentEvent_Int32_ITaxCode(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -373,15 +340,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// SetTax takes payment, int and tax code in that order. The overloads below add a
 			// decimal at index 3, and then a dictionary at index 4.
-			var result = ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).SetTax((ICashPaymentEvent)args[0], (int)args[1], (ITaxCode)args[2]);
-			return result;
+			return ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).SetTax((ICashPaymentEvent)args[0], (int)args[1], (ITaxCode)args[2]);
 		}
 
 		public ICashPaymentEvent IIntCashPaymentEventService_SetTax_ICashPaymentEvent_Int32_ITaxCode_Decimal(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var result = ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).SetTax((ICashPaymentEvent)args[0], (int)args[1], (ITaxCode)args[2], (decimal)args[3]);
-			return result;
+			return ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).SetTax((ICashPaymentEvent)args[0], (int)args[1], (ITaxCode)args[2], (decimal)args[3]);
 		}
 
 		public ICashPaymentEvent IIntCashPaymentEventService_SetTax_ICashPaymentEvent_Int32_ITaxCode_Decimal_IDictionaryOfInt32ITaxCode(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -389,8 +354,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[4] must implement IDictionary<int, ITaxCode> with exactly those type arguments.
 			// A dictionary keyed by any other type fails the cast.
-			var result = ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).SetTax((ICashPaymentEvent)args[0], (int)args[1], (ITaxCode)args[2], (decimal)args[3], (IDictionary<int, ITaxCode>)args[4]);
-			return result;
+			return ((ICashPaymentService)CreateService<IIntCashPaymentEventService>(companyFile)).SetTax((ICashPaymentEvent)args[0], (int)args[1], (ITaxCode)args[2], (decimal)args[3], (IDictionary<int, ITaxCode>)args[4]);
 		}
 
 		public object IIntCashPaymentEventService_ReimburseExpenses_Int32_Int32(API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)

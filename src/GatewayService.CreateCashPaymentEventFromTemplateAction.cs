@@ -83,8 +83,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       this.AssertUserIsLoggedIn(userLoggedIn);
       // This overload has no validation-results output, so the service result is returned as it
       // is.
-      IEnumerable<ICreateCashPaymentEventFromTemplateAction> result = this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile).UpdateItems((IEnumerable<ICreateCashPaymentEventFromTemplateAction>)args[0]);
-      return result;
+      return this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile).UpdateItems((IEnumerable<ICreateCashPaymentEventFromTemplateAction>)args[0]);
     }
 
     /// <summary>
@@ -147,8 +146,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       this.AssertUserIsLoggedIn(userLoggedIn);
       // ItemExists is declared on IBusinessObjectServiceBase, which is why the service is cast
       // before the call. args[0] must be a boxed int id.
-      bool result = ((IBusinessObjectServiceBase)this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile)).ItemExists((int)args[0]);
-      return result;
+      return ((IBusinessObjectServiceBase)this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile)).ItemExists((int)args[0]);
     }
 
     /// <summary>
@@ -166,8 +164,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     {
       this.AssertUserIsLoggedIn(userLoggedIn);
       // This method takes no arguments, so args is never read and may be empty.
-      int result = ((IBusinessObjectServiceBase)this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile)).ItemCount();
-      return result;
+      return ((IBusinessObjectServiceBase)this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile)).ItemCount();
     }
 
     /// <summary>
@@ -187,8 +184,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       this.AssertUserIsLoggedIn(userLoggedIn);
       // args[0] goes to Validate as an untyped object, so no cast happens in the gateway. Any type
       // checking is left to the validator.
-      IEnumerable<IValidationResult> result = ((IValidator)this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile)).Validate(args[0]);
-      return result;
+      return ((IValidator)this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile)).Validate(args[0]);
     }
 
     /// <summary>
@@ -208,8 +204,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     {
       this.AssertUserIsLoggedIn(userLoggedIn);
       // args[1] names one property to validate, and a null there passes the cast as a null string.
-      IEnumerable<IValidationResult> result = ((IValidator)this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile)).Validate(args[0], (string)args[1]);
-      return result;
+      return ((IValidator)this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile)).Validate(args[0], (string)args[1]);
     }
 
     /// <summary>
@@ -228,8 +223,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     {
       this.AssertUserIsLoggedIn(userLoggedIn);
       // args[0] must be a System.Type, and the rules returned describe that type.
-      IEnumerable<IBusinessRuleDescriptor> result = ((IValidator)this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile)).GetValidationRules((Type)args[0]);
-      return result;
+      return ((IValidator)this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile)).GetValidationRules((Type)args[0]);
     }
 
     /// <summary>
@@ -250,8 +244,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       this.AssertUserIsLoggedIn(userLoggedIn);
       // args[1] is the set of property names to validate, passed through as an IEnumerable of
       // strings.
-      IEnumerable<IValidationResult> result = ((IValidator)this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile)).Validate(args[0], (IEnumerable<string>)args[1]);
-      return result;
+      return ((IValidator)this.CreateService<ICreateCashPaymentEventFromTemplateActionService>(companyFile)).Validate(args[0], (IEnumerable<string>)args[1]);
     }
   }
 }

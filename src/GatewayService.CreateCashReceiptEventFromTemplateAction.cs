@@ -34,8 +34,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       this.AssertUserIsLoggedIn(userLoggedIn);
       // The cast picks the IActionServiceBase overload of GetNewItem, which takes an action
       // argument, over the parameterless IBusinessObjectService form used below.
-      ICreateCashReceiptEventFromTemplateAction result = ((IActionServiceBase<ICreateCashReceiptEventFromTemplateAction>)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).GetNewItem((ICreateCashReceiptEventFromTemplateAction)args[0]);
-      return result;
+      return ((IActionServiceBase<ICreateCashReceiptEventFromTemplateAction>)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).GetNewItem((ICreateCashReceiptEventFromTemplateAction)args[0]);
     }
 
     /// <summary>
@@ -55,8 +54,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       // a new item built.
       this.AssertUserIsLoggedIn(userLoggedIn);
       // The parameterless GetNewItem takes no input, so args is never read.
-      ICreateCashReceiptEventFromTemplateAction result = this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).GetNewItem();
-      return result;
+      return this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).GetNewItem();
     }
 
     /// <summary>
@@ -75,8 +73,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       this.AssertUserIsLoggedIn(userLoggedIn);
       // All items in the company file are returned through the IEnumerable that the service gives
       // back. The gateway does not copy the results into a list first.
-      IEnumerable<ICreateCashReceiptEventFromTemplateAction> result = this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).GetAllItems();
-      return result;
+      return this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).GetAllItems();
     }
 
     /// <summary>
@@ -95,8 +92,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     {
       this.AssertUserIsLoggedIn(userLoggedIn);
       // args[0] must be an IEnumerable of int ids, and an array of ints satisfies the cast.
-      IEnumerable<ICreateCashReceiptEventFromTemplateAction> result = this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).GetMultipleItemsById((IEnumerable<int>)args[0]);
-      return result;
+      return this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).GetMultipleItemsById((IEnumerable<int>)args[0]);
     }
 
     /// <summary>
@@ -116,8 +112,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       this.AssertUserIsLoggedIn(userLoggedIn);
       // Per the documented contract, null comes back when no item has this id, and the gateway
       // passes that null through as it is.
-      ICreateCashReceiptEventFromTemplateAction result = this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).GetItemById((int)args[0]);
-      return result;
+      return this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).GetItemById((int)args[0]);
     }
 
     /// <summary>
@@ -137,8 +132,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       this.AssertUserIsLoggedIn(userLoggedIn);
       // The bool result reports whether every id in args[0] was deleted, not whether some of them
       // were.
-      bool result = this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).DeleteItems((IEnumerable<int>)args[0]);
-      return result;
+      return this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).DeleteItems((IEnumerable<int>)args[0]);
     }
 
     /// <summary>
@@ -181,8 +175,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       this.AssertUserIsLoggedIn(userLoggedIn);
       // args[0] must be an ICreateCashReceiptEventFromTemplateAction, and the service result is
       // returned unchanged.
-      ICreateCashReceiptEventFromTemplateAction result = this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).InsertItem((ICreateCashReceiptEventFromTemplateAction)args[0]);
-      return result;
+      return this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).InsertItem((ICreateCashReceiptEventFromTemplateAction)args[0]);
     }
 
     /// <summary>
@@ -223,8 +216,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     {
       this.AssertUserIsLoggedIn(userLoggedIn);
       // args[0] must be an IEnumerable of receipt actions.
-      IEnumerable<ICreateCashReceiptEventFromTemplateAction> result = this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).InsertItems((IEnumerable<ICreateCashReceiptEventFromTemplateAction>)args[0]);
-      return result;
+      return this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).InsertItems((IEnumerable<ICreateCashReceiptEventFromTemplateAction>)args[0]);
     }
 
     /// <summary>
@@ -267,8 +259,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       this.AssertUserIsLoggedIn(userLoggedIn);
       // The single-item update has no validation output, so the updated object is returned
       // directly.
-      ICreateCashReceiptEventFromTemplateAction result = this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).UpdateItem((ICreateCashReceiptEventFromTemplateAction)args[0]);
-      return result;
+      return this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).UpdateItem((ICreateCashReceiptEventFromTemplateAction)args[0]);
     }
 
     /// <summary>
@@ -331,8 +322,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     {
       this.AssertUserIsLoggedIn(userLoggedIn);
       // This batch update overload has no validation-results output.
-      IEnumerable<ICreateCashReceiptEventFromTemplateAction> result = this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).UpdateItems((IEnumerable<ICreateCashReceiptEventFromTemplateAction>)args[0]);
-      return result;
+      return this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile).UpdateItems((IEnumerable<ICreateCashReceiptEventFromTemplateAction>)args[0]);
     }
 
     /// <summary>
@@ -391,8 +381,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     {
       this.AssertUserIsLoggedIn(userLoggedIn);
       // args[0] must be a boxed int id.
-      bool result = ((IBusinessObjectServiceBase)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).ItemExists((int)args[0]);
-      return result;
+      return ((IBusinessObjectServiceBase)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).ItemExists((int)args[0]);
     }
 
     /// <summary>
@@ -410,8 +399,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     {
       this.AssertUserIsLoggedIn(userLoggedIn);
       // args is never read here, so it may be empty.
-      int result = ((IBusinessObjectServiceBase)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).ItemCount();
-      return result;
+      return ((IBusinessObjectServiceBase)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).ItemCount();
     }
 
     /// <summary>
@@ -430,8 +418,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     {
       this.AssertUserIsLoggedIn(userLoggedIn);
       // args[0] goes through uncast, so the validator receives whatever object the caller sent.
-      IEnumerable<IValidationResult> result = ((IValidator)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).Validate(args[0]);
-      return result;
+      return ((IValidator)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).Validate(args[0]);
     }
 
     /// <summary>
@@ -451,8 +438,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     {
       this.AssertUserIsLoggedIn(userLoggedIn);
       // args[1] must be a string or null.
-      IEnumerable<IValidationResult> result = ((IValidator)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).Validate(args[0], (string)args[1]);
-      return result;
+      return ((IValidator)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).Validate(args[0], (string)args[1]);
     }
 
     /// <summary>
@@ -471,8 +457,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     {
       this.AssertUserIsLoggedIn(userLoggedIn);
       // args[0] must be a System.Type.
-      IEnumerable<IBusinessRuleDescriptor> result = ((IValidator)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).GetValidationRules((Type)args[0]);
-      return result;
+      return ((IValidator)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).GetValidationRules((Type)args[0]);
     }
 
     /// <summary>
@@ -492,8 +477,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     {
       this.AssertUserIsLoggedIn(userLoggedIn);
       // args[1] must be an IEnumerable of strings.
-      IEnumerable<IValidationResult> result = ((IValidator)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).Validate(args[0], (IEnumerable<string>)args[1]);
-      return result;
+      return ((IValidator)this.CreateService<ICreateCashReceiptEventFromTemplateActionService>(companyFile)).Validate(args[0], (IEnumerable<string>)args[1]);
     }
   }
 }

@@ -38,45 +38,39 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             // ItemExists is declared on IBusinessObjectServiceBase, so the created service is cast
             // to that interface before the call.
-            var ret = ((IBusinessObjectServiceBase)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).ItemExists((Int32)args[0]);
-            return ret;
+            return ((IBusinessObjectServiceBase)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).ItemExists((Int32)args[0]);
         }
         public int ICreateSaleOrderFromTemplateActionService_ItemCount(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var ret = ((IBusinessObjectServiceBase)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).ItemCount();
-            return ret;
+            return ((IBusinessObjectServiceBase)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).ItemCount();
         }
         public IEnumerable<IValidationResult> ICreateSaleOrderFromTemplateActionService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // The argument is passed on as a plain object; which entity types the validator
             // accepts is decided by the service, not here.
-            var ret = ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).Validate((Object)args[0]);
-            return ret;
+            return ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).Validate((Object)args[0]);
         }
         public IEnumerable<IValidationResult> ICreateSaleOrderFromTemplateActionService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // The second argument is cast to String, so a caller must send a string in args[1] or
             // the cast throws before validation starts.
-            var ret = ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).Validate((Object)args[0], (String)args[1]);
-            return ret;
+            return ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).Validate((Object)args[0], (String)args[1]);
         }
         public IEnumerable<IBusinessRuleDescriptor> ICreateSaleOrderFromTemplateActionService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // args[0] must already be a Type object; a type name sent as a string fails the cast.
-            var ret = ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).GetValidationRules((Type)args[0]);
-            return ret;
+            return ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).GetValidationRules((Type)args[0]);
         }
         public IEnumerable<IValidationResult> ICreateSaleOrderFromTemplateActionService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // This overload takes a sequence of strings in args[1]; a single string would not fit
             // this cast, even though the one-string overload above exists.
-            var ret = ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).Validate((Object)args[0], (IEnumerable<String>)args[1]);
-            return ret;
+            return ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).Validate((Object)args[0], (IEnumerable<String>)args[1]);
         }
         public ICreateSaleQuoteFromTemplateAction ICreateSaleQuoteFromTemplateActionService_GetNewItem_ICreateSaleQuoteFromTemplateAction(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
@@ -84,44 +78,38 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // GetNewItem with an argument is defined on IActionServiceBase, while the
             // parameterless form below comes from IBusinessObjectService, so the two overloads
             // cast to different interfaces.
-            var ret = ((IActionServiceBase<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).GetNewItem((ICreateSaleQuoteFromTemplateAction)args[0]);
-            return ret;
+            return ((IActionServiceBase<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).GetNewItem((ICreateSaleQuoteFromTemplateAction)args[0]);
         }
         public ICreateSaleQuoteFromTemplateAction ICreateSaleQuoteFromTemplateActionService_GetNewItem(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // Both GetNewItem entry points share the same service but reach it through different
             // interfaces; renaming either interface method breaks only its own entry point.
-            var ret = ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).GetNewItem();
-            return ret;
+            return ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).GetNewItem();
         }
         public IEnumerable<ICreateSaleQuoteFromTemplateAction> ICreateSaleQuoteFromTemplateActionService_GetAllItems(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var ret = ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).GetAllItems();
-            return ret;
+            return ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).GetAllItems();
         }
         public IEnumerable<ICreateSaleQuoteFromTemplateAction> ICreateSaleQuoteFromTemplateActionService_GetMultipleItemsById_IEnumerableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // args[0] must be an IEnumerable of Int32; an array of other numeric types such as
             // long fails the cast.
-            var ret = ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).GetMultipleItemsById((IEnumerable<Int32>)args[0]);
-            return ret;
+            return ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).GetMultipleItemsById((IEnumerable<Int32>)args[0]);
         }
         public ICreateSaleQuoteFromTemplateAction ICreateSaleQuoteFromTemplateActionService_GetItemById_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var ret = ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).GetItemById((Int32)args[0]);
-            return ret;
+            return ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).GetItemById((Int32)args[0]);
         }
         public bool ICreateSaleQuoteFromTemplateActionService_DeleteItems_IEnumerableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // Only the success flag comes back here; callers that need to know why a delete failed
             // should use the overload that also returns validation messages.
-            var ret = ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).DeleteItems((IEnumerable<Int32>)args[0]);
-            return ret;
+            return ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).DeleteItems((IEnumerable<Int32>)args[0]);
         }
         public Tuple<bool, IEnumerable<IValidationResult>> ICreateSaleQuoteFromTemplateActionService_DeleteItems_IEnumerableOfInt32_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
@@ -139,8 +127,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             // The item returned by InsertItem is passed back to the caller, who should use it
             // rather than the object it sent, since the service may fill in values on insert.
-            var ret = ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).InsertItem((ICreateSaleQuoteFromTemplateAction)args[0]);
-            return ret;
+            return ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).InsertItem((ICreateSaleQuoteFromTemplateAction)args[0]);
         }
         public Tuple<ICreateSaleQuoteFromTemplateAction, IEnumerable<IValidationResult>> ICreateSaleQuoteFromTemplateActionService_InsertItem_ICreateSaleQuoteFromTemplateAction_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
@@ -171,8 +158,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public ICreateSaleQuoteFromTemplateAction ICreateSaleQuoteFromTemplateActionService_UpdateItem_ICreateSaleQuoteFromTemplateAction(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var ret = ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).UpdateItem((ICreateSaleQuoteFromTemplateAction)args[0]);
-            return ret;
+            return ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).UpdateItem((ICreateSaleQuoteFromTemplateAction)args[0]);
         }
         public Tuple<ICreateSaleQuoteFromTemplateAction, IEnumerable<IValidationResult>> ICreateSaleQuoteFromTemplateActionService_UpdateItem_ICreateSaleQuoteFromTemplateAction_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
@@ -195,8 +181,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<ICreateSaleQuoteFromTemplateAction> ICreateSaleQuoteFromTemplateActionService_UpdateItems_IEnumerableOfICreateSaleQuoteFromTemplateAction(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var ret = ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).UpdateItems((IEnumerable<ICreateSaleQuoteFromTemplateAction>)args[0]);
-            return ret;
+            return ((IBusinessObjectService<ICreateSaleQuoteFromTemplateAction>)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).UpdateItems((IEnumerable<ICreateSaleQuoteFromTemplateAction>)args[0]);
         }
         /// <summary>
         /// The return type is object because the underlying DeleteItem returns nothing; the Void
@@ -224,82 +209,70 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             // Each method creates a fresh service for the given company file, so no service state
             // carries over between calls.
-            var ret = ((IBusinessObjectServiceBase)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).ItemExists((Int32)args[0]);
-            return ret;
+            return ((IBusinessObjectServiceBase)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).ItemExists((Int32)args[0]);
         }
         public int ICreateSaleQuoteFromTemplateActionService_ItemCount(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // ItemCount takes no arguments, so args is ignored and may be empty.
-            var ret = ((IBusinessObjectServiceBase)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).ItemCount();
-            return ret;
+            return ((IBusinessObjectServiceBase)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).ItemCount();
         }
         public IEnumerable<IValidationResult> ICreateSaleQuoteFromTemplateActionService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var ret = ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).Validate((Object)args[0]);
-            return ret;
+            return ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).Validate((Object)args[0]);
         }
         public IEnumerable<IValidationResult> ICreateSaleQuoteFromTemplateActionService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var ret = ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).Validate((Object)args[0], (String)args[1]);
-            return ret;
+            return ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).Validate((Object)args[0], (String)args[1]);
         }
         public IEnumerable<IBusinessRuleDescriptor> ICreateSaleQuoteFromTemplateActionService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var ret = ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).GetValidationRules((Type)args[0]);
-            return ret;
+            return ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).GetValidationRules((Type)args[0]);
         }
         public IEnumerable<IValidationResult> ICreateSaleQuoteFromTemplateActionService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var ret = ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).Validate((Object)args[0], (IEnumerable<String>)args[1]);
-            return ret;
+            return ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).Validate((Object)args[0], (IEnumerable<String>)args[1]);
         }
         public ICreateTransferMoneyFromTemplateAction ICreateTransferMoneyFromTemplateActionService_GetNewItem_ICreateTransferMoneyFromTemplateAction(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // GetNewItem with an argument is again reached through IActionServiceBase, here for
             // money-transfer actions; the passed action is cast from args[0] without a null check.
-            var ret = ((IActionServiceBase<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).GetNewItem((ICreateTransferMoneyFromTemplateAction)args[0]);
-            return ret;
+            return ((IActionServiceBase<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).GetNewItem((ICreateTransferMoneyFromTemplateAction)args[0]);
         }
         public ICreateTransferMoneyFromTemplateAction ICreateTransferMoneyFromTemplateActionService_GetNewItem(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // The parameterless GetNewItem comes from IBusinessObjectService, matching the
             // sale-quote methods above.
-            var ret = ((IBusinessObjectService<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).GetNewItem();
-            return ret;
+            return ((IBusinessObjectService<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).GetNewItem();
         }
         public IEnumerable<ICreateTransferMoneyFromTemplateAction> ICreateTransferMoneyFromTemplateActionService_GetAllItems(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var ret = ((IBusinessObjectService<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).GetAllItems();
-            return ret;
+            return ((IBusinessObjectService<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).GetAllItems();
         }
         public IEnumerable<ICreateTransferMoneyFromTemplateAction> ICreateTransferMoneyFromTemplateActionService_GetMultipleItemsById_IEnumerableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // An empty id list is passed through unchanged; the result for it depends on the
             // service.
-            var ret = ((IBusinessObjectService<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).GetMultipleItemsById((IEnumerable<Int32>)args[0]);
-            return ret;
+            return ((IBusinessObjectService<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).GetMultipleItemsById((IEnumerable<Int32>)args[0]);
         }
         public ICreateTransferMoneyFromTemplateAction ICreateTransferMoneyFromTemplateActionService_GetItemById_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var ret = ((IBusinessObjectService<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).GetItemById((Int32)args[0]);
-            return ret;
+            return ((IBusinessObjectService<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).GetItemById((Int32)args[0]);
         }
         public bool ICreateTransferMoneyFromTemplateActionService_DeleteItems_IEnumerableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // The plain DeleteItems form drops the validation messages and returns only the flag.
-            var ret = ((IBusinessObjectService<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).DeleteItems((IEnumerable<Int32>)args[0]);
-            return ret;
+            return ((IBusinessObjectService<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).DeleteItems((IEnumerable<Int32>)args[0]);
         }
         public Tuple<bool, IEnumerable<IValidationResult>> ICreateTransferMoneyFromTemplateActionService_DeleteItems_IEnumerableOfInt32_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
@@ -313,8 +286,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // The returned action, not the argument, reflects what the service stored.
-            var ret = ((IBusinessObjectService<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).InsertItem((ICreateTransferMoneyFromTemplateAction)args[0]);
-            return ret;
+            return ((IBusinessObjectService<ICreateTransferMoneyFromTemplateAction>)CreateService<ICreateTransferMoneyFromTemplateActionService >(companyFile)).InsertItem((ICreateTransferMoneyFromTemplateAction)args[0]);
         }
         public Tuple<ICreateTransferMoneyFromTemplateAction, IEnumerable<IValidationResult>> ICreateTransferMoneyFromTemplateActionService_InsertItem_ICreateTransferMoneyFromTemplateAction_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {

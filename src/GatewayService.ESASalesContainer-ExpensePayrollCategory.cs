@@ -36,8 +36,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// in never builds a service for the company file.
 			AssertUserIsLoggedIn(userLoggedIn);
 			IESASalesContainerService service = CreateService<IESASalesContainerService>(companyFile);
-			ICompositeObject<IESASalesContainer> returnValue = service.GetEsaPurchaseContainerObject((IEnumerable<IObjectSetVersion>)args[0]);
-			return returnValue;
+			return service.GetEsaPurchaseContainerObject((IEnumerable<IObjectSetVersion>)args[0]);
 		}
 		
 		/// <summary>
@@ -50,32 +49,28 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			IESASalesContainerService service = CreateService<IESASalesContainerService>(companyFile);
 			// Unboxing with (Int32) needs a boxed int exactly. A boxed long or short holding the
 			// same number still throws InvalidCastException.
-			ICompositeObject<IESASalesContainer> returnValue = service.GetCompositeObjectById((IEnumerable<IObjectSetVersion>)args[0], (Int32)args[1]);
-			return returnValue;
+			return service.GetCompositeObjectById((IEnumerable<IObjectSetVersion>)args[0], (Int32)args[1]);
 		}
 		
 		public IESASalesContainer IESASalesContainerService_GetContainerObjectById_Int32(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IESASalesContainerService service = CreateService<IESASalesContainerService>(companyFile);
-			IESASalesContainer returnValue = service.GetContainerObjectById((Int32)args[0]);
-			return returnValue;
+			return service.GetContainerObjectById((Int32)args[0]);
 		}
 		
 		public ICompositeObject<IESASalesContainer> IESASalesContainerService_GetCompositeObjectNewContainer_IEnumerableOfIObjectSetVersion(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IESASalesContainerService service = CreateService<IESASalesContainerService>(companyFile);
-			ICompositeObject<IESASalesContainer> returnValue = service.GetCompositeObjectNewContainer((IEnumerable<IObjectSetVersion>)args[0]);
-			return returnValue;
+			return service.GetCompositeObjectNewContainer((IEnumerable<IObjectSetVersion>)args[0]);
 		}
 		
 		public IESASalesContainer IESASalesContainerService_GetNewContainer(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IESASalesContainerService service = CreateService<IESASalesContainerService>(companyFile);
-			IESASalesContainer returnValue = service.GetNewContainer();
-			return returnValue;
+			return service.GetNewContainer();
 		}
 		
 		/// <summary>
@@ -90,8 +85,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			IESASalesContainerService service = CreateService<IESASalesContainerService>(companyFile);
 			IEnumerable<IValidationResult> arg1;
 			Boolean returnValue = service.ProcessContainer((IESASalesContainer)args[0], out arg1);
-			Tuple<Boolean, IEnumerable<IValidationResult>> returnValueTuple = new Tuple< Boolean, IEnumerable<IValidationResult> >(returnValue, arg1);
-			return returnValueTuple;
+			return new Tuple< Boolean, IEnumerable<IValidationResult> >(returnValue, arg1);
 		}
 		
 		/// <summary>
@@ -110,8 +104,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IESASalesContainerService service = CreateService<IESASalesContainerService>(companyFile);
-			ICompositeObject<IESASalesContainer> returnValue = service.GetCompositeObject((IEnumerable<IObjectSetVersion>)args[0]);
-			return returnValue;
+			return service.GetCompositeObject((IEnumerable<IObjectSetVersion>)args[0]);
 		}
 		
 		/// <summary>
@@ -122,8 +115,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IESASalesContainerService service = CreateService<IESASalesContainerService>(companyFile);
-			ICompositeObject<IESASalesContainer> returnValue = service.GetCompositeObject();
-			return returnValue;
+			return service.GetCompositeObject();
 		}
 		
 	#endregion
@@ -138,32 +130,28 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IExpensePayrollCategoryContainerService service = CreateService<IExpensePayrollCategoryContainerService>(companyFile);
-			ICompositeObject<IExpensePayrollCategoryContainer> returnValue = service.GetCompositeObjectById((IEnumerable<IObjectSetVersion>)args[0], (Int32)args[1]);
-			return returnValue;
+			return service.GetCompositeObjectById((IEnumerable<IObjectSetVersion>)args[0], (Int32)args[1]);
 		}
 		
 		public IExpensePayrollCategoryContainer IExpensePayrollCategoryContainerService_GetContainerObjectById_Int32(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IExpensePayrollCategoryContainerService service = CreateService<IExpensePayrollCategoryContainerService>(companyFile);
-			IExpensePayrollCategoryContainer returnValue = service.GetContainerObjectById((Int32)args[0]);
-			return returnValue;
+			return service.GetContainerObjectById((Int32)args[0]);
 		}
 		
 		public ICompositeObject<IExpensePayrollCategoryContainer> IExpensePayrollCategoryContainerService_GetCompositeObjectNewContainer_IEnumerableOfIObjectSetVersion(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IExpensePayrollCategoryContainerService service = CreateService<IExpensePayrollCategoryContainerService>(companyFile);
-			ICompositeObject<IExpensePayrollCategoryContainer> returnValue = service.GetCompositeObjectNewContainer((IEnumerable<IObjectSetVersion>)args[0]);
-			return returnValue;
+			return service.GetCompositeObjectNewContainer((IEnumerable<IObjectSetVersion>)args[0]);
 		}
 		
 		public IExpensePayrollCategoryContainer IExpensePayrollCategoryContainerService_GetNewContainer(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IExpensePayrollCategoryContainerService service = CreateService<IExpensePayrollCategoryContainerService>(companyFile);
-			IExpensePayrollCategoryContainer returnValue = service.GetNewContainer();
-			return returnValue;
+			return service.GetNewContainer();
 		}
 		
 		/// <summary>
@@ -176,8 +164,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			IExpensePayrollCategoryContainerService service = CreateService<IExpensePayrollCategoryContainerService>(companyFile);
 			IEnumerable<IValidationResult> arg1;
 			Boolean returnValue = service.ProcessContainer((IExpensePayrollCategoryContainer)args[0], out arg1);
-			Tuple<Boolean, IEnumerable<IValidationResult>> returnValueTuple = new Tuple< Boolean, IEnumerable<IValidationResult> >(returnValue, arg1);
-			return returnValueTuple;
+			return new Tuple< Boolean, IEnumerable<IValidationResult> >(returnValue, arg1);
 		}
 		
 		/// <summary>
@@ -196,16 +183,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IExpensePayrollCategoryContainerService service = CreateService<IExpensePayrollCategoryContainerService>(companyFile);
-			ICompositeObject<IExpensePayrollCategoryContainer> returnValue = service.GetCompositeObject((IEnumerable<IObjectSetVersion>)args[0]);
-			return returnValue;
+			return service.GetCompositeObject((IEnumerable<IObjectSetVersion>)args[0]);
 		}
 		
 		public ICompositeObject<IExpensePayrollCategoryContainer> IExpensePayrollCategoryContainerService_GetCompositeObject(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IExpensePayrollCategoryContainerService service = CreateService<IExpensePayrollCategoryContainerService>(companyFile);
-			ICompositeObject<IExpensePayrollCategoryContainer> returnValue = service.GetCompositeObject();
-			return returnValue;
+			return service.GetCompositeObject();
 		}
 		
 	#endregion
@@ -216,8 +201,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-			IEnumerable<IExpenseExemptPayrollCategorySummary> returnValue = service.GetAllAllowableExemptions();
-			return returnValue;
+			return service.GetAllAllowableExemptions();
 		}
 
         /// <summary>
@@ -229,24 +213,21 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            IExpensePayrollCategory returnValue = service.GetNewItem((Int32)args[0]);
-            return returnValue;
+            return service.GetNewItem((Int32)args[0]);
         }
 
         public IExpensePayrollCategory IIntExpensePayrollCategoryService_GetNewItem(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            IExpensePayrollCategory returnValue = service.GetNewItem();
-            return returnValue;
+            return service.GetNewItem();
         }
 
         public IEnumerable<IExpensePayrollCategory> IIntExpensePayrollCategoryService_GetAllItems(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            IEnumerable<IExpensePayrollCategory> returnValue = service.GetAllItems();
-            return returnValue;
+            return service.GetAllItems();
         }
 
         /// <summary>
@@ -257,16 +238,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            IEnumerable<IExpensePayrollCategory> returnValue = service.GetMultipleItemsById((IEnumerable<Int32>)args[0]);
-            return returnValue;
+            return service.GetMultipleItemsById((IEnumerable<Int32>)args[0]);
         }
 
         public IExpensePayrollCategory IIntExpensePayrollCategoryService_GetItemById_Int32(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            IExpensePayrollCategory returnValue = service.GetItemById((Int32)args[0]);
-            return returnValue;
+            return service.GetItemById((Int32)args[0]);
         }
 
         /// <summary>
@@ -277,8 +256,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            Boolean returnValue = service.DeleteItems((IEnumerable<Int32>)args[0]);
-            return returnValue;
+            return service.DeleteItems((IEnumerable<Int32>)args[0]);
         }
 
         /// <summary>
@@ -291,16 +269,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
             IEnumerable<IValidationResult> arg1;
             Boolean returnValue = service.DeleteItems((IEnumerable<Int32>)args[0], out arg1);
-            Tuple<Boolean, IEnumerable<IValidationResult>> returnValueTuple = new Tuple< Boolean, IEnumerable<IValidationResult> >(returnValue, arg1);
-            return returnValueTuple;
+            return new Tuple< Boolean, IEnumerable<IValidationResult> >(returnValue, arg1);
         }
 
         public IExpensePayrollCategory IIntExpensePayrollCategoryService_InsertItem_IExpensePayrollCategory(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            IExpensePayrollCategory returnValue = service.InsertItem((IExpensePayrollCategory)args[0]);
-            return returnValue;
+            return service.InsertItem((IExpensePayrollCategory)args[0]);
         }
 
         /// <summary>
@@ -314,16 +290,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
             IEnumerable<IValidationResult> arg1;
             IExpensePayrollCategory returnValue = service.InsertItem((IExpensePayrollCategory)args[0], out arg1);
-            Tuple<IExpensePayrollCategory, IEnumerable<IValidationResult>> returnValueTuple = new Tuple< IExpensePayrollCategory, IEnumerable<IValidationResult> >(returnValue, arg1);
-            return returnValueTuple;
+            return new Tuple< IExpensePayrollCategory, IEnumerable<IValidationResult> >(returnValue, arg1);
         }
 
         public IEnumerable<IExpensePayrollCategory> IIntExpensePayrollCategoryService_InsertItems_IEnumerableOfIExpensePayrollCategory(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            IEnumerable<IExpensePayrollCategory> returnValue = service.InsertItems((IEnumerable<IExpensePayrollCategory>)args[0]);
-            return returnValue;
+            return service.InsertItems((IEnumerable<IExpensePayrollCategory>)args[0]);
         }
 
         /// <summary>
@@ -336,16 +310,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
             IEnumerable<IValidationResult> arg1;
             IEnumerable<IExpensePayrollCategory> returnValue = service.InsertItems((IEnumerable<IExpensePayrollCategory>)args[0], out arg1);
-            Tuple<IEnumerable<IExpensePayrollCategory>, IEnumerable<IValidationResult>> returnValueTuple = new Tuple< IEnumerable<IExpensePayrollCategory>, IEnumerable<IValidationResult> >(returnValue, arg1);
-            return returnValueTuple;
+            return new Tuple< IEnumerable<IExpensePayrollCategory>, IEnumerable<IValidationResult> >(returnValue, arg1);
         }
 
         public IExpensePayrollCategory IIntExpensePayrollCategoryService_UpdateItem_IExpensePayrollCategory(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            IExpensePayrollCategory returnValue = service.UpdateItem((IExpensePayrollCategory)args[0]);
-            return returnValue;
+            return service.UpdateItem((IExpensePayrollCategory)args[0]);
         }
 
         /// <summary>
@@ -357,8 +329,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
             IEnumerable<IValidationResult> arg1;
             IExpensePayrollCategory returnValue = service.UpdateItem((IExpensePayrollCategory)args[0], out arg1);
-            Tuple<IExpensePayrollCategory, IEnumerable<IValidationResult>> returnValueTuple = new Tuple< IExpensePayrollCategory, IEnumerable<IValidationResult> >(returnValue, arg1);
-            return returnValueTuple;
+            return new Tuple< IExpensePayrollCategory, IEnumerable<IValidationResult> >(returnValue, arg1);
         }
 
         /// <summary>
@@ -371,16 +342,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
             IEnumerable<IValidationResult> arg1;
             IEnumerable<IExpensePayrollCategory> returnValue = service.UpdateItems((IEnumerable<IExpensePayrollCategory>)args[0], out arg1);
-            Tuple<IEnumerable<IExpensePayrollCategory>, IEnumerable<IValidationResult>> returnValueTuple = new Tuple< IEnumerable<IExpensePayrollCategory>, IEnumerable<IValidationResult> >(returnValue, arg1);
-            return returnValueTuple;
+            return new Tuple< IEnumerable<IExpensePayrollCategory>, IEnumerable<IValidationResult> >(returnValue, arg1);
         }
 
         public IEnumerable<IExpensePayrollCategory> IIntExpensePayrollCategoryService_UpdateItems_IEnumerableOfIExpensePayrollCategory(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            IEnumerable<IExpensePayrollCategory> returnValue = service.UpdateItems((IEnumerable<IExpensePayrollCategory>)args[0]);
-            return returnValue;
+            return service.UpdateItems((IEnumerable<IExpensePayrollCategory>)args[0]);
         }
 
         /// <summary>
@@ -407,8 +376,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
             IEnumerable<IValidationResult> arg1;
             Boolean returnValue = (service as IDeletingService).DeleteItem((Int32)args[0], out arg1);
-            Tuple<Boolean, IEnumerable<IValidationResult>> returnValueTuple = new Tuple< Boolean, IEnumerable<IValidationResult> >(returnValue, arg1);
-            return returnValueTuple;
+            return new Tuple< Boolean, IEnumerable<IValidationResult> >(returnValue, arg1);
         }
 
         /// <summary>
@@ -419,8 +387,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            Boolean returnValue = (service as IBusinessObjectServiceBase).ItemExists((Int32)args[0]);
-            return returnValue;
+            return (service as IBusinessObjectServiceBase).ItemExists((Int32)args[0]);
         }
 
         /// <summary>
@@ -431,8 +398,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            Int32 returnValue = (service as IBusinessObjectServiceBase).ItemCount();
-            return returnValue;
+            return (service as IBusinessObjectServiceBase).ItemCount();
         }
 
         /// <summary>
@@ -443,8 +409,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            IEnumerable<IValidationResult> returnValue = service.Validate((Object)args[0]);
-            return returnValue;
+            return service.Validate((Object)args[0]);
         }
 
         /// <summary>
@@ -455,8 +420,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            IEnumerable<IValidationResult> returnValue = service.Validate((Object)args[0], (String)args[1]);
-            return returnValue;
+            return service.Validate((Object)args[0], (String)args[1]);
         }
 
         /// <summary>
@@ -467,8 +431,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            IEnumerable<IBusinessRuleDescriptor> returnValue = service.GetValidationRules((Type)args[0]);
-            return returnValue;
+            return service.GetValidationRules((Type)args[0]);
         }
 
     #endregion    

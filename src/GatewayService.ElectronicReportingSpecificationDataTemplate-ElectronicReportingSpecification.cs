@@ -44,9 +44,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
             int id;
             id = (int)args[0];
-            bool returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).ItemExists(id);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).ItemExists(id);
         }
 
         /// <summary>
@@ -55,48 +53,38 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public int IIntElectronicReportingSpecificationDataTemplateService_ItemCount(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            int returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).ItemCount();
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).ItemCount();
         }
 
         public IEnumerable<IValidationResult> IIntElectronicReportingSpecificationDataTemplateService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> returnProperty;
             // args[0] is passed on as an object without a cast, so the service decides which types
             // it accepts. A null argument reaches the service unchanged.
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).Validate(args[0]);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).Validate(args[0]);
         }
 
         public IEnumerable<IValidationResult> IIntElectronicReportingSpecificationDataTemplateService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> returnProperty;
             // args[1] is cast to string. A null value passes the cast and goes to the service as
             // null.
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).Validate(args[0], (string)args[1]);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).Validate(args[0], (string)args[1]);
         }
 
         public IEnumerable<IBusinessRuleDescriptor> IIntElectronicReportingSpecificationDataTemplateService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IBusinessRuleDescriptor> returnProperty;
             // args[0] must be a System.Type instance. Any other object fails the cast here.
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).GetValidationRules((System.Type)args[0]);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).GetValidationRules((System.Type)args[0]);
         }
 
         public IEnumerable<IValidationResult> IIntElectronicReportingSpecificationDataTemplateService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> returnProperty;
             // args[1] must implement IEnumerable<string>. A string[] or a List<string> both
             // satisfy the cast.
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).Validate(args[0], (IEnumerable<string>)args[1]);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).Validate(args[0], (IEnumerable<string>)args[1]);
         }
 
         public bool IIntElectronicReportingSpecificationDataTemplateService_ItemExists_IDataSession_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -108,45 +96,35 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // reverse of what the argument count might suggest, so it must match the caller.
             context = (IDataSession)args[0];
             id = (int)args[1];
-            bool returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).ItemExists(context, id);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile).ItemExists(context, id);
         }
 
         public IPaymentSummaryCompanyDetails IIntElectronicReportingSpecificationDataTemplateService_GetNewCompanyDetails(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IPaymentSummaryCompanyDetails returnProperty;
             // GetNewCompanyDetails and the other GetNew* members are reached through
             // IElectronicReportingSpecificationDataTemplateService, not through the interface
             // passed to CreateService. The cast throws InvalidCastException if the created service
             // does not also implement that interface.
-            returnProperty = ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewCompanyDetails();
-            return returnProperty;
+            return ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewCompanyDetails();
         }
 
         public IPaymentSummaryCompanyContactDetails IIntElectronicReportingSpecificationDataTemplateService_GetNewCompanyContactDetails(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IPaymentSummaryCompanyContactDetails returnProperty;
-            returnProperty = ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewCompanyContactDetails();
-            return returnProperty;
+            return ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewCompanyContactDetails();
         }
 
         public IPaymentSummaryProviderDetails IIntElectronicReportingSpecificationDataTemplateService_GetNewProviderDetails(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IPaymentSummaryProviderDetails returnProperty;
-            returnProperty = ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewProviderDetails();
-            return returnProperty;
+            return ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewProviderDetails();
         }
 
         public IPaymentSummaryProviderContactDetails IIntElectronicReportingSpecificationDataTemplateService_GetNewProviderContactDetails(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IPaymentSummaryProviderContactDetails returnProperty;
-            returnProperty = ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewProviderContactDetails();
-            return returnProperty;
+            return ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewProviderContactDetails();
         }
 
         public ISuperannuationPaymentSummaryField IIntElectronicReportingSpecificationDataTemplateService_GetNewSuperannuationPaymentSummaryField_String_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -159,9 +137,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // methods below follow the same layout.
             propertyTypeNameCamelCase = (string)args[0];
             propertyTypeName = (string)args[1];
-            ISuperannuationPaymentSummaryField returnProperty;
-            returnProperty = ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewSuperannuationPaymentSummaryField(propertyTypeNameCamelCase, propertyTypeName);
-            return returnProperty;
+            return ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewSuperannuationPaymentSummaryField(propertyTypeNameCamelCase, propertyTypeName);
         }
 
         public IStandardPaymentSummaryField IIntElectronicReportingSpecificationDataTemplateService_GetNewStandardPaymentSummaryField_String_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -171,9 +147,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             string propertyTypeName;
             propertyTypeNameCamelCase = (string)args[0];
             propertyTypeName = (string)args[1];
-            IStandardPaymentSummaryField returnProperty;
-            returnProperty = ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewStandardPaymentSummaryField(propertyTypeNameCamelCase, propertyTypeName);
-            return returnProperty;
+            return ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewStandardPaymentSummaryField(propertyTypeNameCamelCase, propertyTypeName);
         }
 
         public INameablePaymentSummaryField IIntElectronicReportingSpecificationDataTemplateService_GetNewNameablePaymentSummaryField_String_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -183,9 +157,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             string propertyTypeName;
             propertyTypeNameCamelCase = (string)args[0];
             propertyTypeName = (string)args[1];
-            INameablePaymentSummaryField returnProperty;
-            returnProperty = ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewNameablePaymentSummaryField(propertyTypeNameCamelCase, propertyTypeName);
-            return returnProperty;
+            return ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewNameablePaymentSummaryField(propertyTypeNameCamelCase, propertyTypeName);
         }
 
         public IFringeBenefitPaymentSummaryField IIntElectronicReportingSpecificationDataTemplateService_GetNewFringeBenefitPaymentSummaryField_String_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -195,9 +167,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             string propertyTypeName;
             propertyTypeNameCamelCase = (string)args[0];
             propertyTypeName = (string)args[1];
-            IFringeBenefitPaymentSummaryField returnProperty;
-            returnProperty = ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewFringeBenefitPaymentSummaryField(propertyTypeNameCamelCase, propertyTypeName);
-            return returnProperty;
+            return ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewFringeBenefitPaymentSummaryField(propertyTypeNameCamelCase, propertyTypeName);
         }
 
         public IExemptFringeBenefitPaymentSummaryField IIntElectronicReportingSpecificationDataTemplateService_GetNewExemptFringeBenefitPaymentSummaryField_String_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -207,26 +177,20 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             string propertyTypeName;
             propertyTypeNameCamelCase = (string)args[0];
             propertyTypeName = (string)args[1];
-            IExemptFringeBenefitPaymentSummaryField returnProperty;
-            returnProperty = ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewExemptFringeBenefitPaymentSummaryField(propertyTypeNameCamelCase, propertyTypeName);
-            return returnProperty;
+            return ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewExemptFringeBenefitPaymentSummaryField(propertyTypeNameCamelCase, propertyTypeName);
         }
 
         public IStandardPaymentSummaryFieldPayrollCategoryRef IIntElectronicReportingSpecificationDataTemplateService_GetNewStandardPaymentSummaryFieldPayrollCategoryRef(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IStandardPaymentSummaryFieldPayrollCategoryRef returnProperty;
             // This method takes no arguments, so args is never read and may be empty.
-            returnProperty = ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewStandardPaymentSummaryFieldPayrollCategoryRef();
-            return returnProperty;
+            return ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewStandardPaymentSummaryFieldPayrollCategoryRef();
         }
 
         public ISuperannuationPaymentSummaryFieldPayrollCategoryRef IIntElectronicReportingSpecificationDataTemplateService_GetNewSuperannuationPaymentSummaryFieldPayrollCategoryRef(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            ISuperannuationPaymentSummaryFieldPayrollCategoryRef returnProperty;
-            returnProperty = ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewSuperannuationPaymentSummaryFieldPayrollCategoryRef();
-            return returnProperty;
+            return ((IElectronicReportingSpecificationDataTemplateService)this.CreateService<IIntElectronicReportingSpecificationDataTemplateService>(companyFile)).GetNewSuperannuationPaymentSummaryFieldPayrollCategoryRef();
         }
         #endregion
         #region VALNEVIK.Huxley.API.Services.PayrollAU.IElectronicReportingSpecificationFileService
@@ -244,28 +208,22 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // or another sequence type fails here with InvalidCastException before the service is
             // reached.
             employeeIds = (List<int>)args[2];
-            string returnProperty;
             // The returned string is the report file content built for the given employee ids.
             // This method only passes it through, without checking or caching it.
-            returnProperty = this.CreateService<IElectronicReportingSpecificationFileService>(companyFile).AddErsFileContent(normalisedData, template, employeeIds);
-            return returnProperty;
+            return this.CreateService<IElectronicReportingSpecificationFileService>(companyFile).AddErsFileContent(normalisedData, template, employeeIds);
         }
         #endregion
         #region VALNEVIK.Huxley.API.Services.PayrollAU.IIntElectronicReportingSpecificationService
         public IElectronicReportingSpecification IIntElectronicReportingSpecificationService_GetNewItem(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IElectronicReportingSpecification returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).GetNewItem();
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).GetNewItem();
         }
 
         public IEnumerable<IElectronicReportingSpecification> IIntElectronicReportingSpecificationService_GetAllItems(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IElectronicReportingSpecification> returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).GetAllItems();
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).GetAllItems();
         }
 
         public IEnumerable<IElectronicReportingSpecification> IIntElectronicReportingSpecificationService_GetMultipleItemsById_IEnumerableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -275,9 +233,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // The cast accepts any sequence of ints, such as an array or a List. An empty sequence
             // is passed to the service as is.
             ids = (IEnumerable<int>)args[0];
-            IEnumerable<IElectronicReportingSpecification> returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).GetMultipleItemsById(ids);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).GetMultipleItemsById(ids);
         }
 
         public IElectronicReportingSpecification IIntElectronicReportingSpecificationService_GetItemById_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -285,9 +241,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
             int id;
             id = (int)args[0];
-            IElectronicReportingSpecification returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).GetItemById(id);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).GetItemById(id);
         }
 
         public bool IIntElectronicReportingSpecificationService_DeleteItems_IEnumerableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -295,11 +249,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
             IEnumerable<int> ids;
             ids = (IEnumerable<int>)args[0];
-            bool returnProperty;
             // This overload returns only the service's boolean. Use the overload that takes the
             // validation results when the reasons for a failure are needed.
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).DeleteItems(ids);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).DeleteItems(ids);
         }
 
         public Tuple<bool, IEnumerable<IValidationResult>> IIntElectronicReportingSpecificationService_DeleteItems_IEnumerableOfInt32_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -322,9 +274,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // A null item passes the reference cast and is handed to InsertItem, which decides how
             // to treat it.
             item = (IElectronicReportingSpecification)args[0];
-            IElectronicReportingSpecification returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).InsertItem(item);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).InsertItem(item);
         }
 
         public Tuple<IElectronicReportingSpecification, IEnumerable<IValidationResult>> IIntElectronicReportingSpecificationService_InsertItem_IElectronicReportingSpecification_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -347,9 +297,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // The sequence is forwarded without being enumerated here. Materialising it, and
             // checking for empty input or duplicates, is left to the service.
             items = (IEnumerable<IElectronicReportingSpecification>)args[0];
-            IEnumerable<IElectronicReportingSpecification> returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).InsertItems(items);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).InsertItems(items);
         }
 
         public Tuple<IEnumerable<IElectronicReportingSpecification>, IEnumerable<IValidationResult>> IIntElectronicReportingSpecificationService_InsertItems_IEnumerableOfIElectronicReportingSpecification_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -370,9 +318,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
             IElectronicReportingSpecification item;
             item = (IElectronicReportingSpecification)args[0];
-            IElectronicReportingSpecification returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).UpdateItem(item);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).UpdateItem(item);
         }
 
         public Tuple<IElectronicReportingSpecification, IEnumerable<IValidationResult>> IIntElectronicReportingSpecificationService_UpdateItem_IElectronicReportingSpecification_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -404,11 +350,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
             IEnumerable<IElectronicReportingSpecification> items;
             items = (IEnumerable<IElectronicReportingSpecification>)args[0];
-            IEnumerable<IElectronicReportingSpecification> returnProperty;
             // This overload drops any validation detail. The Tuple-returning overload above is the
             // one that reports it.
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).UpdateItems(items);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).UpdateItems(items);
         }
 
         public object IIntElectronicReportingSpecificationService_DeleteItem_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -441,49 +385,37 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
             int id;
             id = (int)args[0];
-            bool returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).ItemExists(id);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).ItemExists(id);
         }
 
         public int IIntElectronicReportingSpecificationService_ItemCount(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            int returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).ItemCount();
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).ItemCount();
         }
 
         public IEnumerable<IValidationResult> IIntElectronicReportingSpecificationService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).Validate(args[0]);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).Validate(args[0]);
         }
 
         public IEnumerable<IValidationResult> IIntElectronicReportingSpecificationService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).Validate(args[0], (string)args[1]);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).Validate(args[0], (string)args[1]);
         }
 
         public IEnumerable<IBusinessRuleDescriptor> IIntElectronicReportingSpecificationService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IBusinessRuleDescriptor> returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).GetValidationRules((System.Type)args[0]);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).GetValidationRules((System.Type)args[0]);
         }
 
         public IEnumerable<IValidationResult> IIntElectronicReportingSpecificationService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).Validate(args[0], (IEnumerable<string>)args[1]);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).Validate(args[0], (IEnumerable<string>)args[1]);
         }
 
         public bool IIntElectronicReportingSpecificationService_ItemExists_IDataSession_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -495,9 +427,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // As in the data-template ItemExists overload, the session must be at index 0 and the
             // id at index 1.
             id = (int)args[1];
-            bool returnProperty;
-            returnProperty = this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).ItemExists(context, id);
-            return returnProperty;
+            return this.CreateService<IIntElectronicReportingSpecificationService>(companyFile).ItemExists(context, id);
         }
         #endregion
     }

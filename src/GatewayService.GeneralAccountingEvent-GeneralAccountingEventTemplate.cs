@@ -34,9 +34,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // The service comes back as IIntGeneralAccountingEventService and is cast to
             // IGeneralAccountingServiceLocalTax. If the instance does not implement that
             // interface, the cast throws InvalidCastException before any tax is set.
-            var result = ((IGeneralAccountingServiceLocalTax)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTaxLocally((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3], (IDictionary<Int32,ITaxCode>) args[4]);
-
-            return result;
+            return ((IGeneralAccountingServiceLocalTax)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTaxLocally((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3], (IDictionary<Int32,ITaxCode>) args[4]);
         }
 
         /// <summary>
@@ -48,9 +46,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IGeneralAccountingServiceLocalTax)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTaxLocally((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3], (Decimal) args[4], (IDictionary<Int32,ITaxCode>) args[5]);
-
-            return result;
+            return ((IGeneralAccountingServiceLocalTax)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTaxLocally((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3], (Decimal) args[4], (IDictionary<Int32,ITaxCode>) args[5]);
         }
 
         /// <summary>
@@ -61,9 +57,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IGeneralAccountingServiceLocalTax)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTaxLocally((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3], (IDictionary<Int32,ITaxCode>) args[4], (Boolean) args[5]);
-
-            return result;
+            return ((IGeneralAccountingServiceLocalTax)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTaxLocally((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3], (IDictionary<Int32,ITaxCode>) args[4], (Boolean) args[5]);
         }
 
         /// <summary>
@@ -74,9 +68,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IGeneralAccountingServiceLocalTax)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTaxLocally((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3], (Decimal) args[4], (IDictionary<Int32,ITaxCode>) args[5], (Boolean) args[6]);
-
-            return result;
+            return ((IGeneralAccountingServiceLocalTax)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTaxLocally((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3], (Decimal) args[4], (IDictionary<Int32,ITaxCode>) args[5], (Boolean) args[6]);
         }
 
         public IGeneralAccountingEventLine IIntGeneralAccountingEventService_GetLine(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -85,9 +77,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // The call goes through IGeneralAccountingService so that this overload of GetLine is
             // the one bound. args is ignored, so it may be empty.
-            var result = ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).GetLine();
-
-            return result;
+            return ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).GetLine();
         }
 
         /// <summary>
@@ -97,9 +87,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).GetNextEventId();
-
-            return result;
+            return ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).GetNextEventId();
         }
 
         /// <summary>
@@ -110,9 +98,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTax((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3]);
-
-            return result;
+            return ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTax((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3]);
         }
 
         /// <summary>
@@ -122,9 +108,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTax((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3], (Decimal) args[4]);
-
-            return result;
+            return ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTax((IGeneralAccountingEvent) args[0], (Int32) args[1], (ITaxCode) args[2], (Boolean) args[3], (Decimal) args[4]);
         }
 
         /// <summary>
@@ -137,9 +121,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // Each array cast needs the exact array type. An object[] holding ints, or a
             // List<int>, fails here.
-            var result = ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTax((IGeneralAccountingEvent) args[0], (Int32[]) args[1], (Boolean[]) args[2], (Decimal[]) args[3], (Boolean) args[4]);
-
-            return result;
+            return ((VALNEVIK.Huxley.API.Services.Accounting.IGeneralAccountingService)this.CreateService<IIntGeneralAccountingEventService>(companyFile)).SetTax((IGeneralAccountingEvent) args[0], (Int32[]) args[1], (Boolean[]) args[2], (Decimal[]) args[3], (Boolean) args[4]);
         }
 
         /// <summary>
@@ -151,9 +133,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
 
             // The cast picks the business-service form of GetCompositeObjectById.
-            var result = ((IObjectContainerBusinessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObjectById((IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>) args[0], (Int32) args[1]);
-
-            return result;
+            return ((IObjectContainerBusinessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObjectById((IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>) args[0], (Int32) args[1]);
         }
 
         /// <summary>
@@ -163,27 +143,21 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IObjectContainerBusinessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetContainerObjectById((Int32) args[0]);
-
-            return result;
+            return ((IObjectContainerBusinessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetContainerObjectById((Int32) args[0]);
         }
 
         public ICompositeObject<IGeneralAccountingEventTemplateContainer> IGeneralAccountingEventTemplateContainerService_GetCompositeObjectNewContainer_IEnumerableOfIObjectSetVersion(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IObjectContainerBusinessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObjectNewContainer((IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>) args[0]);
-
-            return result;
+            return ((IObjectContainerBusinessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObjectNewContainer((IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>) args[0]);
         }
 
         public IGeneralAccountingEventTemplateContainer IGeneralAccountingEventTemplateContainerService_GetNewContainer(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IObjectContainerBusinessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetNewContainer();
-
-            return result;
+            return ((IObjectContainerBusinessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetNewContainer();
         }
 
         /// <summary>
@@ -199,9 +173,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // because C# evaluates constructor arguments left to right. Moving ref1 ahead of the
             // call in the argument list would not compile, since an unassigned local cannot be
             // read.
-            var result = new Tuple<Boolean, IEnumerable<IValidationResult>>(((IObjectContainerProcessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).ProcessContainer((IGeneralAccountingEventTemplateContainer) args[0], out ref1), ref1);
-
-            return result;
+            return new Tuple<Boolean, IEnumerable<IValidationResult>>(((IObjectContainerProcessService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).ProcessContainer((IGeneralAccountingEventTemplateContainer) args[0], out ref1), ref1);
         }
 
         /// <summary>
@@ -226,9 +198,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IObjectContainerService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObject((IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>) args[0]);
-
-            return result;
+            return ((IObjectContainerService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObject((IEnumerable<VALNEVIK.Huxley.API.Core.IObjectSetVersion>) args[0]);
         }
 
         /// <summary>
@@ -238,9 +208,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IObjectContainerService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObject();
-
-            return result;
+            return ((IObjectContainerService<IGeneralAccountingEventTemplateContainer>)this.CreateService<IGeneralAccountingEventTemplateContainerService>(companyFile)).GetCompositeObject();
         }
 
         /// <summary>
@@ -250,9 +218,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = this.CreateService<IGeneralAccountingEventTemplateService>(companyFile).GetNewLine();
-
-            return result;
+            return this.CreateService<IGeneralAccountingEventTemplateService>(companyFile).GetNewLine();
         }
 
         /// <summary>
@@ -262,18 +228,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IEventTemplateService<IGeneralAccountingEventTemplate, IGeneralAccountingEvent>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).CreateEventFromTemplate((IGeneralAccountingEventTemplate) args[0]);
-
-            return result;
+            return ((IEventTemplateService<IGeneralAccountingEventTemplate, IGeneralAccountingEvent>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).CreateEventFromTemplate((IGeneralAccountingEventTemplate) args[0]);
         }
 
         public IGeneralAccountingEventTemplate IGeneralAccountingEventTemplateService_CreateTemplateFromEvent_IGeneralAccountingEvent(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IEventTemplateService<IGeneralAccountingEventTemplate, IGeneralAccountingEvent>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).CreateTemplateFromEvent((IGeneralAccountingEvent) args[0]);
-
-            return result;
+            return ((IEventTemplateService<IGeneralAccountingEventTemplate, IGeneralAccountingEvent>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).CreateTemplateFromEvent((IGeneralAccountingEvent) args[0]);
         }
 
         /// <summary>
@@ -284,9 +246,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IEventTemplateService<IGeneralAccountingEventTemplate, IGeneralAccountingEvent>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).GetNewItem((IGeneralAccountingEventTemplate) args[0]);
-
-            return result;
+            return ((IEventTemplateService<IGeneralAccountingEventTemplate, IGeneralAccountingEvent>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).GetNewItem((IGeneralAccountingEventTemplate) args[0]);
         }
 
         /// <summary>
@@ -309,9 +269,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).GetNewItem();
-
-            return result;
+            return ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).GetNewItem();
         }
 
         /// <summary>
@@ -321,9 +279,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).GetAllItems();
-
-            return result;
+            return ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).GetAllItems();
         }
 
         /// <summary>
@@ -334,18 +290,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).GetMultipleItemsById((IEnumerable<Int32>) args[0]);
-
-            return result;
+            return ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).GetMultipleItemsById((IEnumerable<Int32>) args[0]);
         }
 
         public IGeneralAccountingEventTemplate IGeneralAccountingEventTemplateService_GetItemById_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).GetItemById((Int32) args[0]);
-
-            return result;
+            return ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).GetItemById((Int32) args[0]);
         }
 
         /// <summary>
@@ -355,9 +307,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).DeleteItems((IEnumerable<Int32>) args[0]);
-
-            return result;
+            return ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).DeleteItems((IEnumerable<Int32>) args[0]);
         }
 
         public Tuple<Boolean, IEnumerable<IValidationResult>> IGeneralAccountingEventTemplateService_DeleteItems_IEnumerableOfInt32_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -368,9 +318,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // Both results of DeleteItems travel back as one tuple, the Boolean first and the out
             // validation list second. A remote caller cannot receive an out parameter, so it has
             // to read Item2 to get the list.
-            var result = new Tuple<Boolean, IEnumerable<IValidationResult>>(((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).DeleteItems((IEnumerable<Int32>) args[0], out ref1), ref1);
-
-            return result;
+            return new Tuple<Boolean, IEnumerable<IValidationResult>>(((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).DeleteItems((IEnumerable<Int32>) args[0], out ref1), ref1);
         }
 
         /// <summary>
@@ -381,9 +329,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).InsertItem((IGeneralAccountingEventTemplate) args[0]);
-
-            return result;
+            return ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).InsertItem((IGeneralAccountingEventTemplate) args[0]);
         }
 
         public Tuple<IGeneralAccountingEventTemplate, IEnumerable<IValidationResult>> IGeneralAccountingEventTemplateService_InsertItem_IGeneralAccountingEventTemplate_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -393,9 +339,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			
             // The inserted template goes in Item1 and the validation list filled by the out
             // parameter goes in Item2. The list is taken after InsertItem has finished.
-            var result = new Tuple<IGeneralAccountingEventTemplate, IEnumerable<IValidationResult>>(((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).InsertItem((IGeneralAccountingEventTemplate) args[0], out ref1), ref1);
-
-            return result;
+            return new Tuple<IGeneralAccountingEventTemplate, IEnumerable<IValidationResult>>(((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).InsertItem((IGeneralAccountingEventTemplate) args[0], out ref1), ref1);
         }
 
         /// <summary>
@@ -405,9 +349,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).InsertItems((IEnumerable<IGeneralAccountingEventTemplate>) args[0]);
-
-            return result;
+            return ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).InsertItems((IEnumerable<IGeneralAccountingEventTemplate>) args[0]);
         }
 
         public Tuple<IEnumerable<IGeneralAccountingEventTemplate>, IEnumerable<IValidationResult>> IGeneralAccountingEventTemplateService_InsertItems_IEnumerableOfIGeneralAccountingEventTemplate_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -418,9 +360,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // This pairs the returned sequence with the validation list. If the service hands back
             // a lazy sequence, it is enumerated only when the caller reads it, which happens after
             // this method has returned.
-            var result = new Tuple<IEnumerable<IGeneralAccountingEventTemplate>, IEnumerable<IValidationResult>>(((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).InsertItems((IEnumerable<IGeneralAccountingEventTemplate>) args[0], out ref1), ref1);
-
-            return result;
+            return new Tuple<IEnumerable<IGeneralAccountingEventTemplate>, IEnumerable<IValidationResult>>(((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).InsertItems((IEnumerable<IGeneralAccountingEventTemplate>) args[0], out ref1), ref1);
         }
 
         /// <summary>
@@ -430,9 +370,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).UpdateItem((IGeneralAccountingEventTemplate) args[0]);
-
-            return result;
+            return ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).UpdateItem((IGeneralAccountingEventTemplate) args[0]);
         }
 
         public Tuple<IGeneralAccountingEventTemplate, IEnumerable<IValidationResult>> IGeneralAccountingEventTemplateService_UpdateItem_IGeneralAccountingEventTemplate_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -442,9 +380,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			
             // This follows the same tuple rule as the other out overloads: Item1 is the updated
             // template and Item2 is the validation list as it stood when UpdateItem returned.
-            var result = new Tuple<IGeneralAccountingEventTemplate, IEnumerable<IValidationResult>>(((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).UpdateItem((IGeneralAccountingEventTemplate) args[0], out ref1), ref1);
-
-            return result;
+            return new Tuple<IGeneralAccountingEventTemplate, IEnumerable<IValidationResult>>(((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).UpdateItem((IGeneralAccountingEventTemplate) args[0], out ref1), ref1);
         }
 
         public Tuple<IEnumerable<IGeneralAccountingEventTemplate>, IEnumerable<IValidationResult>> IGeneralAccountingEventTemplateService_UpdateItems_IEnumerableOfIGeneralAccountingEventTemplate_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -454,9 +390,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			
             // This is the batch update with validation. The list in Item2 covers the whole call,
             // not each item on its own.
-            var result = new Tuple<IEnumerable<IGeneralAccountingEventTemplate>, IEnumerable<IValidationResult>>(((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).UpdateItems((IEnumerable<IGeneralAccountingEventTemplate>) args[0], out ref1), ref1);
-
-            return result;
+            return new Tuple<IEnumerable<IGeneralAccountingEventTemplate>, IEnumerable<IValidationResult>>(((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).UpdateItems((IEnumerable<IGeneralAccountingEventTemplate>) args[0], out ref1), ref1);
         }
 
         /// <summary>
@@ -466,9 +400,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var result = ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).UpdateItems((IEnumerable<IGeneralAccountingEventTemplate>) args[0]);
-
-            return result;
+            return ((IBusinessObjectService<IGeneralAccountingEventTemplate>)this.CreateService<IGeneralAccountingEventTemplateService>(companyFile)).UpdateItems((IEnumerable<IGeneralAccountingEventTemplate>) args[0]);
         }
 
         /// <summary>

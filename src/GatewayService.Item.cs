@@ -26,16 +26,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // The cast to IBusinessObjectService<IItem> picks that interface's member even if
             // IIntItemService declares or hides one of the same name.
-            var result = ((IBusinessObjectService<IItem>)service).GetNewItem();
-            return result;
+            return ((IBusinessObjectService<IItem>)service).GetNewItem();
         }
 
         public IEnumerable<IItem> IIntItemService_GetAllItems(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IBusinessObjectService<IItem>)service).GetAllItems();
-            return result;
+            return ((IBusinessObjectService<IItem>)service).GetAllItems();
         }
 
         public IEnumerable<IItem> IIntItemService_GetMultipleItemsById_IEnumerableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -44,8 +42,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // A null args[0] is passed on as a null sequence. An argument that is not an
             // IEnumerable<int> throws InvalidCastException before the service is called.
-            var result = ((IBusinessObjectService<IItem>)service).GetMultipleItemsById((IEnumerable<int>)args[0]);
-            return result;
+            return ((IBusinessObjectService<IItem>)service).GetMultipleItemsById((IEnumerable<int>)args[0]);
         }
 
         public IItem IIntItemService_GetItemById_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -54,16 +51,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // Unboxing needs a boxed Int32 exactly. A boxed long or short throws
             // InvalidCastException, and a null element throws NullReferenceException.
-            var result = ((IBusinessObjectService<IItem>)service).GetItemById((int)args[0]);
-            return result;
+            return ((IBusinessObjectService<IItem>)service).GetItemById((int)args[0]);
         }
 
         public bool IIntItemService_DeleteItems_IEnumerableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IBusinessObjectService<IItem>)service).DeleteItems((IEnumerable<int>)args[0]);
-            return result;
+            return ((IBusinessObjectService<IItem>)service).DeleteItems((IEnumerable<int>)args[0]);
         }
 
         /// <summary>
@@ -86,8 +81,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IBusinessObjectService<IItem>)service).InsertItem((IItem)args[0]);
-            return result;
+            return ((IBusinessObjectService<IItem>)service).InsertItem((IItem)args[0]);
         }
 
         /// <summary>
@@ -107,8 +101,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IBusinessObjectService<IItem>)service).InsertItems((IEnumerable<IItem>)args[0]);
-            return result;
+            return ((IBusinessObjectService<IItem>)service).InsertItems((IEnumerable<IItem>)args[0]);
         }
 
         /// <summary>
@@ -128,8 +121,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IBusinessObjectService<IItem>)service).UpdateItem((IItem)args[0]);
-            return result;
+            return ((IBusinessObjectService<IItem>)service).UpdateItem((IItem)args[0]);
         }
 
         public Tuple<IItem, IEnumerable<IValidationResult>> IIntItemService_UpdateItem_IItem_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -158,8 +150,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IBusinessObjectService<IItem>)service).UpdateItems((IEnumerable<IItem>)args[0]);
-            return result;
+            return ((IBusinessObjectService<IItem>)service).UpdateItems((IEnumerable<IItem>)args[0]);
         }
 
         /// <summary>
@@ -191,16 +182,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // This calls the ItemExists with one argument on IBusinessObjectServiceBase. The
             // IDataSession form further down goes through IIntBusinessObjectServiceBase.
-            var result = ((IBusinessObjectServiceBase)service).ItemExists((int)args[0]);
-            return result;
+            return ((IBusinessObjectServiceBase)service).ItemExists((int)args[0]);
         }
 
         public int IIntItemService_ItemCount(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IBusinessObjectServiceBase)service).ItemCount();
-            return result;
+            return ((IBusinessObjectServiceBase)service).ItemCount();
         }
 
         public IEnumerable<IValidationResult> IIntItemService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -209,8 +198,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // args[0] is passed as a plain object with no cast, so any value, including null,
             // reaches the validator unchanged.
-            var result = ((IValidator)service).Validate(args[0]);
-            return result;
+            return ((IValidator)service).Validate(args[0]);
         }
 
         public IEnumerable<IValidationResult> IIntItemService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -218,8 +206,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
             // args[1] must be a string or null, otherwise the cast throws.
-            var result = ((IValidator)service).Validate(args[0], (string)args[1]);
-            return result;
+            return ((IValidator)service).Validate(args[0], (string)args[1]);
         }
 
         public IEnumerable<IBusinessRuleDescriptor> IIntItemService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -227,8 +214,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
             // args[0] must be a System.Type instance, not a type name.
-            var result = ((IValidator)service).GetValidationRules((Type)args[0]);
-            return result;
+            return ((IValidator)service).GetValidationRules((Type)args[0]);
         }
 
         public IEnumerable<IValidationResult> IIntItemService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -237,8 +223,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // args[1] must implement IEnumerable<string>. A string array or a List<string> both
             // pass the cast.
-            var result = ((IValidator)service).Validate(args[0], (IEnumerable<string>)args[1]);
-            return result;
+            return ((IValidator)service).Validate(args[0], (IEnumerable<string>)args[1]);
         }
 
         public bool IIntItemService_ItemExists_IDataSession_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -247,8 +232,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // The data session arrives in args[0] ahead of the id in args[1]. This order differs
             // from the ItemExists overload above that takes only the id.
-            var result = ((IIntBusinessObjectServiceBase)service).ItemExists((IDataSession)args[0], (int)args[1]);
-            return result;
+            return ((IIntBusinessObjectServiceBase)service).ItemExists((IDataSession)args[0], (int)args[1]);
         }
 
         public bool IIntItemService_AreAnyInventoriedItem_rgInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -257,40 +241,35 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // The cast is to int[] specifically, so another sequence of ints, such as a List<int>,
             // throws InvalidCastException.
-            var result = ((IItemService)service).AreAnyInventoriedItem((int[])args[0]);
-            return result;
+            return ((IItemService)service).AreAnyInventoriedItem((int[])args[0]);
         }
 
         public IInventoriedItem IIntItemService_GetItemByInventoriedId_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).GetItemByInventoriedId((int)args[0]);
-            return result;
+            return ((IItemService)service).GetItemByInventoriedId((int)args[0]);
         }
 
         public bool IIntItemService_HasPrimarySupplierReorder_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).HasPrimarySupplierReorder((int)args[0]);
-            return result;
+            return ((IItemService)service).HasPrimarySupplierReorder((int)args[0]);
         }
 
         public IItem IIntItemService_GetItemByNumber_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).GetItemByNumber((string)args[0]);
-            return result;
+            return ((IItemService)service).GetItemByNumber((string)args[0]);
         }
 
         public IEnumerable<IItem> IIntItemService_GetItemByNumbers_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).GetItemByNumbers((IEnumerable<string>)args[0]);
-            return result;
+            return ((IItemService)service).GetItemByNumbers((IEnumerable<string>)args[0]);
         }
 
         public IEnumerable<IItem> IIntItemService_GetItemByIds_IDataSession_rgInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -299,8 +278,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // args[0] is the data session and args[1] must be an actual int[]. This order matches
             // the other IDataSession overload.
-            var result = ((IItemService)service).GetItemByIds((IDataSession)args[0], (int[])args[1]);
-            return result;
+            return ((IItemService)service).GetItemByIds((IDataSession)args[0], (int[])args[1]);
         }
 
         public IItem IIntItemService_MakePurchased_IItem_Boolean(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -309,24 +287,21 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // The bool in args[1] must be a boxed Boolean. A null there throws
             // NullReferenceException on unboxing.
-            var result = ((IItemService)service).MakePurchased((IItem)args[0], (bool)args[1]);
-            return result;
+            return ((IItemService)service).MakePurchased((IItem)args[0], (bool)args[1]);
         }
 
         public IItem IIntItemService_MakeSold_IItem_Boolean(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).MakeSold((IItem)args[0], (bool)args[1]);
-            return result;
+            return ((IItemService)service).MakeSold((IItem)args[0], (bool)args[1]);
         }
 
         public IItem IIntItemService_MakeInventoried_IItem_Boolean(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).MakeInventoried((IItem)args[0], (bool)args[1]);
-            return result;
+            return ((IItemService)service).MakeInventoried((IItem)args[0], (bool)args[1]);
         }
 
         public decimal IIntItemService_GetDefaultPriceForItem_ISoldItem(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -335,8 +310,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // args[0] must implement ISoldItem. A plain IItem that does not implement it fails the
             // cast.
-            var result = ((IItemService)service).GetDefaultPriceForItem((ISoldItem)args[0]);
-            return result;
+            return ((IItemService)service).GetDefaultPriceForItem((ISoldItem)args[0]);
         }
 
         public ISoldItemPriceMatrixLine IIntItemService_GetNewSoldItemPriceMatrixLineForSoldItem(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -344,8 +318,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
             // No argument is read, so anything passed in args is ignored.
-            var result = ((IItemService)service).GetNewSoldItemPriceMatrixLineForSoldItem();
-            return result;
+            return ((IItemService)service).GetNewSoldItemPriceMatrixLineForSoldItem();
         }
 
         public string IIntItemService_GetCustomFieldValueForItem_IItem_ICustomField(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -354,8 +327,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // The item is in args[0] and the custom field is in args[1]. Swapping them fails the
             // cast.
-            var result = ((IItemService)service).GetCustomFieldValueForItem((IItem)args[0], (ICustomField)args[1]);
-            return result;
+            return ((IItemService)service).GetCustomFieldValueForItem((IItem)args[0], (ICustomField)args[1]);
         }
 
         public decimal IIntItemService_GetTaxBasisForSoldItem_ISoldItem_Decimal(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -364,8 +336,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // args[1] must be a boxed decimal. A boxed double or int is not converted and throws
             // InvalidCastException.
-            var result = ((IItemService)service).GetTaxBasisForSoldItem((ISoldItem)args[0], (decimal)args[1]);
-            return result;
+            return ((IItemService)service).GetTaxBasisForSoldItem((ISoldItem)args[0], (decimal)args[1]);
         }
 
         public decimal IIntItemService_GetTaxBasisForSoldItemWithQuantity_ISoldItem_Decimal_Double(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -374,24 +345,21 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // The amount is unboxed as decimal and the quantity as double. A boxed decimal in
             // args[2] or a boxed double in args[1] throws InvalidCastException.
-            var result = ((IItemService)service).GetTaxBasisForSoldItemWithQuantity((ISoldItem)args[0], (decimal)args[1], (double)args[2]);
-            return result;
+            return ((IItemService)service).GetTaxBasisForSoldItemWithQuantity((ISoldItem)args[0], (decimal)args[1], (double)args[2]);
         }
 
         public IItemImage IIntItemService_GetNewItemImage_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).GetNewItemImage((int)args[0]);
-            return result;
+            return ((IItemService)service).GetNewItemImage((int)args[0]);
         }
 
         public IItemImage IIntItemService_GetItemImage_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).GetItemImage((int)args[0]);
-            return result;
+            return ((IItemService)service).GetItemImage((int)args[0]);
         }
 
         public object IIntItemService_SetItemImage_IItemImage(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -414,16 +382,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).GetNewItemAutoBuild();
-            return result;
+            return ((IItemService)service).GetNewItemAutoBuild();
         }
 
         public IItemAutoBuild IIntItemService_GetItemAutoBuild_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).GetItemAutoBuild((int)args[0]);
-            return result;
+            return ((IItemService)service).GetItemAutoBuild((int)args[0]);
         }
 
         public object IIntItemService_SetItemAutoBuild_IItemAutoBuild(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -446,8 +412,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).GetNewItemAutoBuildLine();
-            return result;
+            return ((IItemService)service).GetNewItemAutoBuildLine();
         }
 
         public IItemAutoBuildLine IIntItemService_GetItemAutoBuildLine_Int32_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -455,8 +420,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
             // Both ids are boxed Int32 values, read in args order: args[0] first, then args[1].
-            var result = ((IItemService)service).GetItemAutoBuildLine((int)args[0], (int)args[1]);
-            return result;
+            return ((IItemService)service).GetItemAutoBuildLine((int)args[0], (int)args[1]);
         }
 
         public object IIntItemService_SetItemAutoBuildLine_Int32_IItemAutoBuildLine(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -479,16 +443,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).GetNewItemHistoryLine();
-            return result;
+            return ((IItemService)service).GetNewItemHistoryLine();
         }
 
         public IEnumerable<IItemHistoryLine> IIntItemService_GetItemHistoryLineByItem_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).GetItemHistoryLineByItem((int)args[0]);
-            return result;
+            return ((IItemService)service).GetItemHistoryLineByItem((int)args[0]);
         }
 
         public IEnumerable<IItemHistoryLine> IIntItemService_GetItemHistoryLinesByYearPeriod_Int32_Int32_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -497,16 +459,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // All three arguments are boxed Int32 values passed in the order args[0], args[1],
             // args[2]. Nothing here checks their ranges.
-            var result = ((IItemService)service).GetItemHistoryLinesByYearPeriod((int)args[0], (int)args[1], (int)args[2]);
-            return result;
+            return ((IItemService)service).GetItemHistoryLinesByYearPeriod((int)args[0], (int)args[1], (int)args[2]);
         }
 
         public IItemCustomFieldValue IIntItemService_GetNewItemCustomFieldValue(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = this.CreateService<IIntItemService>(companyFile);
-            var result = ((IItemService)service).GetNewItemCustomFieldValue();
-            return result;
+            return ((IItemService)service).GetNewItemCustomFieldValue();
         }
 
         public decimal IIntItemService_GetItemBeginningBalance_Int32_DateTime_Boolean(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -515,8 +475,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntItemService>(companyFile);
             // args[1] must be a boxed DateTime and args[2] a boxed Boolean. Null in either throws
             // NullReferenceException on unboxing.
-            var result = ((IItemService)service).GetItemBeginningBalance((int)args[0], (DateTime)args[1], (bool)args[2]);
-            return result;
+            return ((IItemService)service).GetItemBeginningBalance((int)args[0], (DateTime)args[1], (bool)args[2]);
         }
     }
 }

@@ -53,20 +53,17 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
             AssertUserIsLoggedIn(userLoggedIn);
             // A new service instance is created for each call, and nothing from it is kept on this
             // class between calls. Any state must live in the company file or in the service.
-            var tempResult = this.CreateService<IIntJournalService>(companyFile).GetNewJournalTransactionLine();
-            return tempResult;
+            return this.CreateService<IIntJournalService>(companyFile).GetNewJournalTransactionLine();
         }
         public IJournalTransactionLine IIntJournalService_GetNewJournalTransactionLine_IJournalTransactionLineSummary(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<IIntJournalService>(companyFile).GetNewJournalTransactionLine(((IJournalTransactionLineSummary)args[0]));
-            return tempResult;
+            return this.CreateService<IIntJournalService>(companyFile).GetNewJournalTransactionLine(((IJournalTransactionLineSummary)args[0]));
         }
         public IEnumerable<IJournalTransactionLine> IIntJournalService_GetNewJournalTransactionLine_IEnumerableOfIJournalTransactionLineSummary(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<IIntJournalService>(companyFile).GetNewJournalTransactionLine(((IEnumerable<IJournalTransactionLineSummary>)args[0]));
-            return tempResult;
+            return this.CreateService<IIntJournalService>(companyFile).GetNewJournalTransactionLine(((IEnumerable<IJournalTransactionLineSummary>)args[0]));
         }
         /// <summary>
         /// The service reports validation results through an out parameter, so they become this
@@ -109,21 +106,18 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
             // Both arguments are cast to Nullable types, so a null element passes through as null
             // and is not rejected here. How a missing account id or date is handled is left to the
             // service.
-            var tempResult = this.CreateService<IIntJournalService>(companyFile).FindUnreconciledTransactions(((Nullable<Int32>)args[0]), ((Nullable<DateTime>)args[1]));
-            return tempResult;
+            return this.CreateService<IIntJournalService>(companyFile).FindUnreconciledTransactions(((Nullable<Int32>)args[0]), ((Nullable<DateTime>)args[1]));
         }
         public IEnumerable<IJournalTransaction> IIntJournalService_FindUnreconciledTransactions_IReconcileAccountsFilter(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<IIntJournalService>(companyFile).FindUnreconciledTransactions(((IReconcileAccountsFilter)args[0]));
-            return tempResult;
+            return this.CreateService<IIntJournalService>(companyFile).FindUnreconciledTransactions(((IReconcileAccountsFilter)args[0]));
         }
 
         public IBusinessEventBase IIntJournalService_GetBusinessEvent_IJournalTransaction(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<IIntJournalService>(companyFile).GetBusinessEvent(((IJournalTransaction)args[0]));
-            return tempResult;
+            return this.CreateService<IIntJournalService>(companyFile).GetBusinessEvent(((IJournalTransaction)args[0]));
         }
 
         public object IIntJournalService_UpdateJournalLinesClearStatus_IEnumerableOfIJournalTransaction(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -158,15 +152,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
         public bool IIntJournalService_ItemExists_Int32(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<IIntJournalService>(companyFile).ItemExists(((Int32)args[0]));
-            return tempResult;
+            return this.CreateService<IIntJournalService>(companyFile).ItemExists(((Int32)args[0]));
         }
 
         public int IIntJournalService_ItemCount(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<IIntJournalService>(companyFile).ItemCount();
-            return tempResult;
+            return this.CreateService<IIntJournalService>(companyFile).ItemCount();
         }
 
         public IEnumerable<IValidationResult> IIntJournalService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -174,15 +166,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
             AssertUserIsLoggedIn(userLoggedIn);
             // Object is accepted as the target type, so any argument, including null, passes the
             // cast. The service decides what it can validate.
-            var tempResult = this.CreateService<IIntJournalService>(companyFile).Validate(((Object)args[0]));
-            return tempResult;
+            return this.CreateService<IIntJournalService>(companyFile).Validate(((Object)args[0]));
         }
 
         public IEnumerable<IValidationResult> IIntJournalService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<IIntJournalService>(companyFile).Validate(((Object)args[0]), ((String)args[1]));
-            return tempResult;
+            return this.CreateService<IIntJournalService>(companyFile).Validate(((Object)args[0]), ((String)args[1]));
         }
 
         public IEnumerable<IBusinessRuleDescriptor> IIntJournalService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -190,15 +180,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
             AssertUserIsLoggedIn(userLoggedIn);
             // args[0] must be a System.Type instance, not a type name string. A string element
             // fails with InvalidCastException.
-            var tempResult = this.CreateService<IIntJournalService>(companyFile).GetValidationRules(((Type)args[0]));
-            return tempResult;
+            return this.CreateService<IIntJournalService>(companyFile).GetValidationRules(((Type)args[0]));
         }
 
         public IEnumerable<IValidationResult> IIntJournalService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<IIntJournalService>(companyFile).Validate(((Object)args[0]), ((IEnumerable<String>)args[1]));
-            return tempResult;
+            return this.CreateService<IIntJournalService>(companyFile).Validate(((Object)args[0]), ((IEnumerable<String>)args[1]));
         }
 
         public ICompanyFileLicence ILicenceService_GetCompanyFileLicence(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -206,14 +194,12 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
             AssertUserIsLoggedIn(userLoggedIn);
             // Licence calls work on the company file passed in, not on the gateway. Each call
             // creates a licence service bound to that file.
-            var tempResult = this.CreateService<ILicenceService>(companyFile).GetCompanyFileLicence();
-            return tempResult;
+            return this.CreateService<ILicenceService>(companyFile).GetCompanyFileLicence();
         }
         public IEnumerable<IValidationResult> ILicenceService_ValidateLicence(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILicenceService>(companyFile).ValidateLicence();
-            return tempResult;
+            return this.CreateService<ILicenceService>(companyFile).ValidateLicence();
         }
         public object ILicenceService_MakeFileReadOnly(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
@@ -249,8 +235,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
         public ICompanyFileLicence ILicenceService_Activate_String(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILicenceService>(companyFile).Activate(((String)args[0]));
-            return tempResult;
+            return this.CreateService<ILicenceService>(companyFile).Activate(((String)args[0]));
         }
 
         public ICompanyFileLicence ILicenceService_ActivateWithLoken_String_String(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -258,15 +243,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
             AssertUserIsLoggedIn(userLoggedIn);
             // Both string arguments are passed in order. args[0] goes to the first parameter and
             // args[1] to the second, so a caller that swaps them produces no cast error.
-            var tempResult = this.CreateService<ILicenceService>(companyFile).ActivateWithLoken(((String)args[0]), ((String)args[1]));
-            return tempResult;
+            return this.CreateService<ILicenceService>(companyFile).ActivateWithLoken(((String)args[0]), ((String)args[1]));
         }
 
         public ICompanyFileLicence ILicenceService_Confirm(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILicenceService>(companyFile).Confirm();
-            return tempResult;
+            return this.CreateService<ILicenceService>(companyFile).Confirm();
         }
 
         public ICompanyFileLicence ILicenceService_Confirm_ProductCode(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -274,22 +257,19 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
             AssertUserIsLoggedIn(userLoggedIn);
             // ProductCode is cast from the boxed element. It must arrive as that exact type, or
             // the cast fails before the service is called.
-            var tempResult = this.CreateService<ILicenceService>(companyFile).Confirm(((ProductCode)args[0]));
-            return tempResult;
+            return this.CreateService<ILicenceService>(companyFile).Confirm(((ProductCode)args[0]));
         }
 
         public ICompanyFileLicence ILicenceService_ConfirmWithLoken_String(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILicenceService>(companyFile).ConfirmWithLoken(((String)args[0]));
-            return tempResult;
+            return this.CreateService<ILicenceService>(companyFile).ConfirmWithLoken(((String)args[0]));
         }
 
         public string ILicenceService_GetFingerPrint(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILicenceService>(companyFile).GetFingerPrint();
-            return tempResult;
+            return this.CreateService<ILicenceService>(companyFile).GetFingerPrint();
         }
 
         public object ILicenceService_UpdateLicence_String(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -311,8 +291,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
         public ICompanyFileLicence ILicenceService_ChangeSerialNumber_String(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILicenceService>(companyFile).ChangeSerialNumber(((String)args[0]));
-            return tempResult;
+            return this.CreateService<ILicenceService>(companyFile).ChangeSerialNumber(((String)args[0]));
         }
 
 
@@ -321,35 +300,30 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
             AssertUserIsLoggedIn(userLoggedIn);
             // The object set versions are passed through as given. A null element reaches the
             // service as null, because reference type casts do not reject null.
-            var tempResult = this.CreateService<ILinkedAccountsContainerService>(companyFile).GetLinkedAccountContainerObject(((IEnumerable<IObjectSetVersion>)args[0]));
-            return tempResult;
+            return this.CreateService<ILinkedAccountsContainerService>(companyFile).GetLinkedAccountContainerObject(((IEnumerable<IObjectSetVersion>)args[0]));
         }
         public ICompositeObject<ILinkedAccountsContainer> ILinkedAccountsContainerService_GetCompositeObjectById_IEnumerableOfIObjectSetVersion_Int32(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // The id is unboxed, so a null or non-Int32 second element fails here. The versions in
             // args[0] may still be null.
-            var tempResult = this.CreateService<ILinkedAccountsContainerService>(companyFile).GetCompositeObjectById(((IEnumerable<IObjectSetVersion>)args[0]), ((Int32)args[1]));
-            return tempResult;
+            return this.CreateService<ILinkedAccountsContainerService>(companyFile).GetCompositeObjectById(((IEnumerable<IObjectSetVersion>)args[0]), ((Int32)args[1]));
         }
         public ILinkedAccountsContainer ILinkedAccountsContainerService_GetContainerObjectById_Int32(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILinkedAccountsContainerService>(companyFile).GetContainerObjectById(((Int32)args[0]));
-            return tempResult;
+            return this.CreateService<ILinkedAccountsContainerService>(companyFile).GetContainerObjectById(((Int32)args[0]));
         }
         public ICompositeObject<ILinkedAccountsContainer> ILinkedAccountsContainerService_GetCompositeObjectNewContainer_IEnumerableOfIObjectSetVersion(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILinkedAccountsContainerService>(companyFile).GetCompositeObjectNewContainer(((IEnumerable<IObjectSetVersion>)args[0]));
-            return tempResult;
+            return this.CreateService<ILinkedAccountsContainerService>(companyFile).GetCompositeObjectNewContainer(((IEnumerable<IObjectSetVersion>)args[0]));
         }
 
         public ILinkedAccountsContainer ILinkedAccountsContainerService_GetNewContainer(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILinkedAccountsContainerService>(companyFile).GetNewContainer();
-            return tempResult;
+            return this.CreateService<ILinkedAccountsContainerService>(companyFile).GetNewContainer();
         }
 
 
@@ -379,8 +353,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
         public ICompositeObject<ILinkedAccountsContainer> ILinkedAccountsContainerService_GetCompositeObject_IEnumerableOfIObjectSetVersion(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILinkedAccountsContainerService>(companyFile).GetCompositeObject(((IEnumerable<IObjectSetVersion>)args[0]));
-            return tempResult;
+            return this.CreateService<ILinkedAccountsContainerService>(companyFile).GetCompositeObject(((IEnumerable<IObjectSetVersion>)args[0]));
         }
 
         /// <summary>
@@ -390,8 +363,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
         public ICompositeObject<ILinkedAccountsContainer> ILinkedAccountsContainerService_GetCompositeObject(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILinkedAccountsContainerService>(companyFile).GetCompositeObject();
-            return tempResult;
+            return this.CreateService<ILinkedAccountsContainerService>(companyFile).GetCompositeObject();
         }
 
         public ICompositeObject<VALNEVIK.Huxley.API.ApplicationServices.Container.ILinkExistingBillContainer> ILinkExistingBillContainerService_GetPurchaseEvents_IEnumerableOfIObjectSetVersion_IGetPurchaseEventsFilter(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -399,8 +371,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
             AssertUserIsLoggedIn(userLoggedIn);
             // The casts here behave the same as in the other entry points. args[0] must hold the
             // object set versions and args[1] the filter, in that order.
-            var tempResult = this.CreateService<ILinkExistingBillContainerService>(companyFile).GetPurchaseEvents((IEnumerable<IObjectSetVersion>)args[0], (IGetPurchaseEventsFilter)args[1]);
-            return tempResult;
+            return this.CreateService<ILinkExistingBillContainerService>(companyFile).GetPurchaseEvents((IEnumerable<IObjectSetVersion>)args[0], (IGetPurchaseEventsFilter)args[1]);
         }
         
         public bool ILinkExistingBillContainerService_LinkDocument_ILinkedDocument(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -408,32 +379,27 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
             AssertUserIsLoggedIn(userLoggedIn);
             // The bool from LinkDocument is returned as it is. The gateway does not change or
             // check it.
-            var tempResult = this.CreateService<ILinkExistingBillContainerService>(companyFile).LinkDocument(((ILinkedDocument)args[0]));
-            return tempResult;
+            return this.CreateService<ILinkExistingBillContainerService>(companyFile).LinkDocument(((ILinkedDocument)args[0]));
         }
         public ICompositeObject<VALNEVIK.Huxley.API.ApplicationServices.Container.ILinkExistingBillContainer> ILinkExistingBillContainerService_GetCompositeObjectById_IEnumerableOfIObjectSetVersion_Int32(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILinkExistingBillContainerService>(companyFile).GetCompositeObjectById(((IEnumerable<IObjectSetVersion>)args[0]), ((Int32)args[1]));
-            return tempResult;
+            return this.CreateService<ILinkExistingBillContainerService>(companyFile).GetCompositeObjectById(((IEnumerable<IObjectSetVersion>)args[0]), ((Int32)args[1]));
         }
         public VALNEVIK.Huxley.API.ApplicationServices.Container.ILinkExistingBillContainer ILinkExistingBillContainerService_GetContainerObjectById_Int32(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILinkExistingBillContainerService>(companyFile).GetContainerObjectById(((Int32)args[0]));
-            return tempResult;
+            return this.CreateService<ILinkExistingBillContainerService>(companyFile).GetContainerObjectById(((Int32)args[0]));
         }
         public ICompositeObject<VALNEVIK.Huxley.API.ApplicationServices.Container.ILinkExistingBillContainer> ILinkExistingBillContainerService_GetCompositeObjectNewContainer_IEnumerableOfIObjectSetVersion(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILinkExistingBillContainerService>(companyFile).GetCompositeObjectNewContainer(((IEnumerable<IObjectSetVersion>)args[0]));
-            return tempResult;
+            return this.CreateService<ILinkExistingBillContainerService>(companyFile).GetCompositeObjectNewContainer(((IEnumerable<IObjectSetVersion>)args[0]));
         }
         public VALNEVIK.Huxley.API.ApplicationServices.Container.ILinkExistingBillContainer ILinkExistingBillContainerService_GetNewContainer(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var tempResult = this.CreateService<ILinkExistingBillContainerService>(companyFile).GetNewContainer();
-            return tempResult;
+            return this.CreateService<ILinkExistingBillContainerService>(companyFile).GetNewContainer();
         }
     }
 }

@@ -40,8 +40,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// nested rows. Each cast throws InvalidCastException if the element has another type.
 			// Nothing checks args length, so a short array fails with IndexOutOfRangeException
 			// after the login check.
-			var returnValue =  service.Import((ImportSettings)args[0], (IEnumerable<string>)args[1], (IEnumerable<IEnumerable<string>>)args[2]);
-			return returnValue;
+			return service.Import((ImportSettings)args[0], (IEnumerable<string>)args[1], (IEnumerable<IEnumerable<string>>)args[2]);
 		}
 
 		public Tuple<IEnumerable<IImportResult>, List<IAuditHistoryDetails>> IMasterImportService_Import_ImportSettings_IEnumerableOfString_IEnumerableOfIEnumerableOfString_ListOfIAuditHistoryDetails(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -63,16 +62,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			var service = CreateService<IMatchTransactionsService>(companyFile);
-			var returnValue =  service.GetMatchTransactions((IBankFeedsMatchTransactionFilter)args[0]);
-			return returnValue;
+			return service.GetMatchTransactions((IBankFeedsMatchTransactionFilter)args[0]);
 		}
 
 		public IBankFeedMatchTransactions IMatchTransactionsService_GetAutoMatchTransactions_IBankFeedsMatchTransactionFilter(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			var service = CreateService<IMatchTransactionsService>(companyFile);
-			var returnValue =  service.GetAutoMatchTransactions((IBankFeedsMatchTransactionFilter)args[0]);
-			return returnValue;
+			return service.GetAutoMatchTransactions((IBankFeedsMatchTransactionFilter)args[0]);
 		}
 
 		public IEnumerable<IBankFeedMatchProposedLine> IMatchTransactionsService_GetProposedTransactionsBasedOnRules_Int32_rgInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -81,16 +78,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			var service = CreateService<IMatchTransactionsService>(companyFile);
 			// (int)args[0] unboxes, so a null element throws. (int[])args[1] accepts null, and
 			// whatever the service does with it applies.
-			var returnValue =  service.GetProposedTransactionsBasedOnRules((int)args[0], (int[])args[1]);
-			return returnValue;
+			return service.GetProposedTransactionsBasedOnRules((int)args[0], (int[])args[1]);
 		}
 
 		public IEnumerable<IMatchBankFeedTransactionsWithTransferEvents> IMatchTransactionsService_GetMatchBankFeedTransactionsWithTransferEvents_IBankFeedsMatchTransactionWithTransferEventsFilter(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			var service = CreateService<IMatchTransactionsService>(companyFile);
-			var returnValue =  service.GetMatchBankFeedTransactionsWithTransferEvents((IBankFeedsMatchTransactionWithTransferEventsFilter)args[0]);
-			return returnValue;
+			return service.GetMatchBankFeedTransactionsWithTransferEvents((IBankFeedsMatchTransactionWithTransferEventsFilter)args[0]);
 		}
 
 		public IEnumerable<IBankFeedMatchProposedLine> IMatchTransactionsService_GetProposedMatchingTransactions_Int32_IEnumerableOfIBankFeedTransactionLine(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -99,8 +94,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			var service = CreateService<IMatchTransactionsService>(companyFile);
 			// The second element must already be an IEnumerable<IBankFeedTransactionLine>; a
 			// sequence of another element type fails the cast.
-			var returnValue =  service.GetProposedMatchingTransactions((int)args[0], (IEnumerable<IBankFeedTransactionLine>)args[1]);
-			return returnValue;
+			return service.GetProposedMatchingTransactions((int)args[0], (IEnumerable<IBankFeedTransactionLine>)args[1]);
 		}
 
 		public IEnumerable<IValidationResult> IMatchTransactionsService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -109,16 +103,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// Typed as IValidator so Validate binds to that interface's members. The var form used
 			// elsewhere would resolve against IMatchTransactionsService instead.
 			IValidator service = CreateService<IMatchTransactionsService>(companyFile);
-			var returnValue = service.Validate(args[0]);
-			return returnValue;
+			return service.Validate(args[0]);
 		}
 
 		public IEnumerable<IValidationResult> IMatchTransactionsService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IValidator service = CreateService<IMatchTransactionsService>(companyFile);
-			var returnValue = service.Validate(args[0], (string)args[1]);
-			return returnValue;
+			return service.Validate(args[0], (string)args[1]);
 		}
 
 		public IEnumerable<IBusinessRuleDescriptor> IMatchTransactionsService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -126,16 +118,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			IValidator service = CreateService<IMatchTransactionsService>(companyFile);
 			// args[0] must be a System.Type instance, not a type name string.
-			var returnValue = service.GetValidationRules((Type)args[0]);
-			return returnValue;
+			return service.GetValidationRules((Type)args[0]);
 		}
 
 		public IEnumerable<IValidationResult> IMatchTransactionsService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IValidator service = CreateService<IMatchTransactionsService>(companyFile);
-			var returnValue = service.Validate(args[0], (IEnumerable<string>)args[1]);
-			return returnValue;
+			return service.Validate(args[0], (IEnumerable<string>)args[1]);
 		}
 
         #endregion
@@ -149,8 +139,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// GetCompositeOject is spelled as the service member is, and the gateway method name
 			// repeats it. Both must change together. Elements: version set, int, then two DateTime
 			// values that unbox and so may not be null.
-			var returnValue =  service.GetCompositeOject((IEnumerable<IObjectSetVersion>)args[0], (int)args[1], (DateTime)args[2], (DateTime)args[3]);
-			return returnValue;
+			return service.GetCompositeOject((IEnumerable<IObjectSetVersion>)args[0], (int)args[1], (DateTime)args[2], (DateTime)args[3]);
 		}
 
 		public ICompositeObject<IMultipleActivitySlipContainer> IMultipleActivitySlipContainerService_GetCompositeObjectById_IEnumerableOfIObjectSetVersion_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -160,8 +149,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// this type if the local is changed, or overload resolution may land on another
 			// member.
 			IObjectContainerBusinessService<IMultipleActivitySlipContainer> service = CreateService<IMultipleActivitySlipContainerService>(companyFile);
-			var returnValue = service.GetCompositeObjectById((IEnumerable<IObjectSetVersion>)args[0], (int)args[1]);
-			return returnValue;
+			return service.GetCompositeObjectById((IEnumerable<IObjectSetVersion>)args[0], (int)args[1]);
 		}
 
 		public IMultipleActivitySlipContainer IMultipleActivitySlipContainerService_GetContainerObjectById_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -170,16 +158,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			IObjectContainerBusinessService<IMultipleActivitySlipContainer> service = CreateService<IMultipleActivitySlipContainerService>(companyFile);
 			// A boxed int id is required here; the container is fetched through the generic
 			// container service interface.
-			var returnValue = service.GetContainerObjectById((int)args[0]);
-			return returnValue;
+			return service.GetContainerObjectById((int)args[0]);
 		}
 
 		public ICompositeObject<IMultipleActivitySlipContainer> IMultipleActivitySlipContainerService_GetCompositeObjectNewContainer_IEnumerableOfIObjectSetVersion(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IObjectContainerBusinessService<IMultipleActivitySlipContainer> service = CreateService<IMultipleActivitySlipContainerService>(companyFile);
-			var returnValue = service.GetCompositeObjectNewContainer((IEnumerable<IObjectSetVersion>)args[0]);
-			return returnValue;
+			return service.GetCompositeObjectNewContainer((IEnumerable<IObjectSetVersion>)args[0]);
 		}
 
 		public IMultipleActivitySlipContainer IMultipleActivitySlipContainerService_GetNewContainer(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -187,8 +173,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			IObjectContainerBusinessService<IMultipleActivitySlipContainer> service = CreateService<IMultipleActivitySlipContainerService>(companyFile);
 			// args is ignored here, as in every parameterless call in this class.
-			var returnValue = service.GetNewContainer();
-			return returnValue;
+			return service.GetNewContainer();
 		}
 
 		public Tuple<bool, IEnumerable<IValidationResult>> IMultipleActivitySlipContainerService_ProcessContainer_IMultipleActivitySlipContainer_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -220,8 +205,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// This single-argument GetCompositeObject comes from IObjectContainerService, not the
 			// process or business container interfaces used above.
 			IObjectContainerService<IMultipleActivitySlipContainer> service = CreateService<IMultipleActivitySlipContainerService>(companyFile);
-			var returnValue = service.GetCompositeObject((IEnumerable<IObjectSetVersion>)args[0]);
-			return returnValue;
+			return service.GetCompositeObject((IEnumerable<IObjectSetVersion>)args[0]);
 		}
 
 		public ICompositeObject<IMultipleActivitySlipContainer> IMultipleActivitySlipContainerService_GetCompositeObject(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -230,8 +214,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			IObjectContainerService<IMultipleActivitySlipContainer> service = CreateService<IMultipleActivitySlipContainerService>(companyFile);
 			// The parameterless overload; args is not read, so its contents and length do not
 			// matter.
-			var returnValue = service.GetCompositeObject();
-			return returnValue;
+			return service.GetCompositeObject();
 		}
 
         #endregion
@@ -245,8 +228,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// (int?) and (CancellationToken?) accept a null element, but (DateTime)args[0]
 			// unboxes, so a null or non-DateTime first element throws before the schedule service
 			// runs.
-			var returnValue =  service.PerformScheduleActions((DateTime)args[0], (int?)args[1], (CancellationToken?)args[2]);
-			return returnValue;
+			return service.PerformScheduleActions((DateTime)args[0], (int?)args[1], (CancellationToken?)args[2]);
 		}
 
 		public IEnumerable<IRecurringTransactionDescription> INEPeriodicScheduleService_PerformScheduleActions_DateTime_IListOfInt32_NullableOfInt32_NullableOfCancellationToken(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -256,8 +238,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// Same order as the shorter overload with the id list inserted second: date,
 			// IList<int>, int?, CancellationToken?. A caller that omits the list shifts every
 			// later element into the wrong cast.
-			var returnValue =  service.PerformScheduleActions((DateTime)args[0], (IList<int>)args[1], (int?)args[2], (CancellationToken?)args[3]);
-			return returnValue;
+			return service.PerformScheduleActions((DateTime)args[0], (IList<int>)args[1], (int?)args[2], (CancellationToken?)args[3]);
 		}
 
 		public IEnumerable<IPeriodicSchedule> INEPeriodicScheduleService_GetDueRecurringTransactions_DateTime(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -265,8 +246,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			var service = CreateService<INEPeriodicScheduleService>(companyFile);
 			// The due date unboxes as DateTime; a null element throws.
-			var returnValue =  service.GetDueRecurringTransactions((DateTime)args[0]);
-			return returnValue;
+			return service.GetDueRecurringTransactions((DateTime)args[0]);
 		}
 
 		public IEnumerable<IPeriodicSchedule> INEPeriodicScheduleService_GetDueRecurringTransactions_DateTime_IListOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -274,8 +254,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			var service = CreateService<INEPeriodicScheduleService>(companyFile);
 			// The id list is passed through as given. A null list goes to the service unchecked.
-			var returnValue =  service.GetDueRecurringTransactions((DateTime)args[0], (IList<int>)args[1]);
-			return returnValue;
+			return service.GetDueRecurringTransactions((DateTime)args[0], (IList<int>)args[1]);
 		}
 
 		public IPeriodicSchedule INEPeriodicScheduleService_GetNewItem(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -284,16 +263,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// Typed as IBusinessObjectService<IPeriodicSchedule> so the generic CRUD members bind
 			// here, not schedule-specific overloads.
 			IBusinessObjectService<IPeriodicSchedule> service = CreateService<INEPeriodicScheduleService>(companyFile);
-			var returnValue = service.GetNewItem();
-			return returnValue;
+			return service.GetNewItem();
 		}
 
 		public IEnumerable<IPeriodicSchedule> INEPeriodicScheduleService_GetAllItems(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IBusinessObjectService<IPeriodicSchedule> service = CreateService<INEPeriodicScheduleService>(companyFile);
-			var returnValue = service.GetAllItems();
-			return returnValue;
+			return service.GetAllItems();
 		}
 
 		public IEnumerable<IPeriodicSchedule> INEPeriodicScheduleService_GetMultipleItemsById_IEnumerableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -302,8 +279,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			IBusinessObjectService<IPeriodicSchedule> service = CreateService<INEPeriodicScheduleService>(companyFile);
 			// args[0] may be any IEnumerable<int>. An empty sequence is passed on unchanged, and
 			// its result comes from the service.
-			var returnValue = service.GetMultipleItemsById((IEnumerable<int>)args[0]);
-			return returnValue;
+			return service.GetMultipleItemsById((IEnumerable<int>)args[0]);
 		}
 
 		public IPeriodicSchedule INEPeriodicScheduleService_GetItemById_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -312,16 +288,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			IBusinessObjectService<IPeriodicSchedule> service = CreateService<INEPeriodicScheduleService>(companyFile);
 			// The id unboxes from args[0]; only a boxed int passes, so a long or a null fails the
 			// cast.
-			var returnValue = service.GetItemById((int)args[0]);
-			return returnValue;
+			return service.GetItemById((int)args[0]);
 		}
 
 		public Boolean INEPeriodicScheduleService_DeleteItems_IEnumerableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IBusinessObjectService<IPeriodicSchedule> service = CreateService<INEPeriodicScheduleService>(companyFile);
-			var returnValue = service.DeleteItems((IEnumerable<int>)args[0]);
-			return returnValue;
+			return service.DeleteItems((IEnumerable<int>)args[0]);
 		}
 
 		public Tuple<Boolean, IEnumerable<IValidationResult>> INEPeriodicScheduleService_DeleteItems_IEnumerableOfInt32_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -339,8 +313,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IBusinessObjectService<IPeriodicSchedule> service = CreateService<INEPeriodicScheduleService>(companyFile);
-			var returnValue = service.InsertItem((IPeriodicSchedule)args[0]);
-			return returnValue;
+			return service.InsertItem((IPeriodicSchedule)args[0]);
 		}
 
 		public Tuple<IPeriodicSchedule, IEnumerable<IValidationResult>> INEPeriodicScheduleService_InsertItem_IPeriodicSchedule_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -358,8 +331,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IBusinessObjectService<IPeriodicSchedule> service = CreateService<INEPeriodicScheduleService>(companyFile);
-			var returnValue = service.InsertItems((IEnumerable<IPeriodicSchedule>)args[0]);
-			return returnValue;
+			return service.InsertItems((IEnumerable<IPeriodicSchedule>)args[0]);
 		}
 
 		public Tuple<IEnumerable<IPeriodicSchedule>, IEnumerable<IValidationResult>> INEPeriodicScheduleService_InsertItems_IEnumerableOfIPeriodicSchedule_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -377,8 +349,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IBusinessObjectService<IPeriodicSchedule> service = CreateService<INEPeriodicScheduleService>(companyFile);
-			var returnValue = service.UpdateItem((IPeriodicSchedule)args[0]);
-			return returnValue;
+			return service.UpdateItem((IPeriodicSchedule)args[0]);
 		}
 
 		public Tuple<IPeriodicSchedule, IEnumerable<IValidationResult>> INEPeriodicScheduleService_UpdateItem_IPeriodicSchedule_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -406,8 +377,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			IBusinessObjectService<IPeriodicSchedule> service = CreateService<INEPeriodicScheduleService>(companyFile);
-			var returnValue = service.UpdateItems((IEnumerable<IPeriodicSchedule>)args[0]);
-			return returnValue;
+			return service.UpdateItems((IEnumerable<IPeriodicSchedule>)args[0]);
 		}
 
 		public object INEPeriodicScheduleService_DeleteItem_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -437,8 +407,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// ItemExists is declared on IBusinessObjectServiceBase, hence this local type.
 			IBusinessObjectServiceBase service = CreateService<INEPeriodicScheduleService>(companyFile);
-			var returnValue = service.ItemExists((int)args[0]);
-			return returnValue;
+			return service.ItemExists((int)args[0]);
 		}
 
         #endregion

@@ -26,9 +26,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntNZEmployeePaymentEventService>(companyFile);
             // The service is cast to IValidator to reach the validation members; the cast throws
             // if the created service does not implement that interface.
-            var _result = ((IValidator)service).GetValidationRules(
+            return ((IValidator)service).GetValidationRules(
                 (System.Type)args[0]);
-            return _result;
         }
 
         public IEnumerable<IValidationResult> IIntNZEmployeePaymentEventService_Validate_Object_IEnumerableOfString(
@@ -37,10 +36,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IIntNZEmployeePaymentEventService>(companyFile);
-            var _result = ((IValidator)service).Validate(
+            return ((IValidator)service).Validate(
                 args[0],
                 (IEnumerable<string>)args[1]);
-            return _result;
         }
 
         /// <summary>
@@ -55,10 +53,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntNZEmployeePaymentEventService>(companyFile);
             // ItemExists is reached through the IIntBusinessObjectServiceBase interface rather
             // than the payment event service type itself.
-            var _result = ((IIntBusinessObjectServiceBase)service).ItemExists(
+            return ((IIntBusinessObjectServiceBase)service).ItemExists(
                 (IDataSession)args[0],
                 (int)args[1]);
-            return _result;
         }
 
         public IEnumerable<IJournalTransaction> IIntNZEmployeePaymentEventService_PreviewEvent_IEmployeePaymentEvent(
@@ -67,9 +64,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IIntNZEmployeePaymentEventService>(companyFile);
-            var _result = ((IEventService<IEmployeePaymentEvent>)service).PreviewEvent(
+            return ((IEventService<IEmployeePaymentEvent>)service).PreviewEvent(
                 (IEmployeePaymentEvent)args[0]);
-            return _result;
         }
 
         public IEmployeePaymentEvent IIntNZEmployeePaymentEventService_GetReversal_IEmployeePaymentEvent(
@@ -78,9 +74,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IIntNZEmployeePaymentEventService>(companyFile);
-            var _result = ((IEventService<IEmployeePaymentEvent>)service).GetReversal(
+            return ((IEventService<IEmployeePaymentEvent>)service).GetReversal(
                 (IEmployeePaymentEvent)args[0]);
-            return _result;
         }
 
         public bool IIntNZEmployeePaymentEventService_IsFinanciallyEditable_IEmployeePaymentEvent(
@@ -89,9 +84,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IIntNZEmployeePaymentEventService>(companyFile);
-            var _result = ((IEventService<IEmployeePaymentEvent>)service).IsFinanciallyEditable(
+            return ((IEventService<IEmployeePaymentEvent>)service).IsFinanciallyEditable(
                 (IEmployeePaymentEvent)args[0]);
-            return _result;
         }
 
         public bool IIntNZEmployeePaymentEventService_IsFinanciallyDeletable_IEmployeePaymentEvent(
@@ -100,9 +94,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IIntNZEmployeePaymentEventService>(companyFile);
-            var _result = ((IEventService<IEmployeePaymentEvent>)service).IsFinanciallyDeletable(
+            return ((IEventService<IEmployeePaymentEvent>)service).IsFinanciallyDeletable(
                 (IEmployeePaymentEvent)args[0]);
-            return _result;
         }
 
         /// <summary>
@@ -116,9 +109,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntNZEmployeePaymentEventService>(companyFile);
             // Called through INZEmployeePaymentEventService, so the created service must also
             // implement that interface or the cast throws.
-            var _result = ((INZEmployeePaymentEventService)service).InsertNZEmployeePaymentEvents(
+            return ((INZEmployeePaymentEventService)service).InsertNZEmployeePaymentEvents(
                 (IEnumerable<INZEmployeePaymentEvent>)args[0]);
-            return _result;
         }
     }
 }
@@ -142,8 +134,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<INZGSTReturnOptionsService>(companyFile);
-            var _result = service.GetNewNZGSTReturnOptions();
-            return _result;
+            return service.GetNewNZGSTReturnOptions();
         }
 
         public INZGSTReturnOptions INZGSTReturnOptionsService_GetNZGSTReturnOptions(
@@ -152,8 +143,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<INZGSTReturnOptionsService>(companyFile);
-            var _result = service.GetNZGSTReturnOptions();
-            return _result;
+            return service.GetNZGSTReturnOptions();
         }
 
         public INZGSTReturnOptions INZGSTReturnOptionsService_SetNZGSTReturnOptions_INZGSTReturnOptions(
@@ -164,9 +154,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<INZGSTReturnOptionsService>(companyFile);
             // The options passed in are cast from args[0]; the returned object is what the service
             // produced, not necessarily the same instance.
-            var _result = service.SetNZGSTReturnOptions(
+            return service.SetNZGSTReturnOptions(
                 (INZGSTReturnOptions)args[0]);
-            return _result;
         }
 
         public IEnumerable<IValidationResult> INZGSTReturnOptionsService_Validate_Object(
@@ -175,9 +164,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<INZGSTReturnOptionsService>(companyFile);
-            var _result = ((IValidator)service).Validate(
+            return ((IValidator)service).Validate(
                 args[0]);
-            return _result;
         }
 
         /// <summary>
@@ -190,10 +178,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<INZGSTReturnOptionsService>(companyFile);
-            var _result = ((IValidator)service).Validate(
+            return ((IValidator)service).Validate(
                 args[0],
                 (string)args[1]);
-            return _result;
         }
 
         public IEnumerable<IBusinessRuleDescriptor> INZGSTReturnOptionsService_GetValidationRules_Type(
@@ -202,9 +189,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<INZGSTReturnOptionsService>(companyFile);
-            var _result = ((IValidator)service).GetValidationRules(
+            return ((IValidator)service).GetValidationRules(
                 (System.Type)args[0]);
-            return _result;
         }
 
         public IEnumerable<IValidationResult> INZGSTReturnOptionsService_Validate_Object_IEnumerableOfString(
@@ -213,10 +199,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<INZGSTReturnOptionsService>(companyFile);
-            var _result = ((IValidator)service).Validate(
+            return ((IValidator)service).Validate(
                 args[0],
                 (IEnumerable<string>)args[1]);
-            return _result;
         }
     }
 }
@@ -241,8 +226,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IOnlinePaymentSettingsContainerService>(companyFile);
-            var _result = service.GetOnlinePaymentSettingsContainer();
-            return _result;
+            return service.GetOnlinePaymentSettingsContainer();
         }
     }
 }
@@ -307,10 +291,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IPayBillContainerService>(companyFile);
             // args[1] must be a boxed DateTime; a null there throws on unboxing, since DateTime is
             // a value type.
-            var _result = service.AutoApplyToPurchaseDebit(
+            return service.AutoApplyToPurchaseDebit(
                 (int)args[0],
                 (DateTime)args[1]);
-            return _result;
         }
 
         /// <summary>
@@ -345,11 +328,10 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IPayBillContainerService>(companyFile);
             // The third argument is cast to int?, so a null in args[2] passes through as no value,
             // whereas a null in args[1] would throw when unboxed to int.
-            var _result = service.GetPayBillContainerObjectById(
+            return service.GetPayBillContainerObjectById(
                 (IEnumerable<IObjectSetVersion>)args[0],
                 (int)args[1],
                 (int?)args[2]);
-            return _result;
         }
 
         public ICompositeObject<IPayBillContainer> IPayBillContainerService_GetNewPayBillContainerObject_IEnumerableOfIObjectSetVersion_NullableOfInt32(
@@ -359,10 +341,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             var service = this.CreateService<IPayBillContainerService>(companyFile);
             // args[1] may be null because it is cast to a nullable int.
-            var _result = service.GetNewPayBillContainerObject(
+            return service.GetNewPayBillContainerObject(
                 (IEnumerable<IObjectSetVersion>)args[0],
                 (int?)args[1]);
-            return _result;
         }
 
         /// <summary>
@@ -399,10 +380,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IPayBillContainerService>(companyFile);
             // Reached through IObjectContainerBusinessService, which the pay bill container
             // service must implement.
-            var _result = ((IObjectContainerBusinessService<IPayBillContainer>)service).GetCompositeObjectById(
+            return ((IObjectContainerBusinessService<IPayBillContainer>)service).GetCompositeObjectById(
                 (IEnumerable<IObjectSetVersion>)args[0],
                 (int)args[1]);
-            return _result;
         }
 
         public IPayBillContainer IPayBillContainerService_GetContainerObjectById_Int32(
@@ -411,9 +391,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IPayBillContainerService>(companyFile);
-            var _result = ((IObjectContainerBusinessService<IPayBillContainer>)service).GetContainerObjectById(
+            return ((IObjectContainerBusinessService<IPayBillContainer>)service).GetContainerObjectById(
                 (int)args[0]);
-            return _result;
         }
 
         public ICompositeObject<IPayBillContainer> IPayBillContainerService_GetCompositeObjectNewContainer_IEnumerableOfIObjectSetVersion(
@@ -422,9 +401,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IPayBillContainerService>(companyFile);
-            var _result = ((IObjectContainerBusinessService<IPayBillContainer>)service).GetCompositeObjectNewContainer(
+            return ((IObjectContainerBusinessService<IPayBillContainer>)service).GetCompositeObjectNewContainer(
                 (IEnumerable<IObjectSetVersion>)args[0]);
-            return _result;
         }
 
         public IPayBillContainer IPayBillContainerService_GetNewContainer(
@@ -433,8 +411,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IPayBillContainerService>(companyFile);
-            var _result = ((IObjectContainerBusinessService<IPayBillContainer>)service).GetNewContainer();
-            return _result;
+            return ((IObjectContainerBusinessService<IPayBillContainer>)service).GetNewContainer();
         }
 
         /// <summary>
@@ -477,9 +454,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IPayBillContainerService>(companyFile);
-            var _result = ((IObjectContainerService<IPayBillContainer>)service).GetCompositeObject(
+            return ((IObjectContainerService<IPayBillContainer>)service).GetCompositeObject(
                 (IEnumerable<IObjectSetVersion>)args[0]);
-            return _result;
         }
 
         public ICompositeObject<IPayBillContainer> IPayBillContainerService_GetCompositeObject(
@@ -488,8 +464,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IPayBillContainerService>(companyFile);
-            var _result = ((IObjectContainerService<IPayBillContainer>)service).GetCompositeObject();
-            return _result;
+            return ((IObjectContainerService<IPayBillContainer>)service).GetCompositeObject();
         }
 
         public ICompositeObject<IPayBillContainer> IPayBillContainerService_GetReversalCompositeObjectById_IEnumerableOfIObjectSetVersion_Int32(
@@ -500,10 +475,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IPayBillContainerService>(companyFile);
             // Reached through IObjectContainerBusinessEventService; args[0] holds the object set
             // versions and args[1] the id of the item whose reversal is built.
-            var _result = ((IObjectContainerBusinessEventService<IPayBillContainer>)service).GetReversalCompositeObjectById(
+            return ((IObjectContainerBusinessEventService<IPayBillContainer>)service).GetReversalCompositeObjectById(
                 (IEnumerable<IObjectSetVersion>)args[0],
                 (int)args[1]);
-            return _result;
         }
     }
 }
@@ -530,9 +504,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IIntPayBillEventService>(companyFile);
-            var _result = service.IsDuplicateChequeExists(
+            return service.IsDuplicateChequeExists(
                 (IBaseTransferEvent)args[0]);
-            return _result;
         }
 
         public IPayBillEvent IIntPayBillEventService_GetNewItem(
@@ -543,8 +516,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var service = this.CreateService<IIntPayBillEventService>(companyFile);
             // The generic CRUD members are reached through IBusinessObjectService of
             // IPayBillEvent.
-            var _result = ((IBusinessObjectService<IPayBillEvent>)service).GetNewItem();
-            return _result;
+            return ((IBusinessObjectService<IPayBillEvent>)service).GetNewItem();
         }
 
         public IEnumerable<IPayBillEvent> IIntPayBillEventService_GetAllItems(
@@ -553,8 +525,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IIntPayBillEventService>(companyFile);
-            var _result = ((IBusinessObjectService<IPayBillEvent>)service).GetAllItems();
-            return _result;
+            return ((IBusinessObjectService<IPayBillEvent>)service).GetAllItems();
         }
 
         public IEnumerable<IPayBillEvent> IIntPayBillEventService_GetMultipleItemsById_IEnumerableOfInt32(
@@ -563,9 +534,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IIntPayBillEventService>(companyFile);
-            var _result = ((IBusinessObjectService<IPayBillEvent>)service).GetMultipleItemsById(
+            return ((IBusinessObjectService<IPayBillEvent>)service).GetMultipleItemsById(
                 (IEnumerable<int>)args[0]);
-            return _result;
         }
 
         public IPayBillEvent IIntPayBillEventService_GetItemById_Int32(
@@ -574,9 +544,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IIntPayBillEventService>(companyFile);
-            var _result = ((IBusinessObjectService<IPayBillEvent>)service).GetItemById(
+            return ((IBusinessObjectService<IPayBillEvent>)service).GetItemById(
                 (int)args[0]);
-            return _result;
         }
 
         /// <summary>
@@ -589,9 +558,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IIntPayBillEventService>(companyFile);
-            var _result = ((IBusinessObjectService<IPayBillEvent>)service).DeleteItems(
+            return ((IBusinessObjectService<IPayBillEvent>)service).DeleteItems(
                 (IEnumerable<int>)args[0]);
-            return _result;
         }
 
         public Tuple<bool, IEnumerable<IValidationResult>> IIntPayBillEventService_DeleteItems_IEnumerableOfInt32_IEnumerableOfIValidationResult(
@@ -615,9 +583,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IIntPayBillEventService>(companyFile);
-            var _result = ((IBusinessObjectService<IPayBillEvent>)service).InsertItem(
+            return ((IBusinessObjectService<IPayBillEvent>)service).InsertItem(
                 (IPayBillEvent)args[0]);
-            return _result;
         }
 
         public Tuple<IPayBillEvent, IEnumerable<IValidationResult>> IIntPayBillEventService_InsertItem_IPayBillEvent_IEnumerableOfIValidationResult(
@@ -641,9 +608,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             this.AssertUserIsLoggedIn(userLoggedIn);
 
             var service = this.CreateService<IIntPayBillEventService>(companyFile);
-            var _result = ((IBusinessObjectService<IPayBillEvent>)service).InsertItems(
+            return ((IBusinessObjectService<IPayBillEvent>)service).InsertItems(
                 (IEnumerable<IPayBillEvent>)args[0]);
-            return _result;
         }
     }
 }

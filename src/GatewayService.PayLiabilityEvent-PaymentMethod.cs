@@ -289,9 +289,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// The result and the out validation results are packed into one Tuple because the
 			// caller receives a single return value. Item1 holds the service result and Item2
 			// holds the validation results; the caller unpacks them in that order.
-			var returnValue = new Tuple<IPaymentIdentificationContainerResult, IEnumerable<IValidationResult>>(CreateService<IPaymentIdentificationContainerService>(companyFile).GetPaymentIdentificationResult((IPaymentIdentificationContainer)args[0], out outValidationResults), outValidationResults);
-
-			return returnValue;
+			return new Tuple<IPaymentIdentificationContainerResult, IEnumerable<IValidationResult>>(CreateService<IPaymentIdentificationContainerService>(companyFile).GetPaymentIdentificationResult((IPaymentIdentificationContainer)args[0], out outValidationResults), outValidationResults);
 		}
 
 						#endregion
@@ -360,9 +358,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// assigns outValidationResults before the second argument reads it. Reversing the
 			// tuple order would not compile, because the out variable would be read before it is
 			// definitely assigned.
-			var returnValue = new Tuple<Boolean, IEnumerable<IValidationResult>>(CreateService<IPaymentMethodContainerService>(companyFile).ProcessContainer((IPaymentMethodContainer)args[0], out outValidationResults), outValidationResults);
-
-			return returnValue;
+			return new Tuple<Boolean, IEnumerable<IValidationResult>>(CreateService<IPaymentMethodContainerService>(companyFile).ProcessContainer((IPaymentMethodContainer)args[0], out outValidationResults), outValidationResults);
 		}
 
 		public Object IPaymentMethodContainerService_ProcessContainer_IPaymentMethodContainer(ICompanyFile companyFile, Boolean userLoggedIn, Object[] args)
@@ -484,9 +480,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// Item1 is the Boolean from DeleteItems and Item2 is the validation results it wrote
 			// through the out parameter. The call is evaluated before Item2 is read, so Item2
 			// always reflects this call.
-			var returnValue = new Tuple<Boolean, IEnumerable<IValidationResult>>(CreateService<IIntPaymentMethodService>(companyFile).DeleteItems((IEnumerable<Int32>)args[0], out outValidationResults), outValidationResults);
-
-			return returnValue;
+			return new Tuple<Boolean, IEnumerable<IValidationResult>>(CreateService<IIntPaymentMethodService>(companyFile).DeleteItems((IEnumerable<Int32>)args[0], out outValidationResults), outValidationResults);
 		}
 
 				#endregion
@@ -510,9 +504,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
 			// The out results are carried back as Item2, so keep the type order in the Tuple the
 			// same as the order the caller expects.
-			var returnValue = new Tuple<IPaymentMethod, IEnumerable<IValidationResult>>(CreateService<IIntPaymentMethodService>(companyFile).InsertItem((IPaymentMethod)args[0], out outValidationResults), outValidationResults);
-
-			return returnValue;
+			return new Tuple<IPaymentMethod, IEnumerable<IValidationResult>>(CreateService<IIntPaymentMethodService>(companyFile).InsertItem((IPaymentMethod)args[0], out outValidationResults), outValidationResults);
 		}
 
 				#endregion
@@ -535,9 +527,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			IEnumerable<IValidationResult> outValidationResults;
 			// The same pattern as the other out overloads applies: the service call's return value
 			// goes into Item1 and its out validation results go into Item2.
-			var returnValue = new Tuple<IEnumerable<IPaymentMethod>, IEnumerable<IValidationResult>>(CreateService<IIntPaymentMethodService>(companyFile).InsertItems((IEnumerable<IPaymentMethod>)args[0], out outValidationResults), outValidationResults);
-
-			return returnValue;
+			return new Tuple<IEnumerable<IPaymentMethod>, IEnumerable<IValidationResult>>(CreateService<IIntPaymentMethodService>(companyFile).InsertItems((IEnumerable<IPaymentMethod>)args[0], out outValidationResults), outValidationResults);
 		}
 
 				#endregion
@@ -558,9 +548,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			IEnumerable<IValidationResult> outValidationResults;
 			// Item1 is the updated payment method and Item2 is the validation results from
 			// UpdateItem.
-			var returnValue = new Tuple<IPaymentMethod, IEnumerable<IValidationResult>>(CreateService<IIntPaymentMethodService>(companyFile).UpdateItem((IPaymentMethod)args[0], out outValidationResults), outValidationResults);
-
-			return returnValue;
+			return new Tuple<IPaymentMethod, IEnumerable<IValidationResult>>(CreateService<IIntPaymentMethodService>(companyFile).UpdateItem((IPaymentMethod)args[0], out outValidationResults), outValidationResults);
 		}
 
 				#endregion
@@ -574,9 +562,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			IEnumerable<IValidationResult> outValidationResults;
 			// Only the out overload of UpdateItems is exposed here, so a caller always gets the
 			// validation results back along with the items.
-			var returnValue = new Tuple<IEnumerable<IPaymentMethod>, IEnumerable<IValidationResult>>(CreateService<IIntPaymentMethodService>(companyFile).UpdateItems((IEnumerable<IPaymentMethod>)args[0], out outValidationResults), outValidationResults);
-
-			return returnValue;
+			return new Tuple<IEnumerable<IPaymentMethod>, IEnumerable<IValidationResult>>(CreateService<IIntPaymentMethodService>(companyFile).UpdateItems((IEnumerable<IPaymentMethod>)args[0], out outValidationResults), outValidationResults);
 		}
 
 				#endregion

@@ -49,8 +49,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IIntPriceLevelService>(companyFile).InsertItem(((IPriceLevel)args[0]));
-            return returnValue;
+            return CreateService<IIntPriceLevelService>(companyFile).InsertItem(((IPriceLevel)args[0]));
         }
 
         public Tuple<IPriceLevel, IEnumerable<IValidationResult>> IIntPriceLevelService_InsertItem_IPriceLevel_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -66,8 +65,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IIntPriceLevelService>(companyFile).InsertItems(((IEnumerable<IPriceLevel>)args[0]));
-            return returnValue;
+            return CreateService<IIntPriceLevelService>(companyFile).InsertItems(((IEnumerable<IPriceLevel>)args[0]));
         }
 
         public Tuple<IEnumerable<IPriceLevel>, IEnumerable<IValidationResult>> IIntPriceLevelService_InsertItems_IEnumerableOfIPriceLevel_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -83,8 +81,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IIntPriceLevelService>(companyFile).UpdateItem(((IPriceLevel)args[0]));
-            return returnValue;
+            return CreateService<IIntPriceLevelService>(companyFile).UpdateItem(((IPriceLevel)args[0]));
         }
 
         public Tuple<IPriceLevel, IEnumerable<IValidationResult>> IIntPriceLevelService_UpdateItem_IPriceLevel_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -109,8 +106,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IIntPriceLevelService>(companyFile).UpdateItems(((IEnumerable<IPriceLevel>)args[0]));
-            return returnValue;
+            return CreateService<IIntPriceLevelService>(companyFile).UpdateItems(((IEnumerable<IPriceLevel>)args[0]));
         }
 
         /// <summary>
@@ -145,16 +141,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IIntPriceLevelService>(companyFile).ItemExists(((int)args[0]));
-            return returnValue;
+            return CreateService<IIntPriceLevelService>(companyFile).ItemExists(((int)args[0]));
         }
 
         public int IIntPriceLevelService_ItemCount(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IIntPriceLevelService>(companyFile).ItemCount();
-            return returnValue;
+            return CreateService<IIntPriceLevelService>(companyFile).ItemCount();
         }
 
         public IEnumerable<IValidationResult> IIntPriceLevelService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -163,8 +157,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // args[0] is passed through uncast as object, so any entity type reaches Validate. A
             // type check, if one exists, is left to the service.
-            var returnValue = CreateService<IIntPriceLevelService>(companyFile).Validate(args[0]);
-            return returnValue;
+            return CreateService<IIntPriceLevelService>(companyFile).Validate(args[0]);
         }
 
         public IEnumerable<IValidationResult> IIntPriceLevelService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -173,24 +166,21 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // args[1] may be null because the string cast allows it. What a null name means is
             // decided by Validate.
-            var returnValue = CreateService<IIntPriceLevelService>(companyFile).Validate(args[0], ((string)args[1]));
-            return returnValue;
+            return CreateService<IIntPriceLevelService>(companyFile).Validate(args[0], ((string)args[1]));
         }
 
         public IEnumerable<IBusinessRuleDescriptor> IIntPriceLevelService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IIntPriceLevelService>(companyFile).GetValidationRules(((Type)args[0]));
-            return returnValue;
+            return CreateService<IIntPriceLevelService>(companyFile).GetValidationRules(((Type)args[0]));
         }
 
         public IEnumerable<IValidationResult> IIntPriceLevelService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IIntPriceLevelService>(companyFile).Validate(args[0], ((IEnumerable<string>)args[1]));
-            return returnValue;
+            return CreateService<IIntPriceLevelService>(companyFile).Validate(args[0], ((IEnumerable<string>)args[1]));
         }
 
         public bool IIntPriceLevelService_ItemExists_IDataSession_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -200,24 +190,21 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // The IDataSession in args[0] comes from the caller's argument array rather than from
             // companyFile, so the session passed through must be usable by the service that
             // companyFile creates.
-            var returnValue = CreateService<IIntPriceLevelService>(companyFile).ItemExists(((IDataSession)args[0]), ((int)args[1]));
-            return returnValue;
+            return CreateService<IIntPriceLevelService>(companyFile).ItemExists(((IDataSession)args[0]), ((int)args[1]));
         }
 
         public IPriceLevel IIntPriceLevelService_GetPriceLevelByIndex_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IIntPriceLevelService>(companyFile).GetPriceLevelByIndex(((int)args[0]));
-            return returnValue;
+            return CreateService<IIntPriceLevelService>(companyFile).GetPriceLevelByIndex(((int)args[0]));
         }
 
         public IPriceLevel IIntPriceLevelService_GetNewPriceLevel_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IIntPriceLevelService>(companyFile).GetNewPriceLevel(((int)args[0]));
-            return returnValue;
+            return CreateService<IIntPriceLevelService>(companyFile).GetNewPriceLevel(((int)args[0]));
         }
         #endregion
         #region IPrintAdvicesEmailContainerService Implementation
@@ -232,40 +219,35 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // The email filter in args[1] and the print filter in args[2] are distinct types, so
             // swapping their order throws InvalidCastException.
-            var returnValue = CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetPrintAdvicesBothContainer(((IEnumerable<IObjectSetVersion>)args[0]), ((IPrintAdvicesEmailFilter)args[1]), ((IPrintAdvicesFilter)args[2]));
-            return returnValue;
+            return CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetPrintAdvicesBothContainer(((IEnumerable<IObjectSetVersion>)args[0]), ((IPrintAdvicesEmailFilter)args[1]), ((IPrintAdvicesFilter)args[2]));
         }
 
         public ICompositeObject<IPrintAdvicesEmailContainer> IPrintAdvicesEmailContainerService_GetCompositeObjectById_IEnumerableOfIObjectSetVersion_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetCompositeObjectById(((IEnumerable<IObjectSetVersion>)args[0]), ((int)args[1]));
-            return returnValue;
+            return CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetCompositeObjectById(((IEnumerable<IObjectSetVersion>)args[0]), ((int)args[1]));
         }
 
         public IPrintAdvicesEmailContainer IPrintAdvicesEmailContainerService_GetContainerObjectById_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetContainerObjectById(((int)args[0]));
-            return returnValue;
+            return CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetContainerObjectById(((int)args[0]));
         }
 
         public ICompositeObject<IPrintAdvicesEmailContainer> IPrintAdvicesEmailContainerService_GetCompositeObjectNewContainer_IEnumerableOfIObjectSetVersion(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetCompositeObjectNewContainer(((IEnumerable<IObjectSetVersion>)args[0]));
-            return returnValue;
+            return CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetCompositeObjectNewContainer(((IEnumerable<IObjectSetVersion>)args[0]));
         }
 
         public IPrintAdvicesEmailContainer IPrintAdvicesEmailContainerService_GetNewContainer(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetNewContainer();
-            return returnValue;
+            return CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetNewContainer();
         }
 
         public Tuple<bool, IEnumerable<IValidationResult>> IPrintAdvicesEmailContainerService_ProcessContainer_IPrintAdvicesEmailContainer_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -296,16 +278,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // This overload takes a set of object versions, while the overload below takes none.
             // The two are distinct gateway methods and cannot be told apart by the args count
             // alone.
-            var returnValue = CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetCompositeObject(((IEnumerable<IObjectSetVersion>)args[0]));
-            return returnValue;
+            return CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetCompositeObject(((IEnumerable<IObjectSetVersion>)args[0]));
         }
 
         public ICompositeObject<IPrintAdvicesEmailContainer> IPrintAdvicesEmailContainerService_GetCompositeObject(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetCompositeObject();
-            return returnValue;
+            return CreateService<IPrintAdvicesEmailContainerService>(companyFile).GetCompositeObject();
         }
         #endregion
         #region IPrintingChequesContainerService Implementation
@@ -318,40 +298,35 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // versions, 1 optional int, 2 and 3 strings, 4 ChequeTypeFilter, 5 and 6 optional
             // dates, 7 bool. Casts to int? and DateTime? accept null, but unboxing null into
             // ChequeTypeFilter or bool throws, so slots 4 and 7 must always be filled.
-            var returnValue = CreateService<IPrintingChequesContainerService>(companyFile).GetPrintingChequeSummaries(((IEnumerable<IObjectSetVersion>)args[0]), ((int?)args[1]), ((string)args[2]), ((string)args[3]), ((ChequeTypeFilter)args[4]), ((DateTime?)args[5]), ((DateTime?)args[6]), ((bool)args[7]));
-            return returnValue;
+            return CreateService<IPrintingChequesContainerService>(companyFile).GetPrintingChequeSummaries(((IEnumerable<IObjectSetVersion>)args[0]), ((int?)args[1]), ((string)args[2]), ((string)args[3]), ((ChequeTypeFilter)args[4]), ((DateTime?)args[5]), ((DateTime?)args[6]), ((bool)args[7]));
         }
 
         public ICompositeObject<IPrintingChequesContainer> IPrintingChequesContainerService_GetCompositeObjectById_IEnumerableOfIObjectSetVersion_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IPrintingChequesContainerService>(companyFile).GetCompositeObjectById(((IEnumerable<IObjectSetVersion>)args[0]), ((int)args[1]));
-            return returnValue;
+            return CreateService<IPrintingChequesContainerService>(companyFile).GetCompositeObjectById(((IEnumerable<IObjectSetVersion>)args[0]), ((int)args[1]));
         }
 
         public IPrintingChequesContainer IPrintingChequesContainerService_GetContainerObjectById_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IPrintingChequesContainerService>(companyFile).GetContainerObjectById(((int)args[0]));
-            return returnValue;
+            return CreateService<IPrintingChequesContainerService>(companyFile).GetContainerObjectById(((int)args[0]));
         }
 
         public ICompositeObject<IPrintingChequesContainer> IPrintingChequesContainerService_GetCompositeObjectNewContainer_IEnumerableOfIObjectSetVersion(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IPrintingChequesContainerService>(companyFile).GetCompositeObjectNewContainer(((IEnumerable<IObjectSetVersion>)args[0]));
-            return returnValue;
+            return CreateService<IPrintingChequesContainerService>(companyFile).GetCompositeObjectNewContainer(((IEnumerable<IObjectSetVersion>)args[0]));
         }
 
         public IPrintingChequesContainer IPrintingChequesContainerService_GetNewContainer(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IPrintingChequesContainerService>(companyFile).GetNewContainer();
-            return returnValue;
+            return CreateService<IPrintingChequesContainerService>(companyFile).GetNewContainer();
         }
 
         public Tuple<bool, IEnumerable<IValidationResult>> IPrintingChequesContainerService_ProcessContainer_IPrintingChequesContainer_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -377,16 +352,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IPrintingChequesContainerService>(companyFile).GetCompositeObject(((IEnumerable<IObjectSetVersion>)args[0]));
-            return returnValue;
+            return CreateService<IPrintingChequesContainerService>(companyFile).GetCompositeObject(((IEnumerable<IObjectSetVersion>)args[0]));
         }
 
         public ICompositeObject<IPrintingChequesContainer> IPrintingChequesContainerService_GetCompositeObject(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
 
-            var returnValue = CreateService<IPrintingChequesContainerService>(companyFile).GetCompositeObject();
-            return returnValue;
+            return CreateService<IPrintingChequesContainerService>(companyFile).GetCompositeObject();
         }
         #endregion
         #region IPrintInvoicesContainerService Implementation
@@ -398,8 +371,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // Both filters have the same type IInvoiceSummaryFilter, so swapping args[1] and
             // args[2] passes the cast check. The service would then get the filters the wrong way
             // round with no error raised here.
-            var returnValue = CreateService<IPrintInvoicesContainerService>(companyFile).GetPrintInvoicesBothContainer(((IEnumerable<IObjectSetVersion>)args[0]), ((IInvoiceSummaryFilter)args[1]), ((IInvoiceSummaryFilter)args[2]));
-            return returnValue;
+            return CreateService<IPrintInvoicesContainerService>(companyFile).GetPrintInvoicesBothContainer(((IEnumerable<IObjectSetVersion>)args[0]), ((IInvoiceSummaryFilter)args[1]), ((IInvoiceSummaryFilter)args[2]));
         }
         #endregion
     }

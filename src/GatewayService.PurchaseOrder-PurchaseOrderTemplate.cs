@@ -50,9 +50,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             
             // args[0] must hold a boxed Int32. Unboxing a boxed Int64, a string or null throws
             // instead of converting.
-            var purchaseOrder = service.GetPurchaseOrdersByBackOrderPurchaseEventId((int)args[0]);
-            
-            return purchaseOrder;
+            return service.GetPurchaseOrdersByBackOrderPurchaseEventId((int)args[0]);
         }
         
         /// <summary>
@@ -118,9 +116,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             API.Services.OrderQuote.IPurchaseOrderService service = CreateService<IIntPurchaseOrderService>(companyFile);
             
             // args[0] must be a boxed Int32, or the unboxing fails.
-            var purchaseOrderItemLayout = service.IsPurchaseOrderItemLayout((int)args[0]);
-            
-            return purchaseOrderItemLayout;
+            return service.IsPurchaseOrderItemLayout((int)args[0]);
         }
     #endregion
     #region Interface methods
@@ -151,13 +147,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             
             // The returned purchase order is the one to send back to the caller. The gateway does
             // not persist it; the name of the interface marks the operation as local only.
-            API.Entities.IPurchaseOrder purchaseOrderToUpdate = 
+            return 
                 service.SetTaxLocally((API.Entities.IPurchaseOrder)args[0], 
                     (int)args[1], 
                     (API.Entities.ITaxCode)args[2], 
                     (IDictionary<int, API.Entities.ITaxCode>)args[3]);
-            
-            return purchaseOrderToUpdate;
         }
 
         /// <summary>
@@ -184,14 +178,12 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             
             // args[3] must be a boxed decimal. A boxed double or int throws on unboxing rather
             // than being converted.
-            API.Entities.IPurchaseOrder purchaseOrderToUpdate = 
+            return 
                 service.SetTaxLocally((API.Entities.IPurchaseOrder)args[0], 
                     (int)args[1], 
                     (API.Entities.ITaxCode)args[2], 
                     (decimal)args[3], 
                     (IDictionary<int, API.Entities.ITaxCode>)args[4]);
-            
-            return purchaseOrderToUpdate;
         }
         #endregion
         #endregion
@@ -222,9 +214,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             
             // Argument order is the versions first, then the id. The id is not range-checked here;
             // any check belongs to the service.
-            var compositeObject = service.GetCompositeObjectById((IEnumerable<IObjectSetVersion>)args[0], (int)args[1]);
-            
-            return compositeObject;
+            return service.GetCompositeObjectById((IEnumerable<IObjectSetVersion>)args[0], (int)args[1]);
         }
         
         /// <summary>
@@ -258,9 +248,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // id would come from the service.
             IObjectContainerBusinessService<IPurchaseOrderTemplateContainer> service = CreateService<IPurchaseOrderTemplateContainerService>(companyFile);
             
-            var purchaseOrderTemplateContainer = service.GetContainerObjectById((int)args[0]);
-            
-            return purchaseOrderTemplateContainer;
+            return service.GetContainerObjectById((int)args[0]);
         }
         
         /// <summary>
@@ -281,9 +269,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // returned is new and holds only the objects named by the versions.
             IObjectContainerBusinessService<IPurchaseOrderTemplateContainer> service = CreateService<IPurchaseOrderTemplateContainerService>(companyFile);
             
-            var compositeObject = service.GetCompositeObjectNewContainer((IEnumerable<IObjectSetVersion>)args[0]);
-            
-            return compositeObject;
+            return service.GetCompositeObjectNewContainer((IEnumerable<IObjectSetVersion>)args[0]);
         }
         
         /// <summary>
@@ -308,9 +294,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // bound.
             IObjectContainerBusinessService<IPurchaseOrderTemplateContainer> service = CreateService<IPurchaseOrderTemplateContainerService>(companyFile);
             
-            var purchaseOrderTemplateContainer = service.GetNewContainer();
-            
-            return purchaseOrderTemplateContainer;
+            return service.GetNewContainer();
         }
         
         /// <summary>
@@ -384,9 +368,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // id-based reads. This keeps the one-argument GetCompositeObject bound.
             IObjectContainerService<IPurchaseOrderTemplateContainer> service = CreateService<IPurchaseOrderTemplateContainerService>(companyFile);
             
-            var compositeObject = service.GetCompositeObject((IEnumerable<IObjectSetVersion>)args[0]);
-            
-            return compositeObject;
+            return service.GetCompositeObject((IEnumerable<IObjectSetVersion>)args[0]);
         }
         
         /// <summary>
@@ -401,9 +383,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // args is not read, so this overload accepts an empty or null array.
             IObjectContainerService<IPurchaseOrderTemplateContainer> service = CreateService<IPurchaseOrderTemplateContainerService>(companyFile);
             
-            var compositeObject = service.GetCompositeObject();
-            
-            return compositeObject;
+            return service.GetCompositeObject();
         }
     #endregion
     #region Interface methods
@@ -426,9 +406,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // args is not read here.
             IBusinessObjectService<API.Entities.IPurchaseOrderTemplate> service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
-            var purchaseOrderTemplate = service.GetNewItem();
-            
-            return purchaseOrderTemplate;
+            return service.GetNewItem();
         }
         
         /// <summary>
@@ -449,9 +427,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // produced it.
             IBusinessObjectService<API.Entities.IPurchaseOrderTemplate> service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
-            var purchaseOrderTemplate = service.GetAllItems();
-            
-            return purchaseOrderTemplate;
+            return service.GetAllItems();
         }
         
         /// <summary>
@@ -475,9 +451,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             
             // The documented promise of one result per id, in the same order, is kept by the
             // service. The ids are passed on as is, including any duplicates.
-            var purchaseOrderTemplate = service.GetMultipleItemsById((IEnumerable<int>)args[0]);
-            
-            return purchaseOrderTemplate;
+            return service.GetMultipleItemsById((IEnumerable<int>)args[0]);
         }
         
         /// <summary>
@@ -496,9 +470,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IBusinessObjectService<API.Entities.IPurchaseOrderTemplate> service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
             // args[0] must be a boxed Int32.
-            var purchaseOrderTemplate = service.GetItemById((int)args[0]);
-            
-            return purchaseOrderTemplate;
+            return service.GetItemById((int)args[0]);
         }
         
         /// <summary>
@@ -521,9 +493,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             
             // This overload drops the validation output. A false result carries no reason to the
             // caller; the overload at line 498 does carry one.
-            var successfullyDeleted = service.DeleteItems((IEnumerable<int>)args[0]);
-            
-            return successfullyDeleted;
+            return service.DeleteItems((IEnumerable<int>)args[0]);
         }
         
         /// <summary>
@@ -576,9 +546,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IBusinessObjectService<API.Entities.IPurchaseOrderTemplate> service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
             // Without the out parameter, validation problems surface only as exceptions.
-            var insertedItem = service.InsertItem((API.Entities.IPurchaseOrderTemplate)args[0]);
-            
-            return insertedItem;
+            return service.InsertItem((API.Entities.IPurchaseOrderTemplate)args[0]);
         }
         
         /// <summary>
@@ -625,9 +593,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             
             // The cast requires that args[0] implement IEnumerable<IPurchaseOrderTemplate>. A
             // sequence of another element type throws.
-            var insertedItems = service.InsertItems((IEnumerable<API.Entities.IPurchaseOrderTemplate>)args[0]);
-            
-            return insertedItems;
+            return service.InsertItems((IEnumerable<API.Entities.IPurchaseOrderTemplate>)args[0]);
         }
         
         /// <summary>
@@ -674,9 +640,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IBusinessObjectService<API.Entities.IPurchaseOrderTemplate> service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
             // This overload returns no validation output.
-            var updatedItem = service.UpdateItem((API.Entities.IPurchaseOrderTemplate)args[0]);
-            
-            return updatedItem;
+            return service.UpdateItem((API.Entities.IPurchaseOrderTemplate)args[0]);
         }
         
         /// <summary>
@@ -761,9 +725,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IBusinessObjectService<API.Entities.IPurchaseOrderTemplate> service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
             // This overload returns no validation output.
-            var updatedItems = service.UpdateItems((IEnumerable<API.Entities.IPurchaseOrderTemplate>)args[0]);
-            
-            return updatedItems;
+            return service.UpdateItems((IEnumerable<API.Entities.IPurchaseOrderTemplate>)args[0]);
         }
         
         /// <summary>
@@ -845,9 +807,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // two-argument one is at line 844.
             API.Services.Core.IBusinessObjectServiceBase service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
-            var exists = service.ItemExists((int)args[0]);
-            
-            return exists;
+            return service.ItemExists((int)args[0]);
         }
         
         /// <summary>
@@ -863,9 +823,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // args is not read here.
             API.Services.Core.IBusinessObjectServiceBase service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
-            var count = service.ItemCount();
-            
-            return count;
+            return service.ItemCount();
         }
         
         /// <summary>
@@ -887,9 +845,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             
             // args[0] is passed without a cast, so any object reaches the validator. What it
             // accepts is decided there.
-            var validationResult = service.Validate(args[0]);
-            
-            return validationResult;
+            return service.Validate(args[0]);
         }
         
         /// <summary>
@@ -908,9 +864,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             API.Services.Core.IValidator service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
             // args[1] is the rule name. A null string passes the cast and goes on to the service.
-            var validationResult = service.Validate(args[0], (string)args[1]);
-            
-            return validationResult;
+            return service.Validate(args[0], (string)args[1]);
         }
         
         /// <summary>
@@ -938,9 +892,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             
             // The session comes from args[0], as sent by the caller. This gateway does not open
             // it.
-            var exists = service.ItemExists((API.Core.IDataSession)args[0], (int)args[1]);
-            
-            return exists;
+            return service.ItemExists((API.Core.IDataSession)args[0], (int)args[1]);
         }
         
         /// <summary>
@@ -961,9 +913,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // args[0] must be a System.Type. The descriptors returned are for that type.
             API.Services.Core.IValidator service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
-            var businessRuleDescriptors = service.GetValidationRules((Type)args[0]);
-            
-            return businessRuleDescriptors;
+            return service.GetValidationRules((Type)args[0]);
         }
         
         /// <summary>
@@ -984,9 +934,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             
             // args[1] must implement IEnumerable<string>. A single string does too, as a sequence
             // of chars, but the cast is to IEnumerable<string>, so a plain string throws.
-            var validationResult = service.Validate(args[0], (IEnumerable<string>)args[1]);
-            
-            return validationResult;
+            return service.Validate(args[0], (IEnumerable<string>)args[1]);
         }
     #endregion
     #region Interface methods
@@ -1007,9 +955,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IPurchaseOrderTemplateService service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
             // args is not read by any of the new-line methods.
-            var purchaseOrderLineTemplate = service.GetNewLine();
-            
-            return purchaseOrderLineTemplate;
+            return service.GetNewLine();
         }
         
         /// <summary>
@@ -1025,9 +971,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IPurchaseOrderTemplateService service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
-            var purchaseOrderItemLineTemplate = service.GetNewItemLine();
-            
-            return purchaseOrderItemLineTemplate;
+            return service.GetNewItemLine();
         }
         
         /// <summary>
@@ -1043,9 +987,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IPurchaseOrderTemplateService service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
-            var purchaseOrderFinancialLineTemplate = service.GetNewFinancialLine();
-            
-            return purchaseOrderFinancialLineTemplate;
+            return service.GetNewFinancialLine();
         }
         
         /// <summary>
@@ -1061,9 +1003,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IPurchaseOrderTemplateService service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
-            var purchaseOrderFreightLineTemplate = service.GetNewFreightLine();
-            
-            return purchaseOrderFreightLineTemplate;
+            return service.GetNewFreightLine();
         }
         
         /// <summary>
@@ -1079,9 +1019,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IPurchaseOrderTemplateService service = CreateService<IIntPurchaseOrderTemplateService>(companyFile);
             
-            var purchaseOrderMiscellaneousLineTemplate = service.GetNewMiscellaneousLine();
-            
-            return purchaseOrderMiscellaneousLineTemplate;
+            return service.GetNewMiscellaneousLine();
         }
         #endregion
         #endregion

@@ -251,8 +251,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             var service = CreateService<IIntPurchaseQuoteTemplateService>(companyFile);
-            var ret = service.DeleteItems((IEnumerable<int>)args[0]);
-            return ret;
+            return service.DeleteItems((IEnumerable<int>)args[0]);
         }
 
         /// <summary>

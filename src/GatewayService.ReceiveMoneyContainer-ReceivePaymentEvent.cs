@@ -28,8 +28,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IReceiveMoneyContainerService service = CreateService<IReceiveMoneyContainerService>(companyFile);
-            IReceiveMoneyContainer resultObject = service.GetNewContainer();
-            return resultObject;
+            return service.GetNewContainer();
         }
 
         /// <summary>
@@ -71,16 +70,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IReceiveMoneyContainerService service = CreateService<IReceiveMoneyContainerService>(companyFile);
             IEnumerable<IObjectSetVersion> methodArg0 = (IEnumerable<IObjectSetVersion>)args[0];
-            ICompositeObject<IReceiveMoneyContainer> resultObject = service.GetCompositeObject(methodArg0);
-            return resultObject;
+            return service.GetCompositeObject(methodArg0);
         }
 
         public ICompositeObject<IReceiveMoneyContainer> IReceiveMoneyContainerService_GetCompositeObject(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IReceiveMoneyContainerService service = CreateService<IReceiveMoneyContainerService>(companyFile);
-            ICompositeObject<IReceiveMoneyContainer> resultObject = service.GetCompositeObject();
-            return resultObject;
+            return service.GetCompositeObject();
         }
 
         /// <summary>
@@ -94,8 +91,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IReceiveMoneyContainerService service = CreateService<IReceiveMoneyContainerService>(companyFile);
             IEnumerable<IObjectSetVersion> methodArg0 = (IEnumerable<IObjectSetVersion>)args[0];
             int methodArg1 = (int)args[1];
-            ICompositeObject<IReceiveMoneyContainer> resultObject = service.GetReversalCompositeObjectById(methodArg0, methodArg1);
-            return resultObject;
+            return service.GetReversalCompositeObjectById(methodArg0, methodArg1);
         }
 
         #endregion
@@ -107,8 +103,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IReceiveMoneyHelperService service = CreateService<IReceiveMoneyHelperService>(companyFile);
             IReceiveMoneyHelperObject methodArg0 = (IReceiveMoneyHelperObject)args[0];
-            ICashReceiptEvent resultObject = service.ConvertHelperToEvent(methodArg0);
-            return resultObject;
+            return service.ConvertHelperToEvent(methodArg0);
         }
 
         public IReceiveMoneyHelperObject IReceiveMoneyHelperService_ConvertEventToHelper_ICashReceiptEvent(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -116,16 +111,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IReceiveMoneyHelperService service = CreateService<IReceiveMoneyHelperService>(companyFile);
             ICashReceiptEvent methodArg0 = (ICashReceiptEvent)args[0];
-            IReceiveMoneyHelperObject resultObject = service.ConvertEventToHelper(methodArg0);
-            return resultObject;
+            return service.ConvertEventToHelper(methodArg0);
         }
 
         public IReceiveMoneyHelperObject IReceiveMoneyHelperService_GetNewItem(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IReceiveMoneyHelperService service = CreateService<IReceiveMoneyHelperService>(companyFile);
-            IReceiveMoneyHelperObject resultObject = service.GetNewItem();
-            return resultObject;
+            return service.GetNewItem();
         }
 
         /// <summary>
@@ -137,8 +130,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IReceiveMoneyHelperService service = CreateService<IReceiveMoneyHelperService>(companyFile);
             IReceiveMoneyHelperObject methodArg0 = (IReceiveMoneyHelperObject)args[0];
-            bool resultObject = service.Process(methodArg0);
-            return resultObject;
+            return service.Process(methodArg0);
         }
 
         public System.Tuple<bool, IEnumerable<IValidationResult>> IReceiveMoneyHelperService_Process_IReceiveMoneyHelperObject_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -157,8 +149,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IReceiveMoneyHelperService service = CreateService<IReceiveMoneyHelperService>(companyFile);
             IReceiveMoneyHelperObject methodArg0 = (IReceiveMoneyHelperObject)args[0];
-            IEnumerable<IJournalTransaction> resultObject = service.PreviewJournal(methodArg0);
-            return resultObject;
+            return service.PreviewJournal(methodArg0);
         }
 
         public IEnumerable<IValidationResult> IReceiveMoneyHelperService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -168,8 +159,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // The argument is passed on uncast because the service's Validate accepts any object.
             // Whether it can handle the runtime type is decided by the service.
             object methodArg0 = args[0];
-            IEnumerable<IValidationResult> resultObject = service.Validate(methodArg0);
-            return resultObject;
+            return service.Validate(methodArg0);
         }
 
         public IEnumerable<IValidationResult> IReceiveMoneyHelperService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -178,8 +168,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IReceiveMoneyHelperService service = CreateService<IReceiveMoneyHelperService>(companyFile);
             object methodArg0 = args[0];
             string methodArg1 = (string)args[1];
-            IEnumerable<IValidationResult> resultObject = service.Validate(methodArg0, methodArg1);
-            return resultObject;
+            return service.Validate(methodArg0, methodArg1);
         }
 
         public IEnumerable<IBusinessRuleDescriptor> IReceiveMoneyHelperService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -189,8 +178,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // The argument must be a System.Type instance, so the caller sends the type whose
             // rules are wanted, not an instance of that type.
             System.Type methodArg0 = (System.Type)args[0];
-            IEnumerable<IBusinessRuleDescriptor> resultObject = service.GetValidationRules(methodArg0);
-            return resultObject;
+            return service.GetValidationRules(methodArg0);
         }
 
         public IEnumerable<IValidationResult> IReceiveMoneyHelperService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -199,8 +187,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IReceiveMoneyHelperService service = CreateService<IReceiveMoneyHelperService>(companyFile);
             object methodArg0 = args[0];
             IEnumerable<string> methodArg1 = (IEnumerable<string>)args[1];
-            IEnumerable<IValidationResult> resultObject = service.Validate(methodArg0, methodArg1);
-            return resultObject;
+            return service.Validate(methodArg0, methodArg1);
         }
 
         #endregion
@@ -274,8 +261,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IReceivePaymentContainerService service = CreateService<IReceivePaymentContainerService>(companyFile);
             IEnumerable<IObjectSetVersion> methodArg0 = (IEnumerable<IObjectSetVersion>)args[0];
             int methodArg1 = (int)args[1];
-            ICompositeObject<IReceivePaymentContainer> resultObject = service.GetNewContainerObjectForCard(methodArg0, methodArg1);
-            return resultObject;
+            return service.GetNewContainerObjectForCard(methodArg0, methodArg1);
         }
 
         public ICompositeObject<IReceivePaymentContainer> IReceivePaymentContainerService_GetCompositeObjectById_IEnumerableOfIObjectSetVersion_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -284,8 +270,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IReceivePaymentContainerService service = CreateService<IReceivePaymentContainerService>(companyFile);
             IEnumerable<IObjectSetVersion> methodArg0 = (IEnumerable<IObjectSetVersion>)args[0];
             int methodArg1 = (int)args[1];
-            ICompositeObject<IReceivePaymentContainer> resultObject = service.GetCompositeObjectById(methodArg0, methodArg1);
-            return resultObject;
+            return service.GetCompositeObjectById(methodArg0, methodArg1);
         }
 
         /// <summary>
@@ -296,8 +281,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IReceivePaymentContainerService service = CreateService<IReceivePaymentContainerService>(companyFile);
             int methodArg0 = (int)args[0];
-            IReceivePaymentContainer resultObject = service.GetContainerObjectById(methodArg0);
-            return resultObject;
+            return service.GetContainerObjectById(methodArg0);
         }
 
         public ICompositeObject<IReceivePaymentContainer> IReceivePaymentContainerService_GetCompositeObjectNewContainer_IEnumerableOfIObjectSetVersion(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -305,16 +289,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IReceivePaymentContainerService service = CreateService<IReceivePaymentContainerService>(companyFile);
             IEnumerable<IObjectSetVersion> methodArg0 = (IEnumerable<IObjectSetVersion>)args[0];
-            ICompositeObject<IReceivePaymentContainer> resultObject = service.GetCompositeObjectNewContainer(methodArg0);
-            return resultObject;
+            return service.GetCompositeObjectNewContainer(methodArg0);
         }
 
         public IReceivePaymentContainer IReceivePaymentContainerService_GetNewContainer(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IReceivePaymentContainerService service = CreateService<IReceivePaymentContainerService>(companyFile);
-            IReceivePaymentContainer resultObject = service.GetNewContainer();
-            return resultObject;
+            return service.GetNewContainer();
         }
 
         public System.Tuple<bool, IEnumerable<IValidationResult>> IReceivePaymentContainerService_ProcessContainer_IReceivePaymentContainer_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -342,16 +324,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IReceivePaymentContainerService service = CreateService<IReceivePaymentContainerService>(companyFile);
             IEnumerable<IObjectSetVersion> methodArg0 = (IEnumerable<IObjectSetVersion>)args[0];
-            ICompositeObject<IReceivePaymentContainer> resultObject = service.GetCompositeObject(methodArg0);
-            return resultObject;
+            return service.GetCompositeObject(methodArg0);
         }
 
         public ICompositeObject<IReceivePaymentContainer> IReceivePaymentContainerService_GetCompositeObject(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IReceivePaymentContainerService service = CreateService<IReceivePaymentContainerService>(companyFile);
-            ICompositeObject<IReceivePaymentContainer> resultObject = service.GetCompositeObject();
-            return resultObject;
+            return service.GetCompositeObject();
         }
 
         public ICompositeObject<IReceivePaymentContainer> IReceivePaymentContainerService_GetReversalCompositeObjectById_IEnumerableOfIObjectSetVersion_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -360,8 +340,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             IReceivePaymentContainerService service = CreateService<IReceivePaymentContainerService>(companyFile);
             IEnumerable<IObjectSetVersion> methodArg0 = (IEnumerable<IObjectSetVersion>)args[0];
             int methodArg1 = (int)args[1];
-            ICompositeObject<IReceivePaymentContainer> resultObject = service.GetReversalCompositeObjectById(methodArg0, methodArg1);
-            return resultObject;
+            return service.GetReversalCompositeObjectById(methodArg0, methodArg1);
         }
 
         #endregion
@@ -377,16 +356,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntReceivePaymentEventService service = CreateService<IIntReceivePaymentEventService>(companyFile);
-            IReceivePaymentEvent resultObject = service.GetNewItem();
-            return resultObject;
+            return service.GetNewItem();
         }
 
         public IEnumerable<IReceivePaymentEvent> IIntReceivePaymentEventService_GetAllItems(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntReceivePaymentEventService service = CreateService<IIntReceivePaymentEventService>(companyFile);
-            IEnumerable<IReceivePaymentEvent> resultObject = service.GetAllItems();
-            return resultObject;
+            return service.GetAllItems();
         }
 
         public IEnumerable<IReceivePaymentEvent> IIntReceivePaymentEventService_GetMultipleItemsById_IEnumerableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -396,8 +373,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // The cast needs the runtime object to implement IEnumerable<int>. An int array or a
             // List<int> does, but a list of boxed objects does not.
             IEnumerable<int> methodArg0 = (IEnumerable<int>)args[0];
-            IEnumerable<IReceivePaymentEvent> resultObject = service.GetMultipleItemsById(methodArg0);
-            return resultObject;
+            return service.GetMultipleItemsById(methodArg0);
         }
 
         public IReceivePaymentEvent IIntReceivePaymentEventService_GetItemById_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -405,8 +381,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IIntReceivePaymentEventService service = CreateService<IIntReceivePaymentEventService>(companyFile);
             int methodArg0 = (int)args[0];
-            IReceivePaymentEvent resultObject = service.GetItemById(methodArg0);
-            return resultObject;
+            return service.GetItemById(methodArg0);
         }
 
         /// <summary>
@@ -418,8 +393,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IIntReceivePaymentEventService service = CreateService<IIntReceivePaymentEventService>(companyFile);
             IEnumerable<int> methodArg0 = (IEnumerable<int>)args[0];
-            bool resultObject = service.DeleteItems(methodArg0);
-            return resultObject;
+            return service.DeleteItems(methodArg0);
         }
 
         /// <summary>
@@ -442,8 +416,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IIntReceivePaymentEventService service = CreateService<IIntReceivePaymentEventService>(companyFile);
             IReceivePaymentEvent methodArg0 = (IReceivePaymentEvent)args[0];
-            IReceivePaymentEvent resultObject = service.InsertItem(methodArg0);
-            return resultObject;
+            return service.InsertItem(methodArg0);
         }
 
         /// <summary>
@@ -467,8 +440,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             IIntReceivePaymentEventService service = CreateService<IIntReceivePaymentEventService>(companyFile);
             IEnumerable<IReceivePaymentEvent> methodArg0 = (IEnumerable<IReceivePaymentEvent>)args[0];
-            IEnumerable<IReceivePaymentEvent> resultObject = service.InsertItems(methodArg0);
-            return resultObject;
+            return service.InsertItems(methodArg0);
         }
 
         /// <summary>

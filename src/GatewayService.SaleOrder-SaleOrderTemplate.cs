@@ -39,9 +39,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// This overload returns no validation results, so the caller cannot see why an update
 			// was rejected.
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).UpdateItem((ISaleOrder)args[0]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).UpdateItem((ISaleOrder)args[0]);
 		}
 		
 		public Tuple<ISaleOrder, IEnumerable<IValidationResult>> IIntSaleOrderService_UpdateItem_ISaleOrder_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -67,9 +65,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<ISaleOrder> IIntSaleOrderService_UpdateItems_IEnumerableOfISaleOrder(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).UpdateItems((IEnumerable<ISaleOrder>)args[0]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).UpdateItems((IEnumerable<ISaleOrder>)args[0]);
 		}
 		
 		public object IIntSaleOrderService_DeleteItem_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -98,25 +94,19 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public bool IIntSaleOrderService_ItemExists_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).ItemExists((Int32)args[0]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).ItemExists((Int32)args[0]);
 		}
 		
 		public Int32 IIntSaleOrderService_ItemCount(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).ItemCount();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).ItemCount();
 		}
 		
 		public IEnumerable<IValidationResult> IIntSaleOrderService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).Validate((Object)args[0]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).Validate((Object)args[0]);
 		}
 		
 		public IEnumerable<IValidationResult> IIntSaleOrderService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -124,18 +114,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[1] is a single string. The IEnumerable<String> overload takes a collection in
 			// the same position instead.
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).Validate((Object)args[0], (String)args[1]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).Validate((Object)args[0], (String)args[1]);
 		}
 		
 		public IEnumerable<IBusinessRuleDescriptor> IIntSaleOrderService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[0] must be a System.Type object, not a type name given as a string.
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetValidationRules((Type)args[0]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetValidationRules((Type)args[0]);
 		}
 		
 		public IEnumerable<IValidationResult> IIntSaleOrderService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -144,9 +130,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// args[1] must implement IEnumerable<String>. A single string also passes this cast,
 			// because String implements IEnumerable<char>, not IEnumerable<String>… so it fails
 			// instead.
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).Validate((Object)args[0], (IEnumerable<String>)args[1]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).Validate((Object)args[0], (IEnumerable<String>)args[1]);
 		}
 		
 		public bool IIntSaleOrderService_ItemExists_IDataSession_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -154,81 +138,61 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// The data session arrives as args[0] and the id shifts to args[1]. Packing the id
 			// first fails the IDataSession cast.
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).ItemExists((IDataSession)args[0], (Int32)args[1]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).ItemExists((IDataSession)args[0], (Int32)args[1]);
 		}
 		
 		public ISaleOrder IIntSaleOrderService_GetSaleOrder_ISaleQuote(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetSaleOrder((ISaleQuote)args[0]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetSaleOrder((ISaleQuote)args[0]);
 		}
 		
 		public ISaleOrderLine IIntSaleOrderService_GetNewLine(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewLine();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewLine();
 		}
 		
 		public ISaleOrderItemLine IIntSaleOrderService_GetNewItemLine(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewItemLine();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewItemLine();
 		}
 		
 		public ISaleOrderFreightLine IIntSaleOrderService_GetNewFreightLine(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewFreightLine();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewFreightLine();
 		}
 		
 		public ISaleOrderSubTotalLine IIntSaleOrderService_GetNewSubTotalLine(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewSubTotalLine();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewSubTotalLine();
 		}
 		
 		public ISaleOrderHeaderLine IIntSaleOrderService_GetNewHeaderLine(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewHeaderLine();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewHeaderLine();
 		}
 		
 		public ISaleOrderTimeBillingLine IIntSaleOrderService_GetNewTimeBillingLine(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewTimeBillingLine();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewTimeBillingLine();
 		}
 		
 		public ISaleOrderMiscellaneousLine IIntSaleOrderService_GetNewMiscellaneousLine(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewMiscellaneousLine();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewMiscellaneousLine();
 		}
 		
 		public ISaleOrderProfessionalLine IIntSaleOrderService_GetNewProfessionalLine(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewProfessionalLine();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewProfessionalLine();
 		}
 		
 		public IEnumerable<ISaleOrder> IIntSaleOrderService_GetSaleOrders_NullableOfInt32_DateTime_DateTime(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -236,25 +200,19 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// A null args[0] becomes a null Nullable<Int32> and passes through. args[1] and
 			// args[2] must be boxed DateTime values, and a null in either throws.
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetSaleOrders((Nullable<Int32>)args[0], (DateTime)args[1], (DateTime)args[2]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetSaleOrders((Nullable<Int32>)args[0], (DateTime)args[1], (DateTime)args[2]);
 		}
 		
 		public ISaleOrderAdjustmentLine IIntSaleOrderService_GetNewAdjustmentLine(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewAdjustmentLine();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNewAdjustmentLine();
 		}
 		
 		public ISaleOrder IIntSaleOrderService_SetTax_ISaleOrder_Int32_ITaxCode(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).SetTax((ISaleOrder)args[0], (Int32)args[1], (ITaxCode)args[2]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).SetTax((ISaleOrder)args[0], (Int32)args[1], (ITaxCode)args[2]);
 		}
 		
 		public ISaleOrder IIntSaleOrderService_SetTax_ISaleOrder_Int32_ITaxCode_Decimal(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -262,41 +220,31 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[3] must be a boxed Decimal. A boxed Double such as 0.1 fails the unboxing cast
 			// and does not convert.
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).SetTax((ISaleOrder)args[0], (Int32)args[1], (ITaxCode)args[2], (Decimal)args[3]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).SetTax((ISaleOrder)args[0], (Int32)args[1], (ITaxCode)args[2], (Decimal)args[3]);
 		}
 		
 		public ISaleOrder IIntSaleOrderService_SetTaxBasePrice_ISaleOrder_Int32_ITaxCode_Decimal(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).SetTaxBasePrice((ISaleOrder)args[0], (Int32)args[1], (ITaxCode)args[2], (Decimal)args[3]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).SetTaxBasePrice((ISaleOrder)args[0], (Int32)args[1], (ITaxCode)args[2], (Decimal)args[3]);
 		}
 		
 		public String IIntSaleOrderService_GetNextEventId(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNextEventId();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNextEventId();
 		}
 		
 		public String IIntSaleOrderService_GetNextMiscEventId(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNextMiscEventId();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetNextMiscEventId();
 		}
 		
 		public ISaleOrder IIntSaleOrderService_GetSaleOrdersByBackOrderSaleEventId_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetSaleOrdersByBackOrderSaleEventId((Int32)args[0]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).GetSaleOrdersByBackOrderSaleEventId((Int32)args[0]);
 		}
 		
 		public object IIntSaleOrderService_UpdateDocumentAction_IEnumerableOfInt32_DocumentAction(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -313,9 +261,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[3] must implement IDictionary<Int32, ITaxCode> itself. A dictionary with other
 			// key or value types fails the cast.
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).SetTaxLocally((ISaleOrder)args[0], (Int32)args[1], (ITaxCode)args[2], (IDictionary<Int32, ITaxCode>)args[3]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).SetTaxLocally((ISaleOrder)args[0], (Int32)args[1], (ITaxCode)args[2], (IDictionary<Int32, ITaxCode>)args[3]);
 		}
 		
 		public ISaleOrder IIntSaleOrderService_SetTaxLocally_ISaleOrder_Int32_ITaxCode_Decimal_IDictionaryOfInt32ITaxCode(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -323,9 +269,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// This overload takes five arguments, with the decimal at index 3 and the dictionary
 			// at index 4. The caller must pack them in that order.
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).SetTaxLocally((ISaleOrder)args[0], (Int32)args[1], (ITaxCode)args[2], (Decimal)args[3], (IDictionary<Int32, ITaxCode>)args[4]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).SetTaxLocally((ISaleOrder)args[0], (Int32)args[1], (ITaxCode)args[2], (Decimal)args[3], (IDictionary<Int32, ITaxCode>)args[4]);
 		}
 		#endregion
 		
@@ -336,33 +280,25 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[0] holds the object set versions and args[1] holds the container id, in that
 			// order.
-			var item1 = this.CreateService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService>(companyFile).GetCompositeObjectById((IEnumerable<IObjectSetVersion>)args[0], (Int32)args[1]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService>(companyFile).GetCompositeObjectById((IEnumerable<IObjectSetVersion>)args[0], (Int32)args[1]);
 		}
 		
 		public ISaleOrderTemplateContainer ISaleOrderTemplateContainerService_GetContainerObjectById_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService>(companyFile).GetContainerObjectById((Int32)args[0]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService>(companyFile).GetContainerObjectById((Int32)args[0]);
 		}
 		
 		public ICompositeObject<ISaleOrderTemplateContainer> ISaleOrderTemplateContainerService_GetCompositeObjectNewContainer_IEnumerableOfIObjectSetVersion(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService>(companyFile).GetCompositeObjectNewContainer((IEnumerable<IObjectSetVersion>)args[0]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService>(companyFile).GetCompositeObjectNewContainer((IEnumerable<IObjectSetVersion>)args[0]);
 		}
 		
 		public ISaleOrderTemplateContainer ISaleOrderTemplateContainerService_GetNewContainer(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService>(companyFile).GetNewContainer();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService>(companyFile).GetNewContainer();
 		}
 		
 		public Tuple<bool, IEnumerable<IValidationResult>> ISaleOrderTemplateContainerService_ProcessContainer_ISaleOrderTemplateContainer_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -387,17 +323,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public ICompositeObject<ISaleOrderTemplateContainer> ISaleOrderTemplateContainerService_GetCompositeObject_IEnumerableOfIObjectSetVersion(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService>(companyFile).GetCompositeObject((IEnumerable<IObjectSetVersion>)args[0]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService>(companyFile).GetCompositeObject((IEnumerable<IObjectSetVersion>)args[0]);
 		}
 		
 		public ICompositeObject<ISaleOrderTemplateContainer> ISaleOrderTemplateContainerService_GetCompositeObject(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService>(companyFile).GetCompositeObject();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.ApplicationServices.Container.API.ISaleOrderTemplateContainerService>(companyFile).GetCompositeObject();
 		}
 		#endregion
 		
@@ -406,17 +338,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public ISaleOrderTemplate IIntSaleOrderTemplateService_GetNewItem(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderTemplateService>(companyFile).GetNewItem();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderTemplateService>(companyFile).GetNewItem();
 		}
 		
 		public IEnumerable<ISaleOrderTemplate> IIntSaleOrderTemplateService_GetAllItems(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderTemplateService>(companyFile).GetAllItems();
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderTemplateService>(companyFile).GetAllItems();
 		}
 		
 		public IEnumerable<ISaleOrderTemplate> IIntSaleOrderTemplateService_GetMultipleItemsById_IEnumerableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -424,17 +352,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// The id collection is passed through unchanged, so duplicate or missing ids are left
 			// to the template service.
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderTemplateService>(companyFile).GetMultipleItemsById((IEnumerable<Int32>)args[0]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderTemplateService>(companyFile).GetMultipleItemsById((IEnumerable<Int32>)args[0]);
 		}
 		
 		public ISaleOrderTemplate IIntSaleOrderTemplateService_GetItemById_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			var item1 = this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderTemplateService>(companyFile).GetItemById((Int32)args[0]);
-
-			return item1;
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderTemplateService>(companyFile).GetItemById((Int32)args[0]);
 		}
 		#endregion
 	}

@@ -23,8 +23,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // causes a service instance to be built against the company file. Keep this as the
             // first statement in every method.
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).InsertItem(((VALNEVIK.Huxley.API.Entities.PayrollAU.IStatePayrollTax)(args[0])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).InsertItem(((VALNEVIK.Huxley.API.Entities.PayrollAU.IStatePayrollTax)(args[0])));
         }
         
         /// <summary>
@@ -49,8 +48,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.IStatePayrollTax> IIntStatePayrollTaxService_InsertItems_IEnumerableOfIStatePayrollTax(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).InsertItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.IStatePayrollTax>)(args[0])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).InsertItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.IStatePayrollTax>)(args[0])));
         }
         
         public System.Tuple<System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.IStatePayrollTax>, System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> IIntStatePayrollTaxService_InsertItems_IEnumerableOfIStatePayrollTax_IEnumerableOfIValidationResult(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -64,8 +62,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public VALNEVIK.Huxley.API.Entities.PayrollAU.IStatePayrollTax IIntStatePayrollTaxService_UpdateItem_IStatePayrollTax(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).UpdateItem(((VALNEVIK.Huxley.API.Entities.PayrollAU.IStatePayrollTax)(args[0])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).UpdateItem(((VALNEVIK.Huxley.API.Entities.PayrollAU.IStatePayrollTax)(args[0])));
         }
         
         public System.Tuple<VALNEVIK.Huxley.API.Entities.PayrollAU.IStatePayrollTax, System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> IIntStatePayrollTaxService_UpdateItem_IStatePayrollTax_IEnumerableOfIValidationResult(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -92,8 +89,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.IStatePayrollTax> IIntStatePayrollTaxService_UpdateItems_IEnumerableOfIStatePayrollTax(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).UpdateItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.IStatePayrollTax>)(args[0])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).UpdateItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.PayrollAU.IStatePayrollTax>)(args[0])));
         }
         
         /// <summary>
@@ -132,8 +128,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public bool IIntStatePayrollTaxService_ItemExists_Int32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile))).ItemExists(((int)(args[0])));
-            return result;
+            return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile))).ItemExists(((int)(args[0])));
         }
         
         /// <summary>
@@ -142,8 +137,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public int IIntStatePayrollTaxService_ItemCount(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile))).ItemCount();
-            return result;
+            return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile))).ItemCount();
         }
         
         /// <summary>
@@ -153,8 +147,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntStatePayrollTaxService_Validate_Object(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).Validate(args[0]);
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).Validate(args[0]);
         }
         
         /// <summary>
@@ -164,8 +157,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntStatePayrollTaxService_Validate_Object_String(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).Validate(args[0], ((string)(args[1])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).Validate(args[0], ((string)(args[1])));
         }
         
         /// <summary>
@@ -175,8 +167,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> IIntStatePayrollTaxService_GetValidationRules_Type(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).GetValidationRules(((System.Type)(args[0])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).GetValidationRules(((System.Type)(args[0])));
         }
         
         /// <summary>
@@ -185,8 +176,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntStatePayrollTaxService_Validate_Object_IEnumerableOfString(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).Validate(args[0], ((System.Collections.Generic.IEnumerable<string>)(args[1])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).Validate(args[0], ((System.Collections.Generic.IEnumerable<string>)(args[1])));
         }
         
         /// <summary>
@@ -197,8 +187,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public bool IIntStatePayrollTaxService_ItemExists_IDataSession_Int32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)(this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile))).ItemExists(((VALNEVIK.Huxley.API.Core.IDataSession)(args[0])), ((int)(args[1])));
-            return result;
+            return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)(this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile))).ItemExists(((VALNEVIK.Huxley.API.Core.IDataSession)(args[0])), ((int)(args[1])));
         }
         
         /// <summary>
@@ -207,8 +196,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public VALNEVIK.Huxley.API.ValueObjects.IStatePayrollTaxPayrollCategoryRef IIntStatePayrollTaxService_GetNewStatePayrollTaxPayrollCategoryRef(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).GetNewStatePayrollTaxPayrollCategoryRef();
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntStatePayrollTaxService>(companyFile).GetNewStatePayrollTaxPayrollCategoryRef();
         }
         
         /// <summary>
@@ -218,15 +206,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule IIntSubPeriodicScheduleService_GetNewItem(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).GetNewItem();
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).GetNewItem();
         }
         
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule> IIntSubPeriodicScheduleService_GetAllItems(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).GetAllItems();
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).GetAllItems();
         }
         
         /// <summary>
@@ -236,15 +222,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule> IIntSubPeriodicScheduleService_GetMultipleItemsById_IEnumerableOfInt32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).GetMultipleItemsById(((System.Collections.Generic.IEnumerable<int>)(args[0])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).GetMultipleItemsById(((System.Collections.Generic.IEnumerable<int>)(args[0])));
         }
         
         public VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule IIntSubPeriodicScheduleService_GetItemById_Int32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).GetItemById(((int)(args[0])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).GetItemById(((int)(args[0])));
         }
         
         /// <summary>
@@ -254,8 +238,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public bool IIntSubPeriodicScheduleService_DeleteItems_IEnumerableOfInt32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).DeleteItems(((System.Collections.Generic.IEnumerable<int>)(args[0])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).DeleteItems(((System.Collections.Generic.IEnumerable<int>)(args[0])));
         }
         
         /// <summary>
@@ -274,8 +257,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule IIntSubPeriodicScheduleService_InsertItem_ISubPeriodicSchedule(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).InsertItem(((VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule)(args[0])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).InsertItem(((VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule)(args[0])));
         }
         
         /// <summary>
@@ -293,8 +275,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule> IIntSubPeriodicScheduleService_InsertItems_IEnumerableOfISubPeriodicSchedule(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).InsertItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)(args[0])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).InsertItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)(args[0])));
         }
         
         /// <summary>
@@ -312,8 +293,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule IIntSubPeriodicScheduleService_UpdateItem_ISubPeriodicSchedule(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).UpdateItem(((VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule)(args[0])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).UpdateItem(((VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule)(args[0])));
         }
         
         public System.Tuple<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule, System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>> IIntSubPeriodicScheduleService_UpdateItem_ISubPeriodicSchedule_IEnumerableOfIValidationResult(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -339,8 +319,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule> IIntSubPeriodicScheduleService_UpdateItems_IEnumerableOfISubPeriodicSchedule(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).UpdateItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)(args[0])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).UpdateItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.ISubPeriodicSchedule>)(args[0])));
         }
         
         /// <summary>
@@ -373,8 +352,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public bool IIntSubPeriodicScheduleService_ItemExists_Int32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile))).ItemExists(((int)(args[0])));
-            return result;
+            return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile))).ItemExists(((int)(args[0])));
         }
         
         /// <summary>
@@ -383,8 +361,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public int IIntSubPeriodicScheduleService_ItemCount(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile))).ItemCount();
-            return result;
+            return ((VALNEVIK.Huxley.API.Services.Core.IBusinessObjectServiceBase)(this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile))).ItemCount();
         }
         
         /// <summary>
@@ -394,8 +371,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntSubPeriodicScheduleService_Validate_Object(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).Validate(args[0]);
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).Validate(args[0]);
         }
         
         /// <summary>
@@ -404,8 +380,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntSubPeriodicScheduleService_Validate_Object_String(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).Validate(args[0], ((string)(args[1])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).Validate(args[0], ((string)(args[1])));
         }
         
         /// <summary>
@@ -414,8 +389,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> IIntSubPeriodicScheduleService_GetValidationRules_Type(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).GetValidationRules(((System.Type)(args[0])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).GetValidationRules(((System.Type)(args[0])));
         }
         
         /// <summary>
@@ -424,8 +398,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntSubPeriodicScheduleService_Validate_Object_IEnumerableOfString(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).Validate(args[0], ((System.Collections.Generic.IEnumerable<string>)(args[1])));
-            return result;
+            return this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile).Validate(args[0], ((System.Collections.Generic.IEnumerable<string>)(args[1])));
         }
         
         /// <summary>
@@ -435,8 +408,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public bool IIntSubPeriodicScheduleService_ItemExists_IDataSession_Int32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            var result = ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)(this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile))).ItemExists(((VALNEVIK.Huxley.API.Core.IDataSession)(args[0])), ((int)(args[1])));
-            return result;
+            return ((VALNEVIK.Huxley.API.Services.Core.IIntBusinessObjectServiceBase)(this.CreateService<VALNEVIK.Huxley.API.Services.RecurringTransaction.IIntSubPeriodicScheduleService>(companyFile))).ItemExists(((VALNEVIK.Huxley.API.Core.IDataSession)(args[0])), ((int)(args[1])));
         }
     }
 }

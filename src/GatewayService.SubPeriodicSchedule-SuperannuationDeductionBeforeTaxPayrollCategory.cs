@@ -127,8 +127,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
 		/// </summary>
 		public Boolean IIntSuperannuationDeductionAfterTaxPayrollCategoryService_DeleteItems_IEnumerableOfInt32(ICompanyFile companyFile, Boolean userLoggedIn, Object[] args) {
 			AssertUserIsLoggedIn(userLoggedIn);
-			var __result = CreateService<IIntSuperannuationDeductionAfterTaxPayrollCategoryService>(companyFile).DeleteItems((IEnumerable<Int32>)args[0]);
-			return __result;
+			return CreateService<IIntSuperannuationDeductionAfterTaxPayrollCategoryService>(companyFile).DeleteItems((IEnumerable<Int32>)args[0]);
 		}
 
 		/// <summary>

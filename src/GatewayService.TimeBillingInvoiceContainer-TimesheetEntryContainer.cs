@@ -341,9 +341,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // The arguments are read by position: versions, then an int, then two DateTime values.
             // DateTime is a value type, so a null in args[2] or args[3] throws on unboxing.
-            var method = CreateService<ITimesheetEntryContainerService>(companyFile).GetTimesheetContainer((IEnumerable<IObjectSetVersion>)args[0], (int)args[1], (System.DateTime)args[2], (System.DateTime)args[3]);
-
-            return method;
+            return CreateService<ITimesheetEntryContainerService>(companyFile).GetTimesheetContainer((IEnumerable<IObjectSetVersion>)args[0], (int)args[1], (System.DateTime)args[2], (System.DateTime)args[3]);
         }
 
         public ITimesheetEntryContainer ITimesheetEntryContainerService_GetPreviousTimesheetSummary_Int32_DateTime(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -351,9 +349,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
 
             // args[1] must be a boxed DateTime. A date sent as a string fails this cast.
-            var method = CreateService<ITimesheetEntryContainerService>(companyFile).GetPreviousTimesheetSummary((int)args[0], (System.DateTime)args[1]);
-
-            return method;
+            return CreateService<ITimesheetEntryContainerService>(companyFile).GetPreviousTimesheetSummary((int)args[0], (System.DateTime)args[1]);
         }
 
         public object ITimesheetEntryContainerService_DeleteTimesheets_IEnumerableOfInt32_IEnumerableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
