@@ -126,7 +126,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       AssertUserIsLoggedIn(userLoggedIn);
       // A reference cast passes a null argument through unchanged, so any null handling belongs to
       // the service.
-      return this.CreateService<IIntAccountRegisterService>(companyFile).Validate((Object)args[0]);
+      return this.CreateService<IIntAccountRegisterService>(companyFile).Validate(args[0]);
     }
 
     public IEnumerable<IValidationResult> IIntAccountRegisterService_Validate_Object_String(
@@ -135,7 +135,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       AssertUserIsLoggedIn(userLoggedIn);
       // args[1] must be a String, or null. A string collection belongs to the IEnumerableOfString
       // entry instead, and passing one here throws InvalidCastException.
-      return this.CreateService<IIntAccountRegisterService>(companyFile).Validate((Object)args[0], (String)args[1]);
+      return this.CreateService<IIntAccountRegisterService>(companyFile).Validate(args[0], (String)args[1]);
     }
 
     public IEnumerable<IBusinessRuleDescriptor> IIntAccountRegisterService_GetValidationRules_Type(
@@ -152,7 +152,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
       AssertUserIsLoggedIn(userLoggedIn);
       // args[1] must implement IEnumerable<String>. A single string is also an IEnumerable<char>,
       // but it is not an IEnumerable<String>, so it fails this cast.
-      return this.CreateService<IIntAccountRegisterService>(companyFile).Validate((Object)args[0], (IEnumerable<String>)args[1]);
+      return this.CreateService<IIntAccountRegisterService>(companyFile).Validate(args[0], (IEnumerable<String>)args[1]);
     }
 
     public Boolean IIntAccountRegisterService_ItemExists_IDataSession_Int32(

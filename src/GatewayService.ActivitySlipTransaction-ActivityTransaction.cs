@@ -162,7 +162,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // The created service is cast to IValidator on this line rather than being called
             // through its own interface. If the service does not implement IValidator, the call
             // throws InvalidCastException here instead of returning results.
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).Validate((System.Object)args[0]);
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).Validate(args[0]);
         }
 
         public IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntActivitySlipTransactionService_Validate_Object_String(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -171,7 +171,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // args[1] is cast, not unboxed, so a null is passed through to Validate as a null
             // string. An object of any other type throws InvalidCastException.
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).Validate((System.Object)args[0], (System.String)args[1]);
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).Validate(args[0], (System.String)args[1]);
         }
 
         public IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> IIntActivitySlipTransactionService_GetValidationRules_Type(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -190,7 +190,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // args[1] must implement IEnumerable<string>. A string[] passes the cast, but a single
             // string does not, because string implements IEnumerable<char> and not
             // IEnumerable<string>.
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).Validate((System.Object)args[0], (System.Collections.Generic.IEnumerable<System.String>)args[1]);
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivitySlipTransactionService>(companyFile))).Validate(args[0], (System.Collections.Generic.IEnumerable<System.String>)args[1]);
         }
 
         public bool IIntActivitySlipTransactionService_ItemExists_IDataSession_Int32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -382,7 +382,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // The activity transaction service must implement IValidator, or this cast throws
             // InvalidCastException.
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile))).Validate((System.Object)args[0]);
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile))).Validate(args[0]);
         }
 
         public IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntActivityTransactionService_Validate_Object_String(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -391,7 +391,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // args[0] and args[1] are positional: the object to validate comes first, then a
             // string. A null string is passed through as null.
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile))).Validate((System.Object)args[0], (System.String)args[1]);
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(CreateService<VALNEVIK.Huxley.API.Services.TimeBilling.IIntActivityTransactionService>(companyFile))).Validate(args[0], (System.String)args[1]);
         }
         #endregion IIntActivityTransactionService Methods
     }

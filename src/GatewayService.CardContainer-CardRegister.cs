@@ -329,9 +329,8 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			IIntCardRegisterService_Validate_Object(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            // The cast is to System.Object, so any argument, null included, is forwarded to
-            // Validate unchanged.
-            return ((IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService>(companyFile)).Validate((System.Object)(args[0]));
+            // There is no cast, so any argument, null included, is forwarded to Validate unchanged.
+            return ((IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService>(companyFile)).Validate(args[0]);
         }
 
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult>
@@ -339,7 +338,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // args[1] must be a string or null. Any other type throws InvalidCastException.
-            return ((IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService>(companyFile)).Validate((System.Object)(args[0]), (System.String)(args[1]));
+            return ((IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService>(companyFile)).Validate(args[0], (System.String)(args[1]));
         }
 
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor>
@@ -357,7 +356,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             // Here args[1] is a sequence of names, while the overload above takes a single string.
             // The suffix _IEnumerableOfString keeps the two apart.
-            return ((IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService>(companyFile)).Validate((System.Object)(args[0]), (IEnumerable<System.String>)(args[1]));
+            return ((IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntCardRegisterService>(companyFile)).Validate(args[0], (IEnumerable<System.String>)(args[1]));
         }
 
         public System.Boolean

@@ -115,7 +115,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 
-			return ((IValidator)CreateService<IIntCategoryCacheService>(companyFile)).Validate((Object)args[0]);
+			return ((IValidator)CreateService<IIntCategoryCacheService>(companyFile)).Validate(args[0]);
 		}
 
 		public IEnumerable<IValidationResult> IIntCategoryCacheService_Validate_Object_String(ICompanyFile companyFile, Boolean userLoggedIn, Object[] args)
@@ -124,7 +124,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
 			// args[1] is cast to String; a null element passes this cast unchanged, while a value
 			// of any other type throws InvalidCastException.
-			return ((IValidator)CreateService<IIntCategoryCacheService>(companyFile)).Validate((Object)args[0], (String)args[1]);
+			return ((IValidator)CreateService<IIntCategoryCacheService>(companyFile)).Validate(args[0], (String)args[1]);
 		}
 
 		public IEnumerable<IBusinessRuleDescriptor> IIntCategoryCacheService_GetValidationRules_Type(ICompanyFile companyFile, Boolean userLoggedIn, Object[] args)
@@ -140,7 +140,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 
-			return ((IValidator)CreateService<IIntCategoryCacheService>(companyFile)).Validate((Object)args[0], (IEnumerable<String>)args[1]);
+			return ((IValidator)CreateService<IIntCategoryCacheService>(companyFile)).Validate(args[0], (IEnumerable<String>)args[1]);
 		}
 
 		/// <summary>

@@ -134,7 +134,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
         /// </summary>
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntContactLogService_Validate_Object(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args) {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<VALNEVIK.Huxley.API.Services.IIntContactLogService>(companyFile).Validate(((object)(args[0])));
+            return this.CreateService<VALNEVIK.Huxley.API.Services.IIntContactLogService>(companyFile).Validate(args[0]);
         }
         
         /// <summary>
@@ -143,7 +143,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
         /// </summary>
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntContactLogService_Validate_Object_String(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args) {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<VALNEVIK.Huxley.API.Services.IIntContactLogService>(companyFile).Validate(((object)(args[0])), ((string)(args[1])));
+            return this.CreateService<VALNEVIK.Huxley.API.Services.IIntContactLogService>(companyFile).Validate(args[0], ((string)(args[1])));
         }
         
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> IIntContactLogService_GetValidationRules_Type(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args) {
@@ -157,7 +157,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
         /// </summary>
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntContactLogService_Validate_Object_IEnumerableOfString(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args) {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<VALNEVIK.Huxley.API.Services.IIntContactLogService>(companyFile).Validate(((object)(args[0])), ((System.Collections.Generic.IEnumerable<string>)(args[1])));
+            return this.CreateService<VALNEVIK.Huxley.API.Services.IIntContactLogService>(companyFile).Validate(args[0], ((System.Collections.Generic.IEnumerable<string>)(args[1])));
         }
         
         /// <summary>

@@ -282,7 +282,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
 				CreateService<ICreateSaleEventFromTemplateActionService>(
 					companyFile)
-					.Validate(((object) (args[0])));
+					.Validate(args[0]);
 		}
 
 		/// <summary>
@@ -297,7 +297,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
 				CreateService<ICreateSaleEventFromTemplateActionService>(
 					companyFile)
-					.Validate(((object) (args[0])), ((string) (args[1])));
+					.Validate(args[0], ((string) (args[1])));
 		}
 
 		/// <summary>
@@ -328,7 +328,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
 				CreateService<ICreateSaleEventFromTemplateActionService>(
 					companyFile)
-					.Validate(((object) (args[0])), ((IEnumerable<string>) (args[1])));
+					.Validate(args[0], ((IEnumerable<string>) (args[1])));
 		}
 
 		/// <summary>

@@ -50,14 +50,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             // The argument is passed on as a plain object; which entity types the validator
             // accepts is decided by the service, not here.
-            return ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).Validate((Object)args[0]);
+            return ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).Validate(args[0]);
         }
         public IEnumerable<IValidationResult> ICreateSaleOrderFromTemplateActionService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
             // The second argument is cast to String, so a caller must send a string in args[1] or
             // the cast throws before validation starts.
-            return ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).Validate((Object)args[0], (String)args[1]);
+            return ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).Validate(args[0], (String)args[1]);
         }
         public IEnumerable<IBusinessRuleDescriptor> ICreateSaleOrderFromTemplateActionService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
@@ -70,7 +70,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             // This overload takes a sequence of strings in args[1]; a single string would not fit
             // this cast, even though the one-string overload above exists.
-            return ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).Validate((Object)args[0], (IEnumerable<String>)args[1]);
+            return ((IValidator)CreateService<ICreateSaleOrderFromTemplateActionService >(companyFile)).Validate(args[0], (IEnumerable<String>)args[1]);
         }
         public ICreateSaleQuoteFromTemplateAction ICreateSaleQuoteFromTemplateActionService_GetNewItem_ICreateSaleQuoteFromTemplateAction(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
@@ -220,12 +220,12 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> ICreateSaleQuoteFromTemplateActionService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).Validate((Object)args[0]);
+            return ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).Validate(args[0]);
         }
         public IEnumerable<IValidationResult> ICreateSaleQuoteFromTemplateActionService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).Validate((Object)args[0], (String)args[1]);
+            return ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).Validate(args[0], (String)args[1]);
         }
         public IEnumerable<IBusinessRuleDescriptor> ICreateSaleQuoteFromTemplateActionService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
@@ -235,7 +235,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> ICreateSaleQuoteFromTemplateActionService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).Validate((Object)args[0], (IEnumerable<String>)args[1]);
+            return ((IValidator)CreateService<ICreateSaleQuoteFromTemplateActionService >(companyFile)).Validate(args[0], (IEnumerable<String>)args[1]);
         }
         public ICreateTransferMoneyFromTemplateAction ICreateTransferMoneyFromTemplateActionService_GetNewItem_ICreateTransferMoneyFromTemplateAction(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {

@@ -37,7 +37,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			var service = CreateService<IDraftSaleEventService>(companyFile);
 			// The first argument is passed through as Object because Validate takes any entity;
 			// the cast only picks this overload over the one that takes a list of strings.
-			return service.Validate((Object)args[0], (string)args[1]);
+			return service.Validate(args[0], (string)args[1]);
 		}
 		public IEnumerable<IBusinessRuleDescriptor> IDraftSaleEventService_GetValidationRules_Type(ICompanyFile companyFile, Boolean userLoggedIn, Object[] args)
 		{
@@ -53,7 +53,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			var service = CreateService<IDraftSaleEventService>(companyFile);
 			// The second argument must already be a sequence of strings. A single string is not
 			// accepted here, because that call is routed to the _String overload instead.
-			return service.Validate((Object)args[0], (IEnumerable<string>)args[1]);
+			return service.Validate(args[0], (IEnumerable<string>)args[1]);
 		}
 		public IAccount IEasyAddAccountService_GetNewItem_String_String(ICompanyFile companyFile, Boolean userLoggedIn, Object[] args)
 		{

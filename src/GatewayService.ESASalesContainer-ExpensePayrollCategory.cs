@@ -409,7 +409,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            return service.Validate((Object)args[0]);
+            return service.Validate(args[0]);
         }
 
         /// <summary>
@@ -420,7 +420,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             AssertUserIsLoggedIn(userLoggedIn);
             IIntExpensePayrollCategoryService service = CreateService<IIntExpensePayrollCategoryService>(companyFile);
-            return service.Validate((Object)args[0], (String)args[1]);
+            return service.Validate(args[0], (String)args[1]);
         }
 
         /// <summary>

@@ -99,7 +99,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntHourlyGroupPayrollCategoryService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntHourlyGroupPayrollCategoryService>(companyFile).Validate((Object)args[0]);
+            return this.CreateService<IIntHourlyGroupPayrollCategoryService>(companyFile).Validate(args[0]);
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntHourlyGroupPayrollCategoryService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntHourlyGroupPayrollCategoryService>(companyFile).Validate((Object)args[0], (String)args[1]);
+            return this.CreateService<IIntHourlyGroupPayrollCategoryService>(companyFile).Validate(args[0], (String)args[1]);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntHourlyGroupPayrollCategoryService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntHourlyGroupPayrollCategoryService>(companyFile).Validate((Object)args[0], (IEnumerable<String>)args[1]);
+            return this.CreateService<IIntHourlyGroupPayrollCategoryService>(companyFile).Validate(args[0], (IEnumerable<String>)args[1]);
         }
 
         /// <summary>
@@ -320,13 +320,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntIBoxSuperannuationFundService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntIBoxSuperannuationFundService>(companyFile).Validate((Object)args[0]);
+            return this.CreateService<IIntIBoxSuperannuationFundService>(companyFile).Validate(args[0]);
         }
 
         public IEnumerable<IValidationResult> IIntIBoxSuperannuationFundService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntIBoxSuperannuationFundService>(companyFile).Validate((Object)args[0], (String)args[1]);
+            return this.CreateService<IIntIBoxSuperannuationFundService>(companyFile).Validate(args[0], (String)args[1]);
         }
 
         public IEnumerable<IBusinessRuleDescriptor> IIntIBoxSuperannuationFundService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -338,7 +338,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntIBoxSuperannuationFundService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntIBoxSuperannuationFundService>(companyFile).Validate((Object)args[0], (IEnumerable<String>)args[1]);
+            return this.CreateService<IIntIBoxSuperannuationFundService>(companyFile).Validate(args[0], (IEnumerable<String>)args[1]);
         }
 
         /// <summary>

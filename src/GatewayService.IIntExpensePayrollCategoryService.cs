@@ -14,13 +14,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 	public sealed partial class GatewayService
 	{
         /// <summary>
-        /// The (object) cast on args[0] does not change the value. args[1] must implement
+        /// args[0] is passed on as it is. args[1] must implement
         /// IEnumerable&lt;string&gt;, or the cast throws.
         /// </summary>
         public IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntExpensePayrollCategoryService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return CreateService<IIntExpensePayrollCategoryService>(companyFile).Validate((object)args[0],
+            return CreateService<IIntExpensePayrollCategoryService>(companyFile).Validate(args[0],
                                                                                            (IEnumerable<string>)args[1]);
         }
 

@@ -140,7 +140,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntInventoryMoveEventService_Validate_Object(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			this.AssertUserIsLoggedIn(userLoggedIn);
-			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryMoveEventService>(companyFile))).Validate(((object)(args[0]))); 
+			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryMoveEventService>(companyFile))).Validate(args[0]); 
         }
         
 		/// <summary>
@@ -150,7 +150,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntInventoryMoveEventService_Validate_Object_String(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			this.AssertUserIsLoggedIn(userLoggedIn);
-			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryMoveEventService>(companyFile))).Validate(((object)(args[0])), ((string)(args[1]))); 
+			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryMoveEventService>(companyFile))).Validate(args[0], ((string)(args[1]))); 
         }
         
 		/// <summary>
@@ -170,7 +170,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntInventoryMoveEventService_Validate_Object_IEnumerableOfString(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			this.AssertUserIsLoggedIn(userLoggedIn);
-			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryMoveEventService>(companyFile))).Validate(((object)(args[0])), ((System.Collections.Generic.IEnumerable<string>)(args[1]))); 
+			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryMoveEventService>(companyFile))).Validate(args[0], ((System.Collections.Generic.IEnumerable<string>)(args[1]))); 
         }
         
 		/// <summary>
@@ -391,7 +391,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntInventoryPoolService_Validate_Object(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			this.AssertUserIsLoggedIn(userLoggedIn);
-			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryPoolService>(companyFile))).Validate(((object)(args[0]))); 
+			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryPoolService>(companyFile))).Validate(args[0]); 
         }
         
 		/// <summary>
@@ -400,7 +400,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntInventoryPoolService_Validate_Object_String(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			this.AssertUserIsLoggedIn(userLoggedIn);
-			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryPoolService>(companyFile))).Validate(((object)(args[0])), ((string)(args[1]))); 
+			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryPoolService>(companyFile))).Validate(args[0], ((string)(args[1]))); 
         }
         
 		/// <summary>
@@ -418,7 +418,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntInventoryPoolService_Validate_Object_IEnumerableOfString(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			this.AssertUserIsLoggedIn(userLoggedIn);
-			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryPoolService>(companyFile))).Validate(((object)(args[0])), ((System.Collections.Generic.IEnumerable<string>)(args[1]))); 
+			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryPoolService>(companyFile))).Validate(args[0], ((System.Collections.Generic.IEnumerable<string>)(args[1]))); 
         }
         
 		/// <summary>

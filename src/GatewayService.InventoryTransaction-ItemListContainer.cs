@@ -41,7 +41,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntInventoryTransactionService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService>(companyFile)).Validate(((System.Object)(args[0])));
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService>(companyFile)).Validate(args[0]);
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntInventoryTransactionService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService>(companyFile)).Validate(((System.Object)(args[0])), ((System.String)(args[1])));
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService>(companyFile)).Validate(args[0], ((System.String)(args[1])));
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntInventoryTransactionService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService>(companyFile)).Validate(((System.Object)(args[0])), ((System.Collections.Generic.IEnumerable<System.String>)(args[1])));
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntInventoryTransactionService>(companyFile)).Validate(args[0], ((System.Collections.Generic.IEnumerable<System.String>)(args[1])));
         }
 
         /// <summary>
@@ -302,13 +302,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntItemActivityService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntItemActivityService>(companyFile)).Validate(((System.Object)(args[0])));
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntItemActivityService>(companyFile)).Validate(args[0]);
         }
 
         public IEnumerable<IValidationResult> IIntItemActivityService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntItemActivityService>(companyFile)).Validate(((System.Object)(args[0])), ((System.String)(args[1])));
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntItemActivityService>(companyFile)).Validate(args[0], ((System.String)(args[1])));
         }
 
         public IEnumerable<IBusinessRuleDescriptor> IIntItemActivityService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -320,7 +320,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntItemActivityService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntItemActivityService>(companyFile)).Validate(((System.Object)(args[0])), ((System.Collections.Generic.IEnumerable<System.String>)(args[1])));
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntItemActivityService>(companyFile)).Validate(args[0], ((System.Collections.Generic.IEnumerable<System.String>)(args[1])));
         }
 
         public bool IIntItemActivityService_ItemExists_IDataSession_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)

@@ -298,7 +298,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntItemRegisterService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return CreateService<IIntItemRegisterService>(companyFile).Validate((System.Object)args[0]);
+            return CreateService<IIntItemRegisterService>(companyFile).Validate(args[0]);
         }
 
         /// <summary>
@@ -307,7 +307,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntItemRegisterService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return CreateService<IIntItemRegisterService>(companyFile).Validate((System.Object)args[0], (System.String)args[1]);
+            return CreateService<IIntItemRegisterService>(companyFile).Validate(args[0], (System.String)args[1]);
         }
 
         /// <summary>
@@ -323,7 +323,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntItemRegisterService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return CreateService<IIntItemRegisterService>(companyFile).Validate((System.Object)args[0], (System.Collections.Generic.IEnumerable<System.String>)args[1]);
+            return CreateService<IIntItemRegisterService>(companyFile).Validate(args[0], (System.Collections.Generic.IEnumerable<System.String>)args[1]);
         }
 
         /// <summary>

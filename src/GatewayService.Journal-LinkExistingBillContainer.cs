@@ -166,13 +166,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
             AssertUserIsLoggedIn(userLoggedIn);
             // Object is accepted as the target type, so any argument, including null, passes the
             // cast. The service decides what it can validate.
-            return this.CreateService<IIntJournalService>(companyFile).Validate(((Object)args[0]));
+            return this.CreateService<IIntJournalService>(companyFile).Validate((args[0]));
         }
 
         public IEnumerable<IValidationResult> IIntJournalService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntJournalService>(companyFile).Validate(((Object)args[0]), ((String)args[1]));
+            return this.CreateService<IIntJournalService>(companyFile).Validate(args[0], ((String)args[1]));
         }
 
         public IEnumerable<IBusinessRuleDescriptor> IIntJournalService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
@@ -186,7 +186,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
         public IEnumerable<IValidationResult> IIntJournalService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, Object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntJournalService>(companyFile).Validate(((Object)args[0]), ((IEnumerable<String>)args[1]));
+            return this.CreateService<IIntJournalService>(companyFile).Validate(args[0], ((IEnumerable<String>)args[1]));
         }
 
         public ICompanyFileLicence ILicenceService_GetCompanyFileLicence(ICompanyFile companyFile, bool userLoggedIn, Object[] args)

@@ -150,7 +150,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // args[0] is passed on as a plain object, so any value, including null, reaches
             // Validate without a cast failure.
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntLocationService>(companyFile)).Validate((System.Object)(args[0]));
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntLocationService>(companyFile)).Validate(args[0]);
         }
 		
         /// <summary>Calls IIntLocationService.<see cref="Huxley.API.BusinessLayer.BusinessService<ILocation>.Validate(object, String)"/> as described in the <see cref="IGatewayService"/> contract.</summary>
@@ -164,7 +164,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // args[1] must be a string or null. It selects the Validate overload taking one
             // string.
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntLocationService>(companyFile)).Validate((System.Object)(args[0]), (System.String)(args[1]));
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntLocationService>(companyFile)).Validate(args[0], (System.String)(args[1]));
         }
 		
         /// <summary>Calls IIntLocationService.<see cref="Huxley.API.BusinessLayer.BusinessService<ILocation>.GetValidationRules(Type)"/> as described in the <see cref="IGatewayService"/> contract.</summary>
@@ -193,7 +193,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // args[1] must be an IEnumerable<string>. A single string would also pass this cast,
             // since string implements IEnumerable<char> only and fails IEnumerable<string>, so it
             // throws InvalidCastException.
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntLocationService>(companyFile)).Validate((System.Object)(args[0]), (System.Collections.Generic.IEnumerable<System.String>)(args[1]));
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntLocationService>(companyFile)).Validate(args[0], (System.Collections.Generic.IEnumerable<System.String>)(args[1]));
         }
         		
         /// <summary>Calls IIntLocationService.<see cref="Huxley.API.BusinessLayer.BusinessServiceBase.ItemExists(IDataSession, int)"/> as described in the <see cref="IGatewayService"/> contract.</summary>

@@ -67,13 +67,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntPaySuperannuationEventService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntPaySuperannuationEventService>(companyFile).Validate((System.Object)args[0]);
+            return this.CreateService<IIntPaySuperannuationEventService>(companyFile).Validate(args[0]);
         }
 
         public IEnumerable<IValidationResult> IIntPaySuperannuationEventService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntPaySuperannuationEventService>(companyFile).Validate((System.Object)args[0], (System.String)args[1]);
+            return this.CreateService<IIntPaySuperannuationEventService>(companyFile).Validate(args[0], (System.String)args[1]);
         }
 
         public IEnumerable<IBusinessRuleDescriptor> IIntPaySuperannuationEventService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -85,7 +85,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntPaySuperannuationEventService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntPaySuperannuationEventService>(companyFile).Validate((System.Object)args[0], (System.Collections.Generic.IEnumerable<System.String>)args[1]);
+            return this.CreateService<IIntPaySuperannuationEventService>(companyFile).Validate(args[0], (System.Collections.Generic.IEnumerable<System.String>)args[1]);
         }
 
         /// <summary>

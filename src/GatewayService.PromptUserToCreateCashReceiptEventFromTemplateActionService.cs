@@ -91,7 +91,7 @@ return ((IBusinessObjectServiceBase)promptUserToCreateCashReceiptEventFromTempla
             
 var promptUserToCreateCashReceiptEventFromTemplateActionService = CreateService<IPromptUserToCreateCashReceiptEventFromTemplateActionService>(companyFile);
 // Any object is accepted; the service decides what it can validate.
-var value = ((System.Object)args[0]);
+var value = (args[0]);
 
 return ((IValidator)promptUserToCreateCashReceiptEventFromTemplateActionService).Validate(value);
         }
@@ -101,7 +101,7 @@ return ((IValidator)promptUserToCreateCashReceiptEventFromTemplateActionService)
             AssertUserIsLoggedIn(userLoggedIn);
             
 var promptUserToCreateCashReceiptEventFromTemplateActionService = CreateService<IPromptUserToCreateCashReceiptEventFromTemplateActionService>(companyFile);
-var value = ((System.Object)args[0]);
+var value = (args[0]);
 // A null args[1] passes the string cast; a non-string value throws InvalidCastException.
 var text = ((System.String)args[1]);
 
@@ -124,7 +124,7 @@ return ((IValidator)promptUserToCreateCashReceiptEventFromTemplateActionService)
             AssertUserIsLoggedIn(userLoggedIn);
             
 var promptUserToCreateCashReceiptEventFromTemplateActionService = CreateService<IPromptUserToCreateCashReceiptEventFromTemplateActionService>(companyFile);
-var value = ((System.Object)args[0]);
+var value = (args[0]);
 // Selects the Validate overload taking several strings, unlike the single-string form above.
 var strings = ((System.Collections.Generic.IEnumerable<string>)args[1]);
 

@@ -286,7 +286,7 @@ return ((IBusinessObjectServiceBase)promptUserToCreateGeneralAccountingEventFrom
             AssertUserIsLoggedIn(userLoggedIn);
             
 var promptUserToCreateGeneralAccountingEventFromTemplateActionService = CreateService<IPromptUserToCreateGeneralAccountingEventFromTemplateActionService>(companyFile);
-var value = ((System.Object)args[0]);
+var value = (args[0]);
 
 return ((IValidator)promptUserToCreateGeneralAccountingEventFromTemplateActionService).Validate(value);
         }
@@ -299,7 +299,7 @@ return ((IValidator)promptUserToCreateGeneralAccountingEventFromTemplateActionSe
             AssertUserIsLoggedIn(userLoggedIn);
             
 var promptUserToCreateGeneralAccountingEventFromTemplateActionService = CreateService<IPromptUserToCreateGeneralAccountingEventFromTemplateActionService>(companyFile);
-var value = ((System.Object)args[0]);
+var value = (args[0]);
 var text = ((System.String)args[1]);
 
 return ((IValidator)promptUserToCreateGeneralAccountingEventFromTemplateActionService).Validate(value, text);
@@ -326,7 +326,7 @@ return ((IValidator)promptUserToCreateGeneralAccountingEventFromTemplateActionSe
             AssertUserIsLoggedIn(userLoggedIn);
             
 var promptUserToCreateGeneralAccountingEventFromTemplateActionService = CreateService<IPromptUserToCreateGeneralAccountingEventFromTemplateActionService>(companyFile);
-var value = ((System.Object)args[0]);
+var value = (args[0]);
 var strings = ((System.Collections.Generic.IEnumerable<string>)args[1]);
 
 return ((IValidator)promptUserToCreateGeneralAccountingEventFromTemplateActionService).Validate(value, strings);

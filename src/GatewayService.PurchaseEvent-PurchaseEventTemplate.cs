@@ -133,7 +133,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntPurchaseEventService_Validate_Object( VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return ((IValidator)(this.CreateService<IIntPurchaseEventService>(companyFile))).Validate(((System.Object) args[0]));
+            return ((IValidator)(this.CreateService<IIntPurchaseEventService>(companyFile))).Validate((args[0]));
         }
         
         /// <summary>
@@ -143,7 +143,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IValidationResult> IIntPurchaseEventService_Validate_Object_String( VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            return ((IValidator)(this.CreateService<IIntPurchaseEventService>(companyFile))).Validate(((System.Object) args[0]), ((System.String) args[1]));
+            return ((IValidator)(this.CreateService<IIntPurchaseEventService>(companyFile))).Validate(args[0], ((System.String) args[1]));
         }
         
         public System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Core.Validation.IBusinessRuleDescriptor> IIntPurchaseEventService_GetValidationRules_Type( VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -158,7 +158,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
             // This overload takes several strings as one enumerable in args[1], rather than the
             // single string of the overload above.
-            return ((IValidator)(this.CreateService<IIntPurchaseEventService>(companyFile))).Validate(((System.Object) args[0]), ((System.Collections.Generic.IEnumerable<System.String>) args[1]));
+            return ((IValidator)(this.CreateService<IIntPurchaseEventService>(companyFile))).Validate(args[0], ((System.Collections.Generic.IEnumerable<System.String>) args[1]));
         }
         
         public System.Boolean IIntPurchaseEventService_ItemExists_IDataSession_Int32( VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)

@@ -236,13 +236,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IIntPurchaseEventTemplateService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, Object[] args) {
 
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IIntPurchaseEventTemplateService>(companyFile).Validate((System.Object)args[0]);
+			return CreateService<IIntPurchaseEventTemplateService>(companyFile).Validate(args[0]);
 		}
 
 		public IEnumerable<IValidationResult> IIntPurchaseEventTemplateService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, Object[] args) {
 
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IIntPurchaseEventTemplateService>(companyFile).Validate((System.Object)args[0], (System.String)args[1]);
+			return CreateService<IIntPurchaseEventTemplateService>(companyFile).Validate(args[0], (System.String)args[1]);
 		}
 
 		/// <summary>
@@ -258,7 +258,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IIntPurchaseEventTemplateService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, Object[] args) {
 
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IIntPurchaseEventTemplateService>(companyFile).Validate((System.Object)args[0], (IEnumerable<System.String>)args[1]);
+			return CreateService<IIntPurchaseEventTemplateService>(companyFile).Validate(args[0], (IEnumerable<System.String>)args[1]);
 		}
 
 		/// <summary>
@@ -312,13 +312,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IPurchaseHelperService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, Object[] args) {
 
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IPurchaseHelperService>(companyFile).Validate((System.Object)args[0]);
+			return CreateService<IPurchaseHelperService>(companyFile).Validate(args[0]);
 		}
 
 		public IEnumerable<IValidationResult> IPurchaseHelperService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, Object[] args) {
 
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IPurchaseHelperService>(companyFile).Validate((System.Object)args[0], (System.String)args[1]);
+			return CreateService<IPurchaseHelperService>(companyFile).Validate(args[0], (System.String)args[1]);
 		}
 
 		public IEnumerable<IBusinessRuleDescriptor> IPurchaseHelperService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, Object[] args) {
@@ -330,7 +330,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IPurchaseHelperService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, Object[] args) {
 
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IPurchaseHelperService>(companyFile).Validate((System.Object)args[0], (IEnumerable<System.String>)args[1]);
+			return CreateService<IPurchaseHelperService>(companyFile).Validate(args[0], (IEnumerable<System.String>)args[1]);
 		}
 
 		#endregion

@@ -325,7 +325,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			return (
 				(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntPurchaseOrderService>(companyFile)
-				).Validate((System.Object)args[0])
+				).Validate(args[0])
 			);
 		}
 		
@@ -338,7 +338,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			return (
 				(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntPurchaseOrderService>(companyFile)
-				).Validate((System.Object)args[0],
+				).Validate(args[0],
 						(System.String)args[1])
 			);
 		}
@@ -361,7 +361,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			return (
 				(this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntPurchaseOrderService>(companyFile)
-				).Validate((System.Object)args[0],
+				).Validate(args[0],
 						(IEnumerable<System.String>)args[1])
 			);
 		}

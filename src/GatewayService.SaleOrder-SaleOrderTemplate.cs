@@ -106,7 +106,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IIntSaleOrderService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).Validate((Object)args[0]);
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).Validate(args[0]);
 		}
 		
 		public IEnumerable<IValidationResult> IIntSaleOrderService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -114,7 +114,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[1] is a single string. The IEnumerable<String> overload takes a collection in
 			// the same position instead.
-			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).Validate((Object)args[0], (String)args[1]);
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).Validate(args[0], (String)args[1]);
 		}
 		
 		public IEnumerable<IBusinessRuleDescriptor> IIntSaleOrderService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -130,7 +130,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// args[1] must implement IEnumerable<String>. A single string also passes this cast,
 			// because String implements IEnumerable<char>, not IEnumerable<String>… so it fails
 			// instead.
-			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).Validate((Object)args[0], (IEnumerable<String>)args[1]);
+			return this.CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntSaleOrderService>(companyFile).Validate(args[0], (IEnumerable<String>)args[1]);
 		}
 		
 		public bool IIntSaleOrderService_ItemExists_IDataSession_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)

@@ -282,7 +282,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntShippingMethodService>(companyFile))
-							.Validate((Object)args[0]);
+							.Validate(args[0]);
 		}
 		/// <summary>
 		/// args[1] is a single string here. The overload that takes IEnumerable&lt;string&gt; has
@@ -293,7 +293,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntShippingMethodService>(companyFile))
-							.Validate((Object)args[0],
+							.Validate(args[0],
 				(string)args[1]);
 		}
 		/// <summary>
@@ -313,7 +313,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
 			return ((VALNEVIK.Huxley.API.Services.Core.IValidator)CreateService<VALNEVIK.Huxley.API.Services.Entities.IIntShippingMethodService>(companyFile))
-							.Validate((Object)args[0],
+							.Validate(args[0],
 				(IEnumerable<string>)args[1]);
 		}
 		/// <summary>

@@ -94,13 +94,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IIntSingleEventScheduleService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IIntSingleEventScheduleService>(companyFile).Validate((object)args[0]);
+			return CreateService<IIntSingleEventScheduleService>(companyFile).Validate(args[0]);
 		}
 
 		public IEnumerable<IValidationResult> IIntSingleEventScheduleService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IIntSingleEventScheduleService>(companyFile).Validate((object)args[0], (String)args[1]);
+			return CreateService<IIntSingleEventScheduleService>(companyFile).Validate(args[0], (String)args[1]);
 		}
 
 		public IEnumerable<IBusinessRuleDescriptor> IIntSingleEventScheduleService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -112,7 +112,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IIntSingleEventScheduleService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IIntSingleEventScheduleService>(companyFile).Validate((object)args[0], (IEnumerable<String>)args[1]);
+			return CreateService<IIntSingleEventScheduleService>(companyFile).Validate(args[0], (IEnumerable<String>)args[1]);
 		}
 
 		/// <summary>

@@ -251,12 +251,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
 		}
 
 		/// <summary>
-		/// The argument is cast only to Object, so any value including null is passed on unchanged
-		/// to Validate.
+		/// The argument is not cast, so any value including null is passed on unchanged to Validate.
 		/// </summary>
 		public IEnumerable<IValidationResult> IIntSuperannuationDeductionAfterTaxPayrollCategoryService_Validate_Object(ICompanyFile companyFile, Boolean userLoggedIn, Object[] args) {
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IIntSuperannuationDeductionAfterTaxPayrollCategoryService>(companyFile).Validate((Object)args[0]);
+			return CreateService<IIntSuperannuationDeductionAfterTaxPayrollCategoryService>(companyFile).Validate(args[0]);
 		}
 
 		/// <summary>
@@ -265,7 +264,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
 		/// </summary>
 		public IEnumerable<IValidationResult> IIntSuperannuationDeductionAfterTaxPayrollCategoryService_Validate_Object_String(ICompanyFile companyFile, Boolean userLoggedIn, Object[] args) {
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IIntSuperannuationDeductionAfterTaxPayrollCategoryService>(companyFile).Validate((Object)args[0], (String)args[1]);
+			return CreateService<IIntSuperannuationDeductionAfterTaxPayrollCategoryService>(companyFile).Validate(args[0], (String)args[1]);
 		}
 
 		/// <summary>
@@ -282,7 +281,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
 		/// </summary>
 		public IEnumerable<IValidationResult> IIntSuperannuationDeductionAfterTaxPayrollCategoryService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, Boolean userLoggedIn, Object[] args) {
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IIntSuperannuationDeductionAfterTaxPayrollCategoryService>(companyFile).Validate((Object)args[0], (IEnumerable<String>)args[1]);
+			return CreateService<IIntSuperannuationDeductionAfterTaxPayrollCategoryService>(companyFile).Validate(args[0], (IEnumerable<String>)args[1]);
 		}
 
 		/// <summary>

@@ -115,7 +115,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IIntSuperannuationExpensePayrollCategoryService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
     	{
             AssertUserIsLoggedIn(userLoggedIn);
-            return CreateService<IIntSuperannuationExpensePayrollCategoryService>(companyFile).Validate((Object)args[0]);
+            return CreateService<IIntSuperannuationExpensePayrollCategoryService>(companyFile).Validate(args[0]);
 		}
 		
 		
@@ -126,7 +126,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IIntSuperannuationExpensePayrollCategoryService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
     	{
             AssertUserIsLoggedIn(userLoggedIn);
-            return CreateService<IIntSuperannuationExpensePayrollCategoryService>(companyFile).Validate((Object)args[0], (String)args[1]);
+            return CreateService<IIntSuperannuationExpensePayrollCategoryService>(companyFile).Validate(args[0], (String)args[1]);
 		}
 		
 		
@@ -146,7 +146,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IIntSuperannuationExpensePayrollCategoryService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
     	{
             AssertUserIsLoggedIn(userLoggedIn);
-            return CreateService<IIntSuperannuationExpensePayrollCategoryService>(companyFile).Validate((Object)args[0], (IEnumerable<String>)args[1]);
+            return CreateService<IIntSuperannuationExpensePayrollCategoryService>(companyFile).Validate(args[0], (IEnumerable<String>)args[1]);
 		}
 		
 		

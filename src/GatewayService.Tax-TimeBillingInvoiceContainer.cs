@@ -39,7 +39,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // The cast to IValidator picks the Validate overloads declared on that interface. If
             // the created service does not implement it, the cast throws InvalidCastException
             // before any validation runs.
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.CreateService<ITaxService>(companyFile)).Validate((Object)args[0]);
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.CreateService<ITaxService>(companyFile)).Validate(args[0]);
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> ITaxService_Validate_Object_String(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.CreateService<ITaxService>(companyFile)).Validate((Object)args[0], (String)args[1]);
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.CreateService<ITaxService>(companyFile)).Validate(args[0], (String)args[1]);
         }
 
         public IEnumerable<IBusinessRuleDescriptor> ITaxService_GetValidationRules_Type(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -65,7 +65,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> ITaxService_Validate_Object_IEnumerableOfString(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.CreateService<ITaxService>(companyFile)).Validate((Object)args[0], (IEnumerable<String>)args[1]);
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.CreateService<ITaxService>(companyFile)).Validate(args[0], (IEnumerable<String>)args[1]);
         }
 
         public ITaxTable IIntTaxTableService_GetNewItem(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -224,13 +224,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntTaxTableService_Validate_Object(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntTaxTableService>(companyFile)).Validate((Object)args[0]);
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntTaxTableService>(companyFile)).Validate(args[0]);
         }
 
         public IEnumerable<IValidationResult> IIntTaxTableService_Validate_Object_String(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntTaxTableService>(companyFile)).Validate((Object)args[0], (String)args[1]);
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntTaxTableService>(companyFile)).Validate(args[0], (String)args[1]);
         }
 
         public IEnumerable<IBusinessRuleDescriptor> IIntTaxTableService_GetValidationRules_Type(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -242,7 +242,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntTaxTableService_Validate_Object_IEnumerableOfString(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntTaxTableService>(companyFile)).Validate((Object)args[0], (IEnumerable<String>)args[1]);
+            return ((VALNEVIK.Huxley.API.Services.Core.IValidator)this.CreateService<VALNEVIK.Huxley.API.Services.PayrollAU.IIntTaxTableService>(companyFile)).Validate(args[0], (IEnumerable<String>)args[1]);
         }
 
         public Boolean IIntTaxTableService_ItemExists_IDataSession_Int32(VALNEVIK.Huxley.API.Core.ICompanyFile companyFile, bool userLoggedIn, object[] args)

@@ -549,7 +549,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // args[0] is passed as a plain object, so any value, including null, reaches Validate
             // without a cast error.
-            return ((IIntTimesheetEntryService) this.CreateService<IIntTimesheetEntryService>(companyFile)).Validate((System.Object)args[0]);
+            return ((IIntTimesheetEntryService) this.CreateService<IIntTimesheetEntryService>(companyFile)).Validate(args[0]);
         }
 
         /// <summary>
@@ -571,7 +571,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 
             // args[1] must be a string or null. A value of any other type throws
             // InvalidCastException.
-            return ((IIntTimesheetEntryService) this.CreateService<IIntTimesheetEntryService>(companyFile)).Validate((System.Object)args[0], (System.String)args[1]);
+            return ((IIntTimesheetEntryService) this.CreateService<IIntTimesheetEntryService>(companyFile)).Validate(args[0], (System.String)args[1]);
         }
 
         /// <summary>
@@ -610,7 +610,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             AssertUserIsLoggedIn(userLoggedIn);
 
             // args[1] must be an IEnumerable of string. An array of string satisfies this cast.
-            return ((IIntTimesheetEntryService) this.CreateService<IIntTimesheetEntryService>(companyFile)).Validate((System.Object)args[0], (IEnumerable<System.String>)args[1]);
+            return ((IIntTimesheetEntryService) this.CreateService<IIntTimesheetEntryService>(companyFile)).Validate(args[0], (IEnumerable<System.String>)args[1]);
         }
 
         /// <summary>

@@ -108,14 +108,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
 			AssertUserIsLoggedIn(userLoggedIn);
 			// The value is passed as an object without any type check; the service decides how to
 			// validate it.
-			return CreateService<IUnitOfMeasureService>(companyFile).Validate(((object)(args[0])));
+			return CreateService<IUnitOfMeasureService>(companyFile).Validate(args[0]);
 		}
 
 		public System.Collections.Generic.IEnumerable<IValidationResult> IUnitOfMeasureService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args) {
 			AssertUserIsLoggedIn(userLoggedIn);
 			// A null second element passes through as a null string, because casting null to
 			// string does not throw.
-			return CreateService<IUnitOfMeasureService>(companyFile).Validate(((object)(args[0])), ((string)(args[1])));
+			return CreateService<IUnitOfMeasureService>(companyFile).Validate(args[0], ((string)(args[1])));
 		}
 
 		public System.Collections.Generic.IEnumerable<IBusinessRuleDescriptor> IUnitOfMeasureService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args) {
@@ -127,7 +127,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
 			AssertUserIsLoggedIn(userLoggedIn);
 			// The second element must be an IEnumerable<string> or null; an array of strings also
 			// passes the cast.
-			return CreateService<IUnitOfMeasureService>(companyFile).Validate(((object)(args[0])), ((System.Collections.Generic.IEnumerable<string >)(args[1])));
+			return CreateService<IUnitOfMeasureService>(companyFile).Validate(args[0], ((System.Collections.Generic.IEnumerable<string >)(args[1])));
 		}
 
 		public IUserPreferences IUserPreferencesService_GetPreferences_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args) {
@@ -143,12 +143,12 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
 
 		public System.Collections.Generic.IEnumerable<IValidationResult> IUserPreferencesService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args) {
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IUserPreferencesService>(companyFile).Validate(((object)(args[0])));
+			return CreateService<IUserPreferencesService>(companyFile).Validate(args[0]);
 		}
 
 		public System.Collections.Generic.IEnumerable<IValidationResult> IUserPreferencesService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args) {
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IUserPreferencesService>(companyFile).Validate(((object)(args[0])), ((string)(args[1])));
+			return CreateService<IUserPreferencesService>(companyFile).Validate(args[0], ((string)(args[1])));
 		}
 
 		public System.Collections.Generic.IEnumerable<IBusinessRuleDescriptor> IUserPreferencesService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args) {
@@ -158,7 +158,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service {
 
 		public System.Collections.Generic.IEnumerable<IValidationResult> IUserPreferencesService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args) {
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IUserPreferencesService>(companyFile).Validate(((object)(args[0])), ((System.Collections.Generic.IEnumerable<string >)(args[1])));
+			return CreateService<IUserPreferencesService>(companyFile).Validate(args[0], ((System.Collections.Generic.IEnumerable<string >)(args[1])));
 		}
 
 		public IUserPropertyInt IUserPropertyService_GetNewUserPropertyInt_String_Int32_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args) {

@@ -32,7 +32,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			// array that is too short throws IndexOutOfRangeException. An element of the wrong
 			// type throws InvalidCastException; a null element passes through the reference cast
 			// unchanged.
-			return CreateService<IValidationService>(companyFile).ValidateAggregate((object)args[0], (IValidationReferenceData)args[1]);
+			return CreateService<IValidationService>(companyFile).ValidateAggregate(args[0], (IValidationReferenceData)args[1]);
 		}
 
 		/// <summary>
@@ -46,7 +46,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[0] is the business object and args[1] the reference data; the order must match
 			// the Validate(object, IValidationReferenceData) overload.
-			return CreateService<IValidationService>(companyFile).Validate((object)args[0], (IValidationReferenceData)args[1]);
+			return CreateService<IValidationService>(companyFile).Validate(args[0], (IValidationReferenceData)args[1]);
 		}
 
 		/// <summary>
@@ -58,9 +58,9 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IValidationService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			// The cast to object is only there to select the Validate(object) overload; it never
-			// fails, and a null args[0] is passed through unchanged.
-			return CreateService<IValidationService>(companyFile).Validate((object)args[0]);
+			// args[0] is not cast, so this never fails, and a null args[0] is passed through
+			// unchanged.
+			return CreateService<IValidationService>(companyFile).Validate(args[0]);
 		}
 
 		/// <summary>
@@ -72,7 +72,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IValidationService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IValidationService>(companyFile).Validate((object)args[0], (string)args[1]);
+			return CreateService<IValidationService>(companyFile).Validate(args[0], (string)args[1]);
 		}
 
 		/// <summary>
@@ -98,7 +98,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IValidationService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IValidationService>(companyFile).Validate((object)args[0], (IEnumerable<string>)args[1]);
+			return CreateService<IValidationService>(companyFile).Validate(args[0], (IEnumerable<string>)args[1]);
 		}
 
 		/// <summary>
@@ -481,7 +481,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public IEnumerable<IValidationResult> IIntWagesGroupPayrollCategoryService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			return CreateService<IIntWagesGroupPayrollCategoryService>(companyFile).Validate((object)args[0]);
+			return CreateService<IIntWagesGroupPayrollCategoryService>(companyFile).Validate(args[0]);
 		}
 
 		/// <summary>
@@ -495,7 +495,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[1] is cast to string. A null value passes the cast, and how the service treats
 			// a null string is up to the service.
-			return CreateService<IIntWagesGroupPayrollCategoryService>(companyFile).Validate((object)args[0], (string)args[1]);
+			return CreateService<IIntWagesGroupPayrollCategoryService>(companyFile).Validate(args[0], (string)args[1]);
 		}
 
 		/// <summary>
@@ -521,7 +521,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 			AssertUserIsLoggedIn(userLoggedIn);
 			// args[1] must implement IEnumerable<string>; a single string fails this cast, while
 			// an array of strings passes it.
-			return CreateService<IIntWagesGroupPayrollCategoryService>(companyFile).Validate((object)args[0], (IEnumerable<string>)args[1]);
+			return CreateService<IIntWagesGroupPayrollCategoryService>(companyFile).Validate(args[0], (IEnumerable<string>)args[1]);
 		}
 
 		/// <summary>

@@ -177,13 +177,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntWagesPayrollCategoryService_Validate_Object(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntWagesPayrollCategoryService>(companyFile).Validate((Object)args[0]);
+            return this.CreateService<IIntWagesPayrollCategoryService>(companyFile).Validate(args[0]);
         }
         
         public IEnumerable<IValidationResult> IIntWagesPayrollCategoryService_Validate_Object_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntWagesPayrollCategoryService>(companyFile).Validate((Object)args[0], (String)args[1]);
+            return this.CreateService<IIntWagesPayrollCategoryService>(companyFile).Validate(args[0], (String)args[1]);
         }
         
         public IEnumerable<IBusinessRuleDescriptor> IIntWagesPayrollCategoryService_GetValidationRules_Type(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -195,7 +195,7 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IIntWagesPayrollCategoryService_Validate_Object_IEnumerableOfString(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
-            return this.CreateService<IIntWagesPayrollCategoryService>(companyFile).Validate((Object)args[0], (IEnumerable<String>)args[1]);
+            return this.CreateService<IIntWagesPayrollCategoryService>(companyFile).Validate(args[0], (IEnumerable<String>)args[1]);
         }
         
         public Boolean IIntWagesPayrollCategoryService_ItemExists_IDataSession_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
