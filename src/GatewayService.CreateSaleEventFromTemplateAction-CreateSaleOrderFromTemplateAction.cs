@@ -75,13 +75,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 				ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> outputvalidationresults11;
+			IEnumerable<IValidationResult> validationResults;
 			return
 				new Tuple<bool, IEnumerable<IValidationResult>>(
 					CreateService<ICreateSaleEventFromTemplateActionService>(
 						companyFile)
-						.DeleteItems(((IEnumerable<int>) (args[0])), out outputvalidationresults11),
-					outputvalidationresults11);
+						.DeleteItems(((IEnumerable<int>) (args[0])), out validationResults),
+					validationResults);
 		}
 
 		public ICreateSaleEventFromTemplateAction
@@ -106,13 +106,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 				(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> outputvalidationresults10;
+			IEnumerable<IValidationResult> validationResults;
 			return
 				new Tuple<ICreateSaleEventFromTemplateAction, IEnumerable<IValidationResult>>(
 					CreateService<ICreateSaleEventFromTemplateActionService>(
 						companyFile)
 						.InsertItem(((ICreateSaleEventFromTemplateAction) (args[0])),
-							out outputvalidationresults10), outputvalidationresults10);
+							out validationResults), validationResults);
 		}
 
 		/// <summary>
@@ -140,13 +140,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 				(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> outputvalidationresults13;
+			IEnumerable<IValidationResult> validationResults;
 			return
 				new Tuple<IEnumerable<ICreateSaleEventFromTemplateAction>, IEnumerable<IValidationResult>>(
 					CreateService<ICreateSaleEventFromTemplateActionService>(
 						companyFile)
 						.InsertItems(((IEnumerable<ICreateSaleEventFromTemplateAction>) (args[0])),
-							out outputvalidationresults13), outputvalidationresults13);
+							out validationResults), validationResults);
 		}
 
 		public ICreateSaleEventFromTemplateAction
@@ -170,13 +170,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 				(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> outputvalidationresults16;
+			IEnumerable<IValidationResult> validationResults;
 			return
 				new Tuple<ICreateSaleEventFromTemplateAction, IEnumerable<IValidationResult>>(
 					CreateService<ICreateSaleEventFromTemplateActionService>(
 						companyFile)
 						.UpdateItem(((ICreateSaleEventFromTemplateAction) (args[0])),
-							out outputvalidationresults16), outputvalidationresults16);
+							out validationResults), validationResults);
 		}
 
 		/// <summary>
@@ -188,13 +188,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 				(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> outputvalidationresults17;
+			IEnumerable<IValidationResult> validationResults;
 			return
 				new Tuple<IEnumerable<ICreateSaleEventFromTemplateAction>, IEnumerable<IValidationResult>>(
 					CreateService<ICreateSaleEventFromTemplateActionService>(
 						companyFile)
 						.UpdateItems(((IEnumerable<ICreateSaleEventFromTemplateAction>) (args[0])),
-							out outputvalidationresults17), outputvalidationresults17);
+							out validationResults), validationResults);
 		}
 
 		public IEnumerable<ICreateSaleEventFromTemplateAction>
@@ -236,13 +236,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 				ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> outputvalidationresults22;
+			IEnumerable<IValidationResult> validationResults;
 			return
 				new Tuple<bool, IEnumerable<IValidationResult>>(
 					((IDeletingService)
 						CreateService<ICreateSaleEventFromTemplateActionService>(
 							companyFile))
-						.DeleteItem(((int) (args[0])), out outputvalidationresults22), outputvalidationresults22);
+						.DeleteItem(((int) (args[0])), out validationResults), validationResults);
 		}
 
 		/// <summary>
@@ -426,13 +426,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 				ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> outputvalidationresults33;
+			IEnumerable<IValidationResult> validationResults;
 			return
 				new Tuple<bool, IEnumerable<IValidationResult>>(
 					CreateService<ICreateSaleOrderFromTemplateActionService>(
 						companyFile)
-						.DeleteItems(((IEnumerable<int>) (args[0])), out outputvalidationresults33),
-					outputvalidationresults33);
+						.DeleteItems(((IEnumerable<int>) (args[0])), out validationResults),
+					validationResults);
 		}
 
 		public ICreateSaleOrderFromTemplateAction
@@ -452,13 +452,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 				(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> outputvalidationresults32;
+			IEnumerable<IValidationResult> validationResults;
 			return
 				new Tuple<ICreateSaleOrderFromTemplateAction, IEnumerable<IValidationResult>>(
 					CreateService<ICreateSaleOrderFromTemplateActionService>(
 						companyFile)
 						.InsertItem(((ICreateSaleOrderFromTemplateAction) (args[0])),
-							out outputvalidationresults32), outputvalidationresults32);
+							out validationResults), validationResults);
 		}
 
 		public IEnumerable<ICreateSaleOrderFromTemplateAction>
@@ -478,13 +478,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 				(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> outputvalidationresults35;
+			IEnumerable<IValidationResult> validationResults;
 			return
 				new Tuple<IEnumerable<ICreateSaleOrderFromTemplateAction>, IEnumerable<IValidationResult>>(
 					CreateService<ICreateSaleOrderFromTemplateActionService>(
 						companyFile)
 						.InsertItems(((IEnumerable<ICreateSaleOrderFromTemplateAction>) (args[0])),
-							out outputvalidationresults35), outputvalidationresults35);
+							out validationResults), validationResults);
 		}
 
 		public ICreateSaleOrderFromTemplateAction
@@ -504,13 +504,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 				(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> outputvalidationresults38;
+			IEnumerable<IValidationResult> validationResults;
 			return
 				new Tuple<ICreateSaleOrderFromTemplateAction, IEnumerable<IValidationResult>>(
 					CreateService<ICreateSaleOrderFromTemplateActionService>(
 						companyFile)
 						.UpdateItem(((ICreateSaleOrderFromTemplateAction) (args[0])),
-							out outputvalidationresults38), outputvalidationresults38);
+							out validationResults), validationResults);
 		}
 
 		public Tuple<IEnumerable<ICreateSaleOrderFromTemplateAction>, IEnumerable<IValidationResult>>
@@ -518,13 +518,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 				(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> outputvalidationresults39;
+			IEnumerable<IValidationResult> validationResults;
 			return
 				new Tuple<IEnumerable<ICreateSaleOrderFromTemplateAction>, IEnumerable<IValidationResult>>(
 					CreateService<ICreateSaleOrderFromTemplateActionService>(
 						companyFile)
 						.UpdateItems(((IEnumerable<ICreateSaleOrderFromTemplateAction>) (args[0])),
-							out outputvalidationresults39), outputvalidationresults39);
+							out validationResults), validationResults);
 		}
 
 		public IEnumerable<ICreateSaleOrderFromTemplateAction>

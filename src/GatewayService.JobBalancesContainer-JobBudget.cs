@@ -87,15 +87,15 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public Tuple<bool, IEnumerable<IValidationResult>> IJobBalancesContainerService_ProcessContainer_IJobBalancesContainer_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> re3;
+			IEnumerable<IValidationResult> validationResults;
 			// The service's out parameter cannot travel back to a remote caller, so it is
 			// collected here and returned as Item2 of the tuple. Item1 holds the method's own
 			// return value.
-			var re1 = CreateService<IJobBalancesContainerService>(companyFile).ProcessContainer((IJobBalancesContainer)args[0], out re3);
+			var result = CreateService<IJobBalancesContainerService>(companyFile).ProcessContainer((IJobBalancesContainer)args[0], out validationResults);
 			// Item1 and Item2 follow the order of the method name suffix: the return value first,
 			// then the validation results. Clients unpack by that position, so the two must not be
 			// swapped.
-			return new Tuple<bool, IEnumerable<IValidationResult>>(re1,re3);
+			return new Tuple<bool, IEnumerable<IValidationResult>>(result,validationResults);
 		}
 
 		/// <summary>
@@ -235,11 +235,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public Tuple<bool, IEnumerable<IValidationResult>> IIntJobBalanceService_DeleteItems_IEnumerableOfInt32_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> re3;
+			IEnumerable<IValidationResult> validationResults;
 			// As in the other out-parameter entry points, the validation results produced by the
 			// delete are returned in Item2, next to the success flag in Item1.
-			var re1 = CreateService<IIntJobBalanceService>(companyFile).DeleteItems((IEnumerable<Int32>)args[0], out re3);
-			return new Tuple<bool, IEnumerable<IValidationResult>>(re1,re3);
+			var result = CreateService<IIntJobBalanceService>(companyFile).DeleteItems((IEnumerable<Int32>)args[0], out validationResults);
+			return new Tuple<bool, IEnumerable<IValidationResult>>(result,validationResults);
 		}
 
 		/// <summary>
@@ -265,11 +265,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public Tuple<IJobBalance, IEnumerable<IValidationResult>> IIntJobBalanceService_InsertItem_IJobBalance_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> re3;
+			IEnumerable<IValidationResult> validationResults;
 			// Item1 is the inserted job balance as the service returns it; Item2 holds the
 			// validation results from the same call.
-			var re1 = CreateService<IIntJobBalanceService>(companyFile).InsertItem((IJobBalance)args[0], out re3);
-			return new Tuple<IJobBalance, IEnumerable<IValidationResult>>(re1,re3);
+			var result = CreateService<IIntJobBalanceService>(companyFile).InsertItem((IJobBalance)args[0], out validationResults);
+			return new Tuple<IJobBalance, IEnumerable<IValidationResult>>(result,validationResults);
 		}
 
 		/// <summary>
@@ -297,11 +297,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public Tuple<IEnumerable<IJobBalance>, IEnumerable<IValidationResult>> IIntJobBalanceService_InsertItems_IEnumerableOfIJobBalance_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> re3;
+			IEnumerable<IValidationResult> validationResults;
 			// The inserted items and their validation results come from one service call, so the
 			// two tuple members always describe the same batch.
-			var re1 = CreateService<IIntJobBalanceService>(companyFile).InsertItems((IEnumerable<IJobBalance>)args[0], out re3);
-			return new Tuple<IEnumerable<IJobBalance>, IEnumerable<IValidationResult>>(re1,re3);
+			var result = CreateService<IIntJobBalanceService>(companyFile).InsertItems((IEnumerable<IJobBalance>)args[0], out validationResults);
+			return new Tuple<IEnumerable<IJobBalance>, IEnumerable<IValidationResult>>(result,validationResults);
 		}
 
 		/// <summary>
@@ -328,11 +328,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public Tuple<IJobBalance, IEnumerable<IValidationResult>> IIntJobBalanceService_UpdateItem_IJobBalance_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> re3;
+			IEnumerable<IValidationResult> validationResults;
 			// Same packing as the other out-parameter calls: Item1 is the updated item and Item2
 			// holds its validation results.
-			var re1 = CreateService<IIntJobBalanceService>(companyFile).UpdateItem((IJobBalance)args[0], out re3);
-			return new Tuple<IJobBalance, IEnumerable<IValidationResult>>(re1,re3);
+			var result = CreateService<IIntJobBalanceService>(companyFile).UpdateItem((IJobBalance)args[0], out validationResults);
+			return new Tuple<IJobBalance, IEnumerable<IValidationResult>>(result,validationResults);
 		}
 
 		/// <summary>
@@ -345,11 +345,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public Tuple<IEnumerable<IJobBalance>, IEnumerable<IValidationResult>> IIntJobBalanceService_UpdateItems_IEnumerableOfIJobBalance_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> re3;
+			IEnumerable<IValidationResult> validationResults;
 			// Item1 is the updated collection and Item2 holds the validation results for that same
 			// collection.
-			var re1 = CreateService<IIntJobBalanceService>(companyFile).UpdateItems((IEnumerable<IJobBalance>)args[0], out re3);
-			return new Tuple<IEnumerable<IJobBalance>, IEnumerable<IValidationResult>>(re1,re3);
+			var result = CreateService<IIntJobBalanceService>(companyFile).UpdateItems((IEnumerable<IJobBalance>)args[0], out validationResults);
+			return new Tuple<IEnumerable<IJobBalance>, IEnumerable<IValidationResult>>(result,validationResults);
 		}
 
 		/// <summary>
@@ -394,11 +394,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public Tuple<bool, IEnumerable<IValidationResult>> IIntJobBalanceService_DeleteItem_Int32_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> re3;
+			IEnumerable<IValidationResult> validationResults;
 			// Unlike the plain DeleteItem entry point, this overload returns a success flag
 			// together with the validation results.
-			var re1 = CreateService<IIntJobBalanceService>(companyFile).DeleteItem((Int32)args[0], out re3);
-			return new Tuple<bool, IEnumerable<IValidationResult>>(re1,re3);
+			var result = CreateService<IIntJobBalanceService>(companyFile).DeleteItem((Int32)args[0], out validationResults);
+			return new Tuple<bool, IEnumerable<IValidationResult>>(result,validationResults);
 		}
 
 		/// <summary>
@@ -687,11 +687,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
 		public Tuple<bool, IEnumerable<IValidationResult>> IIntJobBudgetService_DeleteItems_IEnumerableOfInt32_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
 		{
 			AssertUserIsLoggedIn(userLoggedIn);
-			IEnumerable<IValidationResult> re3;
+			IEnumerable<IValidationResult> validationResults;
 			// Item1 is the flag and Item2 holds the validation results. This matches the job
 			// balance DeleteItems overload.
-			var re1 = CreateService<IIntJobBudgetService>(companyFile).DeleteItems((IEnumerable<Int32>)args[0], out re3);
-			return new Tuple<bool, IEnumerable<IValidationResult>>(re1,re3);
+			var result = CreateService<IIntJobBudgetService>(companyFile).DeleteItems((IEnumerable<Int32>)args[0], out validationResults);
+			return new Tuple<bool, IEnumerable<IValidationResult>>(result,validationResults);
 		}
 
 		#endregion

@@ -38,9 +38,9 @@ return ((IBusinessObjectService<IPromptUserToCreateCashReceiptEventFromTemplateA
 var promptUserToCreateCashReceiptEventFromTemplateActionService = CreateService<IPromptUserToCreateCashReceiptEventFromTemplateActionService>(companyFile);
 // Unboxing needs a boxed Int32 exactly: a boxed long or short throws InvalidCastException, and a
 // null args[0] throws NullReferenceException.
-var int32 = ((System.Int32)args[0]);
+var id = ((System.Int32)args[0]);
 
-((IDeletingService)promptUserToCreateCashReceiptEventFromTemplateActionService).DeleteItem(int32);
+((IDeletingService)promptUserToCreateCashReceiptEventFromTemplateActionService).DeleteItem(id);
 // Void is a null object, so the wire reply carries no value; any failure comes back only as an
 // exception.
 return Void;
@@ -56,10 +56,10 @@ return Void;
             
 
             var promptUserToCreateCashReceiptEventFromTemplateActionService = CreateService<IPromptUserToCreateCashReceiptEventFromTemplateActionService>(companyFile);
-var int32 = ((System.Int32)args[0]);
+var id = ((System.Int32)args[0]);
 
 IEnumerable<IValidationResult> validationResults;
-var result = ((IDeletingService)promptUserToCreateCashReceiptEventFromTemplateActionService).DeleteItem(int32, out validationResults);
+var result = ((IDeletingService)promptUserToCreateCashReceiptEventFromTemplateActionService).DeleteItem(id, out validationResults);
 // Both parts are packed together because an out parameter cannot cross the remote call boundary.
 return new Tuple<bool, IEnumerable<IValidationResult>>(result, validationResults);
         }
@@ -69,10 +69,10 @@ return new Tuple<bool, IEnumerable<IValidationResult>>(result, validationResults
             AssertUserIsLoggedIn(userLoggedIn);
             
 var promptUserToCreateCashReceiptEventFromTemplateActionService = CreateService<IPromptUserToCreateCashReceiptEventFromTemplateActionService>(companyFile);
-var int32 = ((System.Int32)args[0]);
+var id = ((System.Int32)args[0]);
 
 // The id goes to the base interface, which has no entity type parameter.
-return ((IBusinessObjectServiceBase)promptUserToCreateCashReceiptEventFromTemplateActionService).ItemExists(int32);
+return ((IBusinessObjectServiceBase)promptUserToCreateCashReceiptEventFromTemplateActionService).ItemExists(id);
         }
         
         public System.Int32 IPromptUserToCreateCashReceiptEventFromTemplateActionService_ItemCount( ICompanyFile companyFile, Boolean userLoggedIn, System.Object[] args )

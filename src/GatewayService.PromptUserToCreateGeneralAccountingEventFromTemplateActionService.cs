@@ -58,9 +58,9 @@ return ((IBusinessObjectService<IPromptUserToCreateGeneralAccountingEventFromTem
 var promptUserToCreateGeneralAccountingEventFromTemplateActionService = CreateService<IPromptUserToCreateGeneralAccountingEventFromTemplateActionService>(companyFile);
 // Ids arrive as an enumerable of Int32; an int[] passes this cast, but a list of boxed objects
 // fails it.
-var int32 = ((System.Collections.Generic.IEnumerable<System.Int32>)args[0]);
+var ids = ((System.Collections.Generic.IEnumerable<System.Int32>)args[0]);
 
-return ((IBusinessObjectService<IPromptUserToCreateGeneralAccountingEventFromTemplateAction>)promptUserToCreateGeneralAccountingEventFromTemplateActionService).GetMultipleItemsById(int32);
+return ((IBusinessObjectService<IPromptUserToCreateGeneralAccountingEventFromTemplateAction>)promptUserToCreateGeneralAccountingEventFromTemplateActionService).GetMultipleItemsById(ids);
         }
         
         public IPromptUserToCreateGeneralAccountingEventFromTemplateAction IPromptUserToCreateGeneralAccountingEventFromTemplateActionService_GetItemById_Int32( ICompanyFile companyFile, Boolean userLoggedIn, System.Object[] args )
@@ -69,9 +69,9 @@ return ((IBusinessObjectService<IPromptUserToCreateGeneralAccountingEventFromTem
             
 var promptUserToCreateGeneralAccountingEventFromTemplateActionService = CreateService<IPromptUserToCreateGeneralAccountingEventFromTemplateActionService>(companyFile);
 // args[0] must be a boxed Int32 or unboxing throws.
-var int32 = ((System.Int32)args[0]);
+var id = ((System.Int32)args[0]);
 
-return ((IBusinessObjectService<IPromptUserToCreateGeneralAccountingEventFromTemplateAction>)promptUserToCreateGeneralAccountingEventFromTemplateActionService).GetItemById(int32);
+return ((IBusinessObjectService<IPromptUserToCreateGeneralAccountingEventFromTemplateAction>)promptUserToCreateGeneralAccountingEventFromTemplateActionService).GetItemById(id);
         }
         
         /// <summary>
@@ -83,9 +83,9 @@ return ((IBusinessObjectService<IPromptUserToCreateGeneralAccountingEventFromTem
             AssertUserIsLoggedIn(userLoggedIn);
             
 var promptUserToCreateGeneralAccountingEventFromTemplateActionService = CreateService<IPromptUserToCreateGeneralAccountingEventFromTemplateActionService>(companyFile);
-var int32s = ((System.Collections.Generic.IEnumerable<System.Int32>)args[0]);
+var ids = ((System.Collections.Generic.IEnumerable<System.Int32>)args[0]);
 
-return ((IBusinessObjectService<IPromptUserToCreateGeneralAccountingEventFromTemplateAction>)promptUserToCreateGeneralAccountingEventFromTemplateActionService).DeleteItems(int32s);
+return ((IBusinessObjectService<IPromptUserToCreateGeneralAccountingEventFromTemplateAction>)promptUserToCreateGeneralAccountingEventFromTemplateActionService).DeleteItems(ids);
         }
         
         /// <summary>
@@ -97,10 +97,10 @@ return ((IBusinessObjectService<IPromptUserToCreateGeneralAccountingEventFromTem
             
 
             var promptUserToCreateGeneralAccountingEventFromTemplateActionService = CreateService<IPromptUserToCreateGeneralAccountingEventFromTemplateActionService>(companyFile);
-var int32s = ((System.Collections.Generic.IEnumerable<System.Int32>)args[0]);
+var ids = ((System.Collections.Generic.IEnumerable<System.Int32>)args[0]);
 
 IEnumerable<IValidationResult> validationResults;
-var result = ((IBusinessObjectService<IPromptUserToCreateGeneralAccountingEventFromTemplateAction>)promptUserToCreateGeneralAccountingEventFromTemplateActionService).DeleteItems(int32s, out validationResults);
+var result = ((IBusinessObjectService<IPromptUserToCreateGeneralAccountingEventFromTemplateAction>)promptUserToCreateGeneralAccountingEventFromTemplateActionService).DeleteItems(ids, out validationResults);
 // The out results travel as the second Tuple item, since out parameters cannot be sent back
 // remotely.
 return new Tuple<bool, IEnumerable<IValidationResult>>(result, validationResults);
@@ -230,9 +230,9 @@ return ((IBusinessObjectService<IPromptUserToCreateGeneralAccountingEventFromTem
             AssertUserIsLoggedIn(userLoggedIn);
             
 var promptUserToCreateGeneralAccountingEventFromTemplateActionService = CreateService<IPromptUserToCreateGeneralAccountingEventFromTemplateActionService>(companyFile);
-var int32 = ((System.Int32)args[0]);
+var id = ((System.Int32)args[0]);
 
-((IDeletingService)promptUserToCreateGeneralAccountingEventFromTemplateActionService).DeleteItem(int32);
+((IDeletingService)promptUserToCreateGeneralAccountingEventFromTemplateActionService).DeleteItem(id);
 // Void is null, so nothing reports whether the item existed.
 return Void;
         }
@@ -246,10 +246,10 @@ return Void;
             
 
             var promptUserToCreateGeneralAccountingEventFromTemplateActionService = CreateService<IPromptUserToCreateGeneralAccountingEventFromTemplateActionService>(companyFile);
-var int32 = ((System.Int32)args[0]);
+var id = ((System.Int32)args[0]);
 
 IEnumerable<IValidationResult> validationResults;
-var result = ((IDeletingService)promptUserToCreateGeneralAccountingEventFromTemplateActionService).DeleteItem(int32, out validationResults);
+var result = ((IDeletingService)promptUserToCreateGeneralAccountingEventFromTemplateActionService).DeleteItem(id, out validationResults);
 return new Tuple<bool, IEnumerable<IValidationResult>>(result, validationResults);
         }
         
@@ -261,9 +261,9 @@ return new Tuple<bool, IEnumerable<IValidationResult>>(result, validationResults
             AssertUserIsLoggedIn(userLoggedIn);
             
 var promptUserToCreateGeneralAccountingEventFromTemplateActionService = CreateService<IPromptUserToCreateGeneralAccountingEventFromTemplateActionService>(companyFile);
-var int32 = ((System.Int32)args[0]);
+var id = ((System.Int32)args[0]);
 
-return ((IBusinessObjectServiceBase)promptUserToCreateGeneralAccountingEventFromTemplateActionService).ItemExists(int32);
+return ((IBusinessObjectServiceBase)promptUserToCreateGeneralAccountingEventFromTemplateActionService).ItemExists(id);
         }
         
         /// <summary>

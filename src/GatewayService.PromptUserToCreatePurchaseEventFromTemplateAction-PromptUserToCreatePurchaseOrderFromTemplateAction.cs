@@ -41,13 +41,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Tuple<bool, IEnumerable<IValidationResult>> IPromptUserToCreatePurchaseEventFromTemplateActionService_DeleteItems_IEnumerableOfInt32_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResults_1;
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResults;
             // The args array is positional. Element 0 is the id list, and an empty args array
             // throws IndexOutOfRangeException here, after the login check has already passed.
-            var return_v = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile).DeleteItems(((System.Collections.Generic.IEnumerable<int>)(args[0])), out validationResults_1);
+            var return_v = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile).DeleteItems(((System.Collections.Generic.IEnumerable<int>)(args[0])), out validationResults);
             // The service's validation results are kept in Item2 so they reach the remote caller
             // together with the bool result in a single return value.
-            return new System.Tuple<bool, IEnumerable<IValidationResult>>(return_v, validationResults_1);
+            return new System.Tuple<bool, IEnumerable<IValidationResult>>(return_v, validationResults);
         }
 
         /// <summary>
@@ -74,12 +74,12 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Tuple<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction, IEnumerable<IValidationResult>> IPromptUserToCreatePurchaseEventFromTemplateActionService_InsertItem_IPromptUserToCreatePurchaseEventFromTemplateAction_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResults_2;
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResults;
             // This overload differs from the one above only by the out validation results. The
             // returned entity comes from the service and can differ from the instance that was
             // passed in.
-            var return_v = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile).InsertItem(((VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction)(args[0])), out validationResults_2);
-            return new System.Tuple<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction, IEnumerable<IValidationResult>>(return_v, validationResults_2);
+            var return_v = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile).InsertItem(((VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction)(args[0])), out validationResults);
+            return new System.Tuple<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction, IEnumerable<IValidationResult>>(return_v, validationResults);
         }
 
         /// <summary>
@@ -103,11 +103,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction>, IEnumerable<IValidationResult>> IPromptUserToCreatePurchaseEventFromTemplateActionService_InsertItems_IEnumerableOfIPromptUserToCreatePurchaseEventFromTemplateAction_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResults_3;
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResults;
             // For the batch insert, args[0] must implement IEnumerable of the event action
             // interface. An array of a concrete entity type also passes, through array covariance.
-            var return_v = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile).InsertItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction>)(args[0])), out validationResults_3);
-            return new System.Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction>, IEnumerable<IValidationResult>>(return_v, validationResults_3);
+            var return_v = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile).InsertItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction>)(args[0])), out validationResults);
+            return new System.Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction>, IEnumerable<IValidationResult>>(return_v, validationResults);
         }
 
         /// <summary>
@@ -131,11 +131,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Tuple<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction, IEnumerable<IValidationResult>> IPromptUserToCreatePurchaseEventFromTemplateActionService_UpdateItem_IPromptUserToCreatePurchaseEventFromTemplateAction_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResults_4;
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResults;
             // Item1 is the entity returned by UpdateItem and Item2 its validation results. Keep
             // this order when adding fields, because callers read the pair by position.
-            var return_v = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile).UpdateItem(((VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction)(args[0])), out validationResults_4);
-            return new System.Tuple<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction, IEnumerable<IValidationResult>>(return_v, validationResults_4);
+            var return_v = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile).UpdateItem(((VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction)(args[0])), out validationResults);
+            return new System.Tuple<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction, IEnumerable<IValidationResult>>(return_v, validationResults);
         }
 
         /// <summary>
@@ -147,11 +147,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction>, IEnumerable<IValidationResult>> IPromptUserToCreatePurchaseEventFromTemplateActionService_UpdateItems_IEnumerableOfIPromptUserToCreatePurchaseEventFromTemplateAction_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResults_5;
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResults;
             // The UpdateItems variant with validation results comes before the one without in this
             // file. The order has no effect, since each contract method is a separate member.
-            var return_v = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile).UpdateItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction>)(args[0])), out validationResults_5);
-            return new System.Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction>, IEnumerable<IValidationResult>>(return_v, validationResults_5);
+            var return_v = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile).UpdateItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction>)(args[0])), out validationResults);
+            return new System.Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseEventFromTemplateAction>, IEnumerable<IValidationResult>>(return_v, validationResults);
         }
 
         /// <summary>
@@ -193,14 +193,14 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Tuple<bool, IEnumerable<IValidationResult>> IPromptUserToCreatePurchaseEventFromTemplateActionService_DeleteItem_Int32_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResults_6;
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResults;
             // This overload of DeleteItem reports success as a bool, unlike the one above, so the
             // pair holds a real outcome rather than the Void marker.
-            var return_v = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile).DeleteItem(((int)(args[0])), out validationResults_6);
+            var return_v = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile).DeleteItem(((int)(args[0])), out validationResults);
             // Item1 is the service's return value and Item2 is its validation results, in that
             // order. C# requires the callee to assign an out parameter before it returns normally,
             // so Item2 is always whatever the service set, which may still be null.
-            return new System.Tuple<bool, IEnumerable<IValidationResult>>(return_v, validationResults_6);
+            return new System.Tuple<bool, IEnumerable<IValidationResult>>(return_v, validationResults);
         }
 
         /// <summary>
@@ -381,11 +381,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Tuple<bool, IEnumerable<IValidationResult>> IPromptUserToCreatePurchaseOrderFromTemplateActionService_DeleteItems_IEnumerableOfInt32_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResults_7;
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResults;
             // Item2 carries the delete validation results alongside the bool outcome, just as for
             // purchase events.
-            var return_v = CreateService<IPromptUserToCreatePurchaseOrderFromTemplateActionService>(companyFile).DeleteItems(((System.Collections.Generic.IEnumerable<int>)(args[0])), out validationResults_7);
-            return new System.Tuple<bool, IEnumerable<IValidationResult>>(return_v, validationResults_7);
+            var return_v = CreateService<IPromptUserToCreatePurchaseOrderFromTemplateActionService>(companyFile).DeleteItems(((System.Collections.Generic.IEnumerable<int>)(args[0])), out validationResults);
+            return new System.Tuple<bool, IEnumerable<IValidationResult>>(return_v, validationResults);
         }
 
         /// <summary>
@@ -410,10 +410,10 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Tuple<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction, IEnumerable<IValidationResult>> IPromptUserToCreatePurchaseOrderFromTemplateActionService_InsertItem_IPromptUserToCreatePurchaseOrderFromTemplateAction_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResults_8;
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResults;
             // The returned entity and the validation results are paired in that order.
-            var return_v = CreateService<IPromptUserToCreatePurchaseOrderFromTemplateActionService>(companyFile).InsertItem(((VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction)(args[0])), out validationResults_8);
-            return new System.Tuple<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction, IEnumerable<IValidationResult>>(return_v, validationResults_8);
+            var return_v = CreateService<IPromptUserToCreatePurchaseOrderFromTemplateActionService>(companyFile).InsertItem(((VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction)(args[0])), out validationResults);
+            return new System.Tuple<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction, IEnumerable<IValidationResult>>(return_v, validationResults);
         }
 
         /// <summary>
@@ -439,11 +439,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction>, IEnumerable<IValidationResult>> IPromptUserToCreatePurchaseOrderFromTemplateActionService_InsertItems_IEnumerableOfIPromptUserToCreatePurchaseOrderFromTemplateAction_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResults_9;
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResults;
             // Item1 is the inserted items and Item2 the validation results. Both come straight
             // from the service.
-            var return_v = CreateService<IPromptUserToCreatePurchaseOrderFromTemplateActionService>(companyFile).InsertItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction>)(args[0])), out validationResults_9);
-            return new System.Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction>, IEnumerable<IValidationResult>>(return_v, validationResults_9);
+            var return_v = CreateService<IPromptUserToCreatePurchaseOrderFromTemplateActionService>(companyFile).InsertItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction>)(args[0])), out validationResults);
+            return new System.Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction>, IEnumerable<IValidationResult>>(return_v, validationResults);
         }
 
         /// <summary>
@@ -468,11 +468,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Tuple<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction, IEnumerable<IValidationResult>> IPromptUserToCreatePurchaseOrderFromTemplateActionService_UpdateItem_IPromptUserToCreatePurchaseOrderFromTemplateAction_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResults_10;
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResults;
             // Item2 holds the out value from UpdateItem, which the callee must assign before
             // returning normally.
-            var return_v = CreateService<IPromptUserToCreatePurchaseOrderFromTemplateActionService>(companyFile).UpdateItem(((VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction)(args[0])), out validationResults_10);
-            return new System.Tuple<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction, IEnumerable<IValidationResult>>(return_v, validationResults_10);
+            var return_v = CreateService<IPromptUserToCreatePurchaseOrderFromTemplateActionService>(companyFile).UpdateItem(((VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction)(args[0])), out validationResults);
+            return new System.Tuple<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction, IEnumerable<IValidationResult>>(return_v, validationResults);
         }
 
         /// <summary>
@@ -484,11 +484,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public System.Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction>, IEnumerable<IValidationResult>> IPromptUserToCreatePurchaseOrderFromTemplateActionService_UpdateItems_IEnumerableOfIPromptUserToCreatePurchaseOrderFromTemplateAction_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResults_11;
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResults;
             // If UpdateItems throws, no pair is built and the exception leaves this method
             // unchanged, because nothing here catches it.
-            var return_v = CreateService<IPromptUserToCreatePurchaseOrderFromTemplateActionService>(companyFile).UpdateItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction>)(args[0])), out validationResults_11);
-            return new System.Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction>, IEnumerable<IValidationResult>>(return_v, validationResults_11);
+            var return_v = CreateService<IPromptUserToCreatePurchaseOrderFromTemplateActionService>(companyFile).UpdateItems(((System.Collections.Generic.IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction>)(args[0])), out validationResults);
+            return new System.Tuple<IEnumerable<VALNEVIK.Huxley.API.Entities.IPromptUserToCreatePurchaseOrderFromTemplateAction>, IEnumerable<IValidationResult>>(return_v, validationResults);
         }
     }
 }

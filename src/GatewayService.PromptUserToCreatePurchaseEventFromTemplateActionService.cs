@@ -54,9 +54,9 @@ return ((IBusinessObjectService<IPromptUserToCreatePurchaseEventFromTemplateActi
             
 var promptUserToCreatePurchaseEventFromTemplateActionService = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile);
 // Must be an enumerable of Int32; a null value reaches the service as null.
-var int32 = ((System.Collections.Generic.IEnumerable<System.Int32>)args[0]);
+var ids = ((System.Collections.Generic.IEnumerable<System.Int32>)args[0]);
 
-return ((IBusinessObjectService<IPromptUserToCreatePurchaseEventFromTemplateAction>)promptUserToCreatePurchaseEventFromTemplateActionService).GetMultipleItemsById(int32);
+return ((IBusinessObjectService<IPromptUserToCreatePurchaseEventFromTemplateAction>)promptUserToCreatePurchaseEventFromTemplateActionService).GetMultipleItemsById(ids);
         }
         
         public IPromptUserToCreatePurchaseEventFromTemplateAction IPromptUserToCreatePurchaseEventFromTemplateActionService_GetItemById_Int32( ICompanyFile companyFile, Boolean userLoggedIn, System.Object[] args )
@@ -65,9 +65,9 @@ return ((IBusinessObjectService<IPromptUserToCreatePurchaseEventFromTemplateActi
             
 var promptUserToCreatePurchaseEventFromTemplateActionService = CreateService<IPromptUserToCreatePurchaseEventFromTemplateActionService>(companyFile);
 // Unboxing requires a boxed Int32 exactly.
-var int32 = ((System.Int32)args[0]);
+var id = ((System.Int32)args[0]);
 
-return ((IBusinessObjectService<IPromptUserToCreatePurchaseEventFromTemplateAction>)promptUserToCreatePurchaseEventFromTemplateActionService).GetItemById(int32);
+return ((IBusinessObjectService<IPromptUserToCreatePurchaseEventFromTemplateAction>)promptUserToCreatePurchaseEventFromTemplateActionService).GetItemById(id);
         }
     }
 }

@@ -331,12 +331,12 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     
             var processor = this.CreateService<IReceiveMoneyContainerService>(companyFile);
             int? transactionReferenceId;
-            string actionDesctiption;
+            string actionDescription;
             // Both out values are packed in parameter order: transaction reference id first, then
             // action description. The id is nullable, so a null Item1 is a valid result the caller
             // must handle.
-            processor.ProcessContainer((IReceiveMoneyContainer)args[0], out transactionReferenceId, out actionDesctiption);
-            return new Tuple<int?, string>(transactionReferenceId, actionDesctiption);
+            processor.ProcessContainer((IReceiveMoneyContainer)args[0], out transactionReferenceId, out actionDescription);
+            return new Tuple<int?, string>(transactionReferenceId, actionDescription);
         }
     
         public Tuple<ICompositeObject<IReceiveMoneyContainer>, int?, string> IReceiveMoneyContainerService_ProcessContainerWithReset_IReceiveMoneyContainer_IEnumerableOfIObjectSetVersion_NullableOfInt32_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -345,12 +345,12 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
     
             var processor = this.CreateService<IReceiveMoneyContainerService>(companyFile);
             int? transactionReferenceId;
-            string actionDesctiption;
+            string actionDescription;
             // The returned composite object comes first in the tuple, followed by the two out
             // values in their parameter order. The tuple is (composite, transactionReferenceId,
-            // actionDesctiption).
-            ICompositeObject<IReceiveMoneyContainer> result = processor.ProcessContainerWithReset((IReceiveMoneyContainer)args[0], (IEnumerable<IObjectSetVersion>)args[1], out transactionReferenceId, out actionDesctiption);
-            return new Tuple<ICompositeObject<IReceiveMoneyContainer>, int?, string>(result, transactionReferenceId, actionDesctiption);
+            // actionDescription).
+            ICompositeObject<IReceiveMoneyContainer> result = processor.ProcessContainerWithReset((IReceiveMoneyContainer)args[0], (IEnumerable<IObjectSetVersion>)args[1], out transactionReferenceId, out actionDescription);
+            return new Tuple<ICompositeObject<IReceiveMoneyContainer>, int?, string>(result, transactionReferenceId, actionDescription);
         }
     
         public Tuple<bool, IEnumerable<IValidationResult>, int?, string> IReceiveMoneyContainerService_ProcessContainer_IReceiveMoneyContainer_IEnumerableOfIValidationResult_NullableOfInt32_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -360,12 +360,12 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var processor = this.CreateService<IReceiveMoneyContainerService>(companyFile);
             IEnumerable<IValidationResult> validationResults;
             int? transactionReferenceId;
-            string actionDesctiption;
+            string actionDescription;
             // Four values come back. The success flag is followed by the out parameters in
             // declaration order: validation results, transaction reference id, action description.
             // Reordering the out arguments would silently swap tuple items of the same type.
-            bool result = processor.ProcessContainer((IReceiveMoneyContainer)args[0], out validationResults, out transactionReferenceId, out actionDesctiption);
-            return new Tuple<bool, IEnumerable<IValidationResult>, int?, string>(result, validationResults, transactionReferenceId, actionDesctiption);
+            bool result = processor.ProcessContainer((IReceiveMoneyContainer)args[0], out validationResults, out transactionReferenceId, out actionDescription);
+            return new Tuple<bool, IEnumerable<IValidationResult>, int?, string>(result, validationResults, transactionReferenceId, actionDescription);
         }
     
         public Tuple<ICompositeObject<IReceiveMoneyContainer>, IEnumerable<IValidationResult>, int?, string> IReceiveMoneyContainerService_ProcessContainerWithReset_IReceiveMoneyContainer_IEnumerableOfIObjectSetVersion_IEnumerableOfIValidationResult_NullableOfInt32_String(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -375,11 +375,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             var processor = this.CreateService<IReceiveMoneyContainerService>(companyFile);
             IEnumerable<IValidationResult> validationResults;
             int? transactionReferenceId;
-            string actionDesctiption;
+            string actionDescription;
             // The tuple order matches the parameter order: composite object, validation results,
             // transaction reference id, action description.
-            ICompositeObject<IReceiveMoneyContainer> result = processor.ProcessContainerWithReset((IReceiveMoneyContainer)args[0], (IEnumerable<IObjectSetVersion>)args[1], out validationResults, out transactionReferenceId, out actionDesctiption);
-            return new Tuple<ICompositeObject<IReceiveMoneyContainer>, IEnumerable<IValidationResult>, int?, string>(result, validationResults, transactionReferenceId, actionDesctiption);
+            ICompositeObject<IReceiveMoneyContainer> result = processor.ProcessContainerWithReset((IReceiveMoneyContainer)args[0], (IEnumerable<IObjectSetVersion>)args[1], out validationResults, out transactionReferenceId, out actionDescription);
+            return new Tuple<ICompositeObject<IReceiveMoneyContainer>, IEnumerable<IValidationResult>, int?, string>(result, validationResults, transactionReferenceId, actionDescription);
         }
     
         public ICompositeObject<IReceiveMoneyContainer> IReceiveMoneyContainerService_GetCompositeObjectFromByActionId_IEnumerableOfIObjectSetVersion_Int32(ICompanyFile companyFile, bool userLoggedIn, object[] args)

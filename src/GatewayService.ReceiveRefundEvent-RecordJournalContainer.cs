@@ -33,13 +33,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
             // call made while not signed in. The same ordering is kept in every method of this
             // class.
             AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> items1;
+            IEnumerable<IValidationResult> validationResults;
             
             // The service call must stay the first constructor argument. C# evaluates arguments
-            // left to right, so the out variable items1 is filled in by InsertItems before it is
+            // left to right, so the out variable validationResults is filled in by InsertItems before it is
             // read as the second tuple element. If the two arguments are swapped, the code no
-            // longer compiles, because items1 would be read before it is definitely assigned.
-            return new Tuple<IEnumerable<IReceiveRefundEvent> , IEnumerable<IValidationResult>>(this.CreateService<IIntReceiveRefundEventService>(companyFile).InsertItems((IEnumerable<IReceiveRefundEvent>)args[0], out items1), items1);
+            // longer compiles, because validationResults would be read before it is definitely assigned.
+            return new Tuple<IEnumerable<IReceiveRefundEvent> , IEnumerable<IValidationResult>>(this.CreateService<IIntReceiveRefundEventService>(companyFile).InsertItems((IEnumerable<IReceiveRefundEvent>)args[0], out validationResults), validationResults);
             
         }
         
@@ -70,11 +70,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public Tuple<IReceiveRefundEvent, IEnumerable<IValidationResult>> IIntReceiveRefundEventService_UpdateItem_IReceiveRefundEvent_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> items1;
+            IEnumerable<IValidationResult> validationResults;
             
-            // items1 is assigned by UpdateItem before the tuple reads it, because the call is the
+            // validationResults is assigned by UpdateItem before the tuple reads it, because the call is the
             // first constructor argument.
-            return new Tuple<IReceiveRefundEvent, IEnumerable<IValidationResult>>(this.CreateService<IIntReceiveRefundEventService>(companyFile).UpdateItem((IReceiveRefundEvent)args[0], out items1), items1);
+            return new Tuple<IReceiveRefundEvent, IEnumerable<IValidationResult>>(this.CreateService<IIntReceiveRefundEventService>(companyFile).UpdateItem((IReceiveRefundEvent)args[0], out validationResults), validationResults);
             
         }
         
@@ -88,11 +88,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public Tuple<IEnumerable<IReceiveRefundEvent>, IEnumerable<IValidationResult>> IIntReceiveRefundEventService_UpdateItems_IEnumerableOfIReceiveRefundEvent_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> items1;
+            IEnumerable<IValidationResult> validationResults;
             
-            // The same left-to-right rule applies here: UpdateItems fills items1 before it becomes
+            // The same left-to-right rule applies here: UpdateItems fills validationResults before it becomes
             // the second tuple element.
-            return new Tuple<IEnumerable<IReceiveRefundEvent> , IEnumerable<IValidationResult>>(this.CreateService<IIntReceiveRefundEventService>(companyFile).UpdateItems((IEnumerable<IReceiveRefundEvent>)args[0], out items1), items1);
+            return new Tuple<IEnumerable<IReceiveRefundEvent> , IEnumerable<IValidationResult>>(this.CreateService<IIntReceiveRefundEventService>(companyFile).UpdateItems((IEnumerable<IReceiveRefundEvent>)args[0], out validationResults), validationResults);
             
         }
         
@@ -143,13 +143,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public Tuple<Boolean, IEnumerable<IValidationResult>> IIntReceiveRefundEventService_DeleteItem_Int32_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> items2;
+            IEnumerable<IValidationResult> validationResults;
             
             // Unboxing with (Int32) requires args[0] to be a boxed Int32 exactly. A boxed Int64 or
             // Int16 throws InvalidCastException, and null throws NullReferenceException. The
-            // Boolean from DeleteItem and the items2 it fills are paired in one tuple, and items2
+            // Boolean from DeleteItem and the validationResults it fills are paired in one tuple, and validationResults
             // is read only after the call has returned.
-            return new Tuple<Boolean, IEnumerable<IValidationResult>>(this.CreateService<IIntReceiveRefundEventService>(companyFile).DeleteItem((Int32)args[0], out items2), items2);
+            return new Tuple<Boolean, IEnumerable<IValidationResult>>(this.CreateService<IIntReceiveRefundEventService>(companyFile).DeleteItem((Int32)args[0], out validationResults), validationResults);
             
         }
         
@@ -428,12 +428,12 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public Tuple<Boolean, IEnumerable<IValidationResult>> IReconcileAccountsContainerService_Reconcile_IEnumerableOfIReconcileTransactionJournalLineSummary_NullableOfDateTime_IEnumerableOfIValidationResult_Boolean(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> items3;
+            IEnumerable<IValidationResult> validationResults;
             
             // The out argument sits third in the service call, between the date and the Boolean
             // taken from args[2]. The gateway's args array holds only three entries, with the
             // Boolean at index 2, because the out value is never sent by the caller.
-            return new Tuple<Boolean, IEnumerable<IValidationResult>>(this.CreateService<IReconcileAccountsContainerService>(companyFile).Reconcile((IEnumerable<IReconcileTransactionJournalLineSummary>)args[0], (Nullable<DateTime>)args[1], out items3, (Boolean)args[2]), items3);
+            return new Tuple<Boolean, IEnumerable<IValidationResult>>(this.CreateService<IReconcileAccountsContainerService>(companyFile).Reconcile((IEnumerable<IReconcileTransactionJournalLineSummary>)args[0], (Nullable<DateTime>)args[1], out validationResults, (Boolean)args[2]), validationResults);
             
         }
         
@@ -544,11 +544,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public Tuple<Boolean, IEnumerable<IValidationResult>> IReconcileAccountsContainerService_ProcessContainer_IReconcileAccountsContainer_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> items4;
+            IEnumerable<IValidationResult> validationResults;
             
-            // items4 is read only after ProcessContainer has returned, because of left-to-right
+            // validationResults is read only after ProcessContainer has returned, because of left-to-right
             // argument evaluation.
-            return new Tuple<Boolean, IEnumerable<IValidationResult>>(this.CreateService<IReconcileAccountsContainerService>(companyFile).ProcessContainer((IReconcileAccountsContainer)args[0], out items4), items4);
+            return new Tuple<Boolean, IEnumerable<IValidationResult>>(this.CreateService<IReconcileAccountsContainerService>(companyFile).ProcessContainer((IReconcileAccountsContainer)args[0], out validationResults), validationResults);
             
         }
         
@@ -630,15 +630,15 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public Tuple<Boolean, IEnumerable<IValidationResult>, Nullable<Int32>> IRecordJournalContainerService_ProcessContainer_IRecordJournalContainer_IEnumerableOfIValidationResult_NullableOfInt32(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> items6;
+            IEnumerable<IValidationResult> validationResults;
             Nullable<Int32> items7;
             
-            // Both out values, items6 and items7, are assigned by ProcessContainer before the
+            // Both out values, validationResults and items7, are assigned by ProcessContainer before the
             // tuple reads them, because the call is the first constructor argument and arguments
             // are evaluated left to right. The tuple order is Boolean, then validation results,
             // then the nullable Int32. Callers unpack it by position, so that order must stay as
             // it is.
-            return new Tuple<Boolean, IEnumerable<IValidationResult>, Nullable<Int32> >(this.CreateService<IRecordJournalContainerService>(companyFile).ProcessContainer((IRecordJournalContainer)args[0], out items6, out items7), items6, items7);
+            return new Tuple<Boolean, IEnumerable<IValidationResult>, Nullable<Int32> >(this.CreateService<IRecordJournalContainerService>(companyFile).ProcessContainer((IRecordJournalContainer)args[0], out validationResults, out items7), validationResults, items7);
             
         }
         
@@ -669,13 +669,13 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         public IEnumerable<IValidationResult> IRecordJournalContainerService_DeleteItems_rgInt32_IEnumerableOfIValidationResult(ICompanyFile companyFile, bool userLoggedIn, object[] args)
         {
             AssertUserIsLoggedIn(userLoggedIn);
-            IEnumerable<IValidationResult> items8;
+            IEnumerable<IValidationResult> validationResults;
             
             // The service's own return value is dropped, and only the validation results written
-            // to items8 are returned. The cast requires args[0] to be an Int32 array. A List of
+            // to validationResults are returned. The cast requires args[0] to be an Int32 array. A List of
             // Int32 or an object array throws InvalidCastException.
-            this.CreateService<IRecordJournalContainerService>(companyFile).DeleteItems((Int32[])args[0], out items8);
-            return items8;
+            this.CreateService<IRecordJournalContainerService>(companyFile).DeleteItems((Int32[])args[0], out validationResults);
+            return validationResults;
             
         }
         

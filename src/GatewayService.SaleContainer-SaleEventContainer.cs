@@ -290,12 +290,12 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
 
-            IEnumerable<IValidationResult> retunedError;
+            IEnumerable<IValidationResult> returnedError;
 
             // The cast binds to the IObjectContainerProcessService overload, which takes only the
             // container and the validation out parameter. This is unlike the longer
             // ISaleContainerService overloads above.
-            return new Tuple<bool, IEnumerable<IValidationResult>>(((IObjectContainerProcessService<ISaleContainer>)this.CreateService<ISaleContainerService>(companyFile)).ProcessContainer((ISaleContainer)args[0], out retunedError), retunedError);
+            return new Tuple<bool, IEnumerable<IValidationResult>>(((IObjectContainerProcessService<ISaleContainer>)this.CreateService<ISaleContainerService>(companyFile)).ProcessContainer((ISaleContainer)args[0], out returnedError), returnedError);
         }
 
         public object ISaleContainerService_ProcessContainer_ISaleContainer(ICompanyFile companyFile, bool userLoggedIn, object[] args)
@@ -370,11 +370,11 @@ namespace VALNEVIK.Huxley.Service.Gateway.Service
         {
             this.AssertUserIsLoggedIn(userLoggedIn);
 
-            IEnumerable<IValidationResult> retunedError;
+            IEnumerable<IValidationResult> returnedError;
 
             // The bool result is item one and the validation results are item two. The call runs
-            // before retunedError is read.
-            return new Tuple<bool, IEnumerable<IValidationResult>>(((IObjectContainerProcessService<ISaleEventContainer>)this.CreateService<ISaleEventContainerService>(companyFile)).ProcessContainer((ISaleEventContainer)args[0], out retunedError), retunedError);
+            // before returnedError is read.
+            return new Tuple<bool, IEnumerable<IValidationResult>>(((IObjectContainerProcessService<ISaleEventContainer>)this.CreateService<ISaleEventContainerService>(companyFile)).ProcessContainer((ISaleEventContainer)args[0], out returnedError), returnedError);
         }
 
         public object ISaleEventContainerService_ProcessContainer_ISaleEventContainer(ICompanyFile companyFile, bool userLoggedIn, object[] args)
